@@ -14,7 +14,6 @@ namespace Medical.Resident
 {
 	public partial class CtrlPathAdvice : UserControl
 	{
-		static readonly PathHandler Bo = new PathHandler();
 
 		/// <summary>
 		/// 绑定临床路径医嘱数据

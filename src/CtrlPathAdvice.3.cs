@@ -19,7 +19,6 @@ namespace Medical.Resident
 	{
 
 		#region 字段
-        static readonly Medical.Resident.LocalBL.PathHandler Bo = new Medical.Resident.LocalBL.PathHandler();
 		#endregion
 		#region 私有过程
 		/// <summary>

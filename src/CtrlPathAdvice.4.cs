@@ -18,7 +18,6 @@ namespace Medical.Resident
         /// One PathHandler is shared by all instances of this control and is used for the self-pay
         /// ratio lookups.
         /// </summary>
-        private static readonly PathHandler Bo = new PathHandler();
 
         #endregion
 

@@ -33,7 +33,6 @@ namespace Medical.Resident
         private string Selectnodetag = string.Empty;
 
         public ArrayList listLjyz;
-        private static readonly PathHandler Bo = new PathHandler();
         private ArrayList GuoMingY = new ArrayList();
         DateTime firstDay = DateTime.Now;
         int zrzcid = 0;
@@ -47,7 +46,6 @@ namespace Medical.Resident
         private bool IsInNext = true;
         private bool blnShowChildNode = true;
 
-        private System.ComponentModel.IContainer components = null;
         private DevComponents.DotNetBar.Bar bar1;
         private DevComponents.DotNetBar.ButtonItem btnconfirm;
         private DevComponents.DotNetBar.PanelEx panelEx1;

@@ -19,15 +19,6 @@ namespace Medical.Resident.PatientPath
     public partial class FrmAdviceSortSelect : Form
     {
         /// <summary>
-        /// Doubles single quotes so a value can sit inside a SQL string literal; null stays null
-        /// and becomes an empty literal once concatenated.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return (value == null) ? null : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Fills the dose-unit list and the issue-unit list. The dose unit has factor 1, and each
         /// later unit appears only once, so a unit equal to an earlier one keeps that earlier
         /// factor. Example: dose unit mg, issue unit box with factor 100, stock unit also box gives

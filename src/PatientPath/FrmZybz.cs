@@ -5,6 +5,7 @@ using Medical.Entity.Common;
 using Medical.Resident.LocalBL;
 using Medical.Common.Controls;
 using Medical.Common.Util;
+using Medical.Common.Handler;
 using Medical.Common.MessageShow;
 
 namespace Medical.Resident.PatientPath

@@ -1,0 +1,23 @@
+#!/bin/bash
+# Starts MariaDB when it isn't running and, when database $1 (default: medical) doesn't exist,
+# creates it and loads the Oracle-mode helpers (stubs/OracleClient/oracle-compat.sql) and db/.
+set -e
+cd "$(dirname "$0")/.."
+DB=${1:-medical}
+if ! mysqladmin ping --silent 2>/dev/null; then
+    mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld 2>/dev/null || true
+    [ -d /var/lib/mysql/mysql ] || mariadb-install-db --user=mysql >/dev/null
+    (mysqld_safe --user=mysql >/dev/null 2>&1 &)
+    for i in $(seq 60); do mysqladmin ping --silent 2>/dev/null && break; sleep 1; done
+fi
+mysql -e "CREATE USER IF NOT EXISTS 'medical'@'localhost' IDENTIFIED BY 'medical';
+          CREATE USER IF NOT EXISTS 'medical'@'127.0.0.1' IDENTIFIED BY 'medical';
+          GRANT ALL ON *.* TO 'medical'@'localhost'; GRANT ALL ON *.* TO 'medical'@'127.0.0.1';"
+if [ -z "$(mysql -N -e "SHOW DATABASES LIKE '$DB'")" ]; then
+    mysql -e "CREATE DATABASE \`$DB\` CHARACTER SET utf8mb4"
+    for f in stubs/OracleClient/oracle-compat.sql db/schema.sql db/routines.sql db/data.sql; do
+        [ -f "$f" ] || continue
+        mysql --init-command="SET sql_mode='ORACLE,EMPTY_STRING_IS_NULL'" "$DB" < "$f" \
+            || { mysql -e "DROP DATABASE \`$DB\`"; echo "loading $f failed" >&2; exit 1; }
+    done
+fi

@@ -1,0 +1,11 @@
+#!/bin/bash
+# Builds everything and runs all tests (xunit under Mono, against a fresh test database).
+set -e
+cd "$(dirname "$0")/.."
+mysql -e 'DROP DATABASE IF EXISTS medical_test' 2>/dev/null || true
+bash scripts/db.sh medical_test
+dotnet build Medical.Resident.slnx -nologo -v q
+RUNNER=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+export MONO_IOMAP=all
+XVFB=; [ -n "$DISPLAY" ] || XVFB="xvfb-run -a"
+$XVFB mono "$RUNNER" tests/bin/Debug/net48/Medical.Resident.Tests.dll -noshadow "$@"
