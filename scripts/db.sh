@@ -4,11 +4,11 @@
 set -e
 cd "$(dirname "$0")/.."
 DB=${1:-medical}
-if ! mysqladmin ping --silent 2>/dev/null; then
+if ! mysqladmin ping >/dev/null 2>&1; then
     mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld 2>/dev/null || true
     [ -d /var/lib/mysql/mysql ] || mariadb-install-db --user=mysql >/dev/null
     (mysqld_safe --user=mysql >/dev/null 2>&1 &)
-    for i in $(seq 60); do mysqladmin ping --silent 2>/dev/null && break; sleep 1; done
+    for i in $(seq 60); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
 mysql -e "CREATE USER IF NOT EXISTS 'medical'@'localhost' IDENTIFIED BY 'medical';
           CREATE USER IF NOT EXISTS 'medical'@'127.0.0.1' IDENTIFIED BY 'medical';
