@@ -5,15 +5,11 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar.Controls
 {
-    public class CheckBoxX : CheckBox
+    public class CheckBoxX : BaseItemControl
     {
-        private readonly ElementStyle backgroundStyle = new ElementStyle();
         private eCheckBoxStyle checkBoxStyle;
 
-        public ElementStyle BackgroundStyle { get { return backgroundStyle; } }
         public eCheckBoxPosition CheckBoxPosition { get; set; }
-        public eRenderMode RenderMode { get; set; }
-        public eDotNetBarStyle Style { get; set; }
 
         public eCheckBoxStyle CheckBoxStyle
         {
