@@ -2,14 +2,7 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using DevComponents.DotNetBar;
 using Medical.Resident.LocalBL;
-using Medical.Resident.Forms;
-using Medical.Resident.common;
-using Medical.Resident.setting;
 using Medical.Entity;
-using DictionarySelectorEMR.BLL;
-using DictionarySelectorEMR.Entity;
-using DictionarySelectorEMR.UI;
-using IBLL;
 using Microsoft.Office.Interop.Excel;
 
 namespace Medical.Resident

@@ -7,12 +7,10 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Medical.Common.Util;
 using Medical.Entity.Common;
-using Medical.Common.Model;
 using Medical.Common.Handler;
 using Medical.Entity;
 using Medical.Common;
 using Medical.Common.Data;
-using Medical.Entity.ClinicalPath;
 
 namespace Medical.Resident
 {

@@ -5,23 +5,14 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using DevComponents.DotNetBar;
 using Medical.Resident;
-using Medical.EntityClinicalPath;
 using Medical.Entity;
-using Medical.Business;
 using Medical.Common;
-using TORRORIX.Common;
 using DevComponents.Editors;
 using Medical.Entity.DoctorAdvice;
 using System.Data.OracleClient;
 using Medical.Control;
 using Medical.Control.DictionarySelector;
-using SimpleEMR.NoticeEdit;
-using Medical.Control.PatientPathwayWithGroup;
-using Medical.MessageQueue;
 
-using Medical.Control.ReportShow.Show;
-using Medical.Control.PatientListView;
-using Medical.WriteDoctorAdvice;
 
 namespace Medical.Resident
 {

@@ -9,10 +9,8 @@ using Medical.Common.Handler;
 using Medical.Common.Util;
 using Medical.Entity.Common;
 using Medical.Control.DictionarySelector;
-using Medical.Resident.CommonSql;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using Medical.Entity.Resident.CommonResident;
 using Medical.Common.Data;
 using Medical.CommonSystem.DataGridViewColumnsSelector;
 

@@ -2,10 +2,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System;
 using System.ComponentModel;
-using DevComponents.DotNetBar.Ribbon;
 using DevComponents.DotNetBar;
 using Medical.Resident.Properties;
-using Medical.Controls;
 using DevComponents.Editors;
 
 namespace Medical.Resident

@@ -9,14 +9,8 @@ using System.Data.OracleClient;
 using FastReport;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medical.Utility;
 using DevComponents.Editors;
-using Medical.Model.EMR;
-using Medical.BLL.EMR;
-using Medical.Model;
-using Medical.Components;
 using Medical.Entity;
-using Medical.Resident.BLL;
 namespace Medical.Resident
 {
     public partial class FrmPathPatientAdvView : System.Windows.Forms.Form

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Medical.EntityBo;
 using Medical.Entity;
 using System.Drawing;
 using DevComponents.Editors;

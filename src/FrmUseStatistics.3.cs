@@ -5,19 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Medical.Control.DictionarySelector;
-using Medical.Function;
-using Medical.Model;
-using Resident.ClinicalPathway.Model;
-using Resident.ClinicalPathway.BLL;
-using Resident.ClinicalPathway.Model.View;
-using Medical.Utilities;
-using Library;
 using System.Drawing.Drawing2D;
-using Medical.Interface.UI;
-using Medical.Function.CreateUI.Form.Export;
 using Medical.Common;
-using Medical.Function.CreateUI.Assistant;
-using Medical.Ctrl;
 using FastReport;
 
 namespace Medical.Resident

@@ -12,7 +12,6 @@ using System.Data;
 using System.Data.Common;
 using System.Data.OracleClient;
 using Microsoft.Reporting.WinForms;
-using Medical.Resident.RptData;
 using Medical.Common;
 using Medical.Resident.PatientPath;
 using Medical.Common.Handler;

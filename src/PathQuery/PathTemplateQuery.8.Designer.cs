@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using System.Drawing;
-using CommonEntityEMR;
 namespace Medical.Resident.PathQuery
 {
     /// <summary>

@@ -7,12 +7,7 @@ using Medical.Common.Data;
 using Medical.Common.Util;
 using Medical.Control.DictionarySelector;
 using DevComponents.DotNetBar;
-using ModuleLib.DoctorAdviceMS;
 using Medical.Entity;
-using ModuleLib.ModuleMSCreator;
-using Medical.Control.Button;
-using ModuleLib.HISInterface;
-using HISPlus;
 
 namespace Medical.Resident.PatientPath
 {

@@ -6,7 +6,6 @@ using DevComponents.DotNetBar;
 using Medical.Common.Handler;
 using Medical.Common.Util;
 using System.Collections;
-using Medical.Entity.Pharmacy;
 using Medical.Entity.Common;
 using Medical.Common.Data;
 using Medical.Control.DictionarySelector;

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Medical.Common.Util;
-using Medical.BaseData;
 using Medical.Common;
 using Medical.Common.Data;
 using Medical.Resident.LocalBL;

@@ -5,18 +5,11 @@ using System.Windows.Forms;
 using System.Data.OracleClient;
 using Medical.Common.Data;
 using Medical.Resident.LocalBL;
-using Medical.Resident.Util;
 using System.Data;
 
 using Medical.Common.Util;
 using Medical.Entity.Common;
-using Medical.Common.Util.Emr;
-using Medical.Entity.Common.Emr;
-using Medical.Resident.Util.Emr;
-using Meidcal.Resident.View.Emr;
 
-using Medical.Entity.Common.PathWay;
-using Medical.BL.Common.PathWay;
 
 namespace Medical.Resident.PatientPath
 {

@@ -6,26 +6,10 @@ using AxNsoOfficeLib;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DocumentManagement;
 using Medical.Common;
 using Medical.Entity;
-using Medical.Entity.Advice;
-using Medical.Entity.Advice.Inface;
-using Medical.Entity.Advice.EntityClass;
-using Medical.Entity.Advice.EntityClass.ClinicalPath;
-using Medical.Entity.Dict;
-using Medical.Entity.EMREnum;
-using Medical.Resident.ChineseMedicineAdvice;
-using Medical.Resident.Consultation;
-using Medical.Resident.DocterAdvice;
-using Medical.Resident.DocterAdvice.Admin;
-using Medical.Resident.DrugQuery;
-using Medical.Resident.MedicalEval;
-using Medical.Resident.MedicalUtility;
 using Medical.Resident.Properties;
 using BoundsSpecified = System.Windows.Forms.BoundsSpecified;
-using DateTimeUtils = Medical.Entity.DateTimeUtils;
-using MedicalEnum = Medical.Entity.EMREnum.MedicalEnum;
 // ReSharper disable once CheckNamespace
 namespace Medical.Resident.PatientPath
 {

@@ -4,14 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Medical.MedicalRecord.Components.Tree;
-using Medical.Components.Tree;
-using XMLDataLib.XMLTreeLib;
-using Medical.MedicalRecord.Components;
 using Medical.Common;
 using Medical.Common.Handler;
 using Medical.Common.Util;
-using Com.Obvivio.Dao;
 using Com.Obvivio.Common.Exceptions;
 
 namespace Medical.Resident.PatientPath

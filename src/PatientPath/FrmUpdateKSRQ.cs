@@ -8,8 +8,6 @@ using Medical.Control;
 using Medical.Common.Data;
 using Medical.Common.Util;
 using Medical.Resident.LocalBL;
-using Medical.Resident.LocalBL.Keys;
-using Medical.Resident.LocalBL.PatiInfo;
 
 namespace Medical.Resident.PatientPath
 {

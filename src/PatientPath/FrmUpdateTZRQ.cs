@@ -1,10 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Medical.Common.Next.ORControl.Form;
-using Medical.Common.Next.ORControl.GridControl;
-using Medical.Common.Next.ORControl.MetaData;
-using Medical.Common.Next.ValnoLio.ORControl.usercontrols;
-using Medical.Common.Next.ORControl.usercontrols.patient;
 
 
 namespace Medical.Resident.PatientPath

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using Medical.Entity.Common;
 using Medical.Resident.LocalBL;
-using Medical.Common.Controls;
 using Medical.Common.Util;
 using Medical.Common.Handler;
 using Medical.Common.MessageShow;

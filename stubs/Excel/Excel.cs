@@ -15,8 +15,12 @@ namespace Microsoft.Office.Interop.Excel
     {
         public Application()
         {
-            Workbooks = new Workbooks();
+            Workbooks = new Workbooks(this);
+            SheetsInNewWorkbook = 1;
         }
+
+        /// <summary>How many sheets Workbooks.Add gives a new workbook.</summary>
+        public int SheetsInNewWorkbook { get; set; }
 
         public string Caption { get; set; }
 
@@ -35,8 +39,28 @@ namespace Microsoft.Office.Interop.Excel
     {
     }
 
-    public class Workbooks : List<Workbook>
+    public class Workbooks
     {
+        private readonly Application application;
+        private readonly List<Workbook> books = new List<Workbook>();
+
+        internal Workbooks(Application application)
+        {
+            this.application = application;
+        }
+
+        /// <summary>A new workbook with Application.SheetsInNewWorkbook empty sheets.</summary>
+        public Workbook Add(object template)
+        {
+            Workbook book = new Workbook();
+            for (int i = 1; i <= application.SheetsInNewWorkbook; i++)
+            {
+                book.AddSheet("Sheet" + i);
+            }
+            books.Add(book);
+            return book;
+        }
+
         /// <summary>Opens a workbook file (e.g. a template): its sheets and cell values.</summary>
         public Workbook Open(string filename, object updateLinks, object readOnly, object format, object password, object writeResPassword, object ignoreReadOnlyRecommended, object origin, object delimiter, object editable, object notify, object converter, object addToMru, object local, object corruptLoad)
         {
@@ -57,7 +81,7 @@ namespace Microsoft.Office.Interop.Excel
                     }
                 }
             }
-            Add(book);
+            books.Add(book);
             return book;
         }
     }
