@@ -4,10 +4,14 @@
 set -e
 cd "$(dirname "$0")/.."
 DB=${1:-medical}
+# The given SQL names tables in mixed case, as Oracle allows: table names are case-insensitive.
+if mysqladmin ping >/dev/null 2>&1 && [ "$(mysql -N -e 'select @@lower_case_table_names')" != 1 ]; then
+    mysqladmin shutdown
+fi
 if ! mysqladmin ping >/dev/null 2>&1; then
     mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld 2>/dev/null || true
     [ -d /var/lib/mysql/mysql ] || mariadb-install-db --user=mysql >/dev/null
-    (mysqld_safe --user=mysql >/dev/null 2>&1 &)
+    (mysqld_safe --user=mysql --lower-case-table-names=1 >/dev/null 2>&1 &)
     for i in $(seq 60); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
 mysql -e "CREATE USER IF NOT EXISTS 'medical'@'localhost' IDENTIFIED BY 'medical';

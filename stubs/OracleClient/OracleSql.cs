@@ -54,7 +54,8 @@ namespace System.Data.OracleClient
                 i = end - 1;
             }
             string s = masked.ToString();
-            s = Regex.Replace(s, @":([A-Za-z_]\w*)", "@$1");
+            s = Regex.Replace(s, @":\s*([A-Za-z_]\w*)", "@$1");
+            s = Regex.Replace(s, @"(?<![\w.])(\d+)(and|or)\b", "$1 $2", Options);
             s = Regex.Replace(s, @"\bsysdate\s*-\s*(\d+)", "(sysdate - interval $1 day)", Options);
             s = Regex.Replace(s, @"\braise_application_error\s*\(\s*sqlcode\s*,\s*sqlerrm\s*\)", "RESIGNAL", Options);
             foreach (Match m in Regex.Matches(s, @"\bto_char\s*\(", Options).Cast<Match>().Reverse())
