@@ -1194,13 +1194,13 @@ SELECT BRZXJD, ZRZCID, ZYID00, BRID00, LJID00, LJMC00, RCID00, JDMC00, JDLXMC, Z
   FROM VW_ZY_LJJDZXQK_ZYDZBL
  WHERE LCBGLX IS NOT NULL;
 
--- a patient's pathway orders; BRYZZT = state of the ward order made from it, JHTZRQ = planned stop date,
+-- a patient's pathway orders; BRYZZT = state of the ward order made from it (else the order's own), JHTZRQ = planned stop date,
 -- LBBH00 = drug class (2 herbal), PXH000 = position of the order category
 CREATE VIEW VW_ZS_LJJHYZXX_ZYDZBL AS
 SELECT y.*,
-       CASE WHEN y.WBMXLY = 'BQ_YJYZ00' THEN (SELECT j.YZZT00 FROM BQ_YJYZ00 j WHERE j.YZMXID = y.WBMXID)
-            ELSE (SELECT b.YZZT00 FROM BQ_YPYZ00 b, BQ_YPYZMX c WHERE c.YZMXID = y.WBMXID AND b.YZID00 = c.YZID00)
-       END BRYZZT,
+       nvl(CASE WHEN y.WBMXLY = 'BQ_YJYZ00' THEN (SELECT j.YZZT00 FROM BQ_YJYZ00 j WHERE j.YZMXID = y.WBMXID)
+                ELSE (SELECT b.YZZT00 FROM BQ_YPYZ00 b, BQ_YPYZMX c WHERE c.YZMXID = y.WBMXID AND b.YZID00 = c.YZID00)
+           END, y.YZZT00) BRYZZT,
        nvl(y.SJTZRQ, y.TZRQ00) JHTZRQ,
        decode(y.CLBZ00, '0', '长期', '1', '临时') CLBZMC,
        decode(y.YZXZLX, '0', '必选', '1', '可选', '必选') XZLXMC,

@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.OracleClient;
+using System.Reflection;
+using System.Windows.Forms;
+using Medical.Common.Data;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Medical.Resident.Tests
+{
+    /// <summary>
+    /// Base of the tests: signs in as the program does (tests/App.config, database medical_test),
+    /// runs SQL for the test's own rows, calls a form's handlers, and answers the message boxes and
+    /// dialogs the code opens (their texts are kept in Shown).
+    /// </summary>
+    public abstract class TestBase : IDisposable
+    {
+        /// <summary>Texts of the message boxes and captions of the dialogs that opened during the test.</summary>
+        protected readonly List<string> Shown = new List<string>();
+        private readonly Timer closer = new Timer();
+        private readonly List<Form> forms = new List<Form>();
+
+        /// <summary>Answers a dialog itself when it returns true; otherwise message boxes get their first button (OK/Yes) and other dialogs Cancel.</summary>
+        protected Func<Form, bool> AnswerDialog;
+
+        protected TestBase()
+        {
+            Program.SignIn();
+            closer.Interval = 100;
+            closer.Tick += (s, e) => CloseDialogs();
+            closer.Start();
+        }
+
+        private void CloseDialogs()
+        {
+            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+            {
+                if (!f.Modal || forms.Contains(f))
+                {
+                    continue;
+                }
+                FieldInfo message = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                Shown.Add(message != null ? f.Text + ": " + message.GetValue(f) : f.Text);
+                if (AnswerDialog != null && AnswerDialog(f))
+                {
+                    continue;
+                }
+                if (message != null)
+                {
+                    // a message box: its first button (OK or Yes)
+                    ((Button[])f.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f))[0].PerformClick();
+                    continue;
+                }
+                f.DialogResult = DialogResult.Cancel;
+                f.Close();
+            }
+        }
+
+        protected static DataTable Query(string sql, params object[] nameValues)
+        {
+            return OracleDataAccess.ExecuteDataSet(sql, Params(nameValues)).Tables[0];
+        }
+
+        protected static void Exec(string sql, params object[] nameValues)
+        {
+            OracleDataAccess.ExecuteNoneQuery(sql, Params(nameValues));
+        }
+
+        private static OracleParameter[] Params(object[] nameValues)
+        {
+            OracleParameter[] list = new OracleParameter[nameValues.Length / 2];
+            for (int i = 0; i < list.Length; i++)
+            {
+                list[i] = new OracleParameter((string)nameValues[2 * i], nameValues[2 * i + 1]);
+            }
+            return list;
+        }
+
+        /// <summary>Creates a form (kept open for the test) and runs its Load.</summary>
+        protected T Open<T>(T form) where T : Form
+        {
+            forms.Add(form);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>Calls a (private) event handler of a form or control by name.</summary>
+        protected static void Click(object target, string handler, EventArgs e = null)
+        {
+            MethodInfo m = target.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            Assert.True(m != null, handler + " not found");
+            object[] args = m.GetParameters().Length == 2 ? new object[] { target, e ?? EventArgs.Empty } : new object[0];
+            try
+            {
+                m.Invoke(target, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        /// <summary>A (private) field of a form, e.g. a control.</summary>
+        protected static T Field<T>(object target, string name)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static);
+                if (f != null)
+                {
+                    return (T)f.GetValue(target);
+                }
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        public virtual void Dispose()
+        {
+            closer.Stop();
+            foreach (Form f in forms)
+            {
+                f.Dispose();
+            }
+        }
+    }
+
+    internal static class FormCollectionExtensions
+    {
+        public static IEnumerable<Form> Cast(this FormCollection forms)
+        {
+            foreach (Form f in forms)
+            {
+                yield return f;
+            }
+        }
+    }
+}
