@@ -43,7 +43,15 @@ namespace Medical.Resident
             {
                 throw new InvalidOperationException("科室 " + settings["DeptId"] + " 不存在");
             }
-            SystemUtil.LoginUser = new UserEntity { UserId = Convert.ToInt32(settings["UserId"]), UserName = settings["UserName"] };
+            // 麻醉、毒性、精神药品处方权：登录替身的操作员都没有
+            SystemUtil.LoginUser = new UserEntity
+            {
+                UserId = Convert.ToInt32(settings["UserId"]),
+                UserName = settings["UserName"],
+                AnaesthesiaLevel = "0",
+                PoisonLevel = "0",
+                NerveLevel = "0"
+            };
             SystemUtil.CurrentDeptRight = new DeptRightEntity
             {
                 DeptId = Convert.ToInt32(dept.Rows[0]["BMBH00"]),

@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+
+namespace Medical.Common
+{
+    /// <summary>
+    /// 表格：HighlightSelectedColumnHeaders 为真时选中单元格所在列的列头高亮
+    /// </summary>
+    public class DataGridViewNew : DataGridView
+    {
+        public bool HighlightSelectedColumnHeaders { get; set; }
+
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            if (HighlightSelectedColumnHeaders && e.RowIndex == -1 && e.ColumnIndex >= 0 && CurrentCell != null && CurrentCell.ColumnIndex == e.ColumnIndex)
+            {
+                e.CellStyle.BackColor = DefaultCellStyle.SelectionBackColor;
+                e.CellStyle.ForeColor = DefaultCellStyle.SelectionForeColor;
+            }
+            base.OnCellPainting(e);
+        }
+
+        protected override void OnCurrentCellChanged(System.EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            if (HighlightSelectedColumnHeaders)
+            {
+                Invalidate();
+            }
+        }
+    }
+}
