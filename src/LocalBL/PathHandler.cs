@@ -1941,7 +1941,7 @@ namespace Medical.Resident.LocalBL
                 #region 处理标题的信息
                 if (dtdates.Rows.Count > 0)
                 {
-                    if (dtdates.Rows[0]["BRBLH0"] != DBNull.Value && Convert.ToString(dtdates.Rows[0]["BRBLH0"]) != "0")
+                    if (dtdates.Rows[0]["BRBLH0"] != DBNull.Value && Convert.ToString(dtdates.Rows[0]["BRBLH0"]) == "0")
                     {
                         dtdates.Rows[0]["BRBLH0"] = "";
                     }
