@@ -1,6 +1,38 @@
 -- Tables, sequences and views of the clinical-pathway module, for MariaDB in Oracle mode (sql_mode='ORACLE,EMPTY_STRING_IS_NULL').
 -- Dates are 'yyyyMMdd' text and times 'HH24:MI:SS' text, as the code stores them; ids are NUMBER(12), amounts NUMBER.
 
+-- ---------------------------------------------------------------- function the views use
+
+DELIMITER //
+
+-- 汉字拼音首字母：GB2312 一级汉字按拼音排序，按各声母第一个字的编码查；字母数字照抄（大写），其它字符略过
+CREATE OR REPLACE FUNCTION SF_XT_GETPYSM(as_HZ VARCHAR2) RETURN VARCHAR2 AS
+    v_bj VARCHAR2(100) := 'B0A1B0C5B2C1B4EEB6EAB7A2B8C1B9FEBBF7BFA6C0ACC2E8C4C3C5B6C5BEC6DAC8BBC8F6CBFACDDACEF4D1B9D4D1D7FA';
+    v_sm VARCHAR2(23) := 'ABCDEFGHJKLMNOPQRSTWXYZ';
+    v_r VARCHAR2(400);
+    v_z VARCHAR2(4);
+    v_m VARCHAR2(8);
+BEGIN
+    FOR i IN 1..nvl(char_length(as_HZ), 0) LOOP
+        v_z := substr(as_HZ, i, 1);
+        v_m := hex(convert(v_z USING gbk));
+        IF v_z REGEXP '^[[:alnum:]]$' AND length(v_m) = 2 THEN
+            v_r := v_r || upper(v_z);
+        ELSIF v_m >= 'B0A1' AND v_m < 'D7FA' THEN
+            FOR j IN REVERSE 1..23 LOOP
+                IF v_m >= substr(v_bj, j * 4 - 3, 4) THEN
+                    v_r := v_r || substr(v_sm, j, 1);
+                    EXIT;
+                END IF;
+            END LOOP;
+        END IF;
+    END LOOP;
+    RETURN v_r;
+END;
+//
+
+DELIMITER ;
+
 -- ---------------------------------------------------------------- dictionaries
 
 -- BMXZ00: 0 clinical department, 1 ward, 2 pharmacy, 3 medical technology, 4 operating theatre; FLAG00 '1' = in use
@@ -49,13 +81,15 @@ CREATE TABLE BM_PC0000 (
     ZQCS00 NUMBER(6),
     ZQDW00 VARCHAR2(10),
     ORDER0 NUMBER(6),
-    PYSM00 VARCHAR2(50)
+    PYSM00 VARCHAR2(50),
+    WBSM00 VARCHAR2(50)
 );
 
 CREATE TABLE BM_PS0000 (
     PSID00 NUMBER(12),
     PSMC00 VARCHAR2(50),
-    PYSM00 VARCHAR2(50)
+    PYSM00 VARCHAR2(50),
+    WBSM00 VARCHAR2(50)
 );
 
 CREATE TABLE BM_TYZD00 (
@@ -119,13 +153,15 @@ CREATE TABLE BM_YPYF00 (
     YFLBID NUMBER(12),
     YPYFBZ VARCHAR2(2),
     MRQSSJ VARCHAR2(8),
-    PYSM00 VARCHAR2(50)
+    PYSM00 VARCHAR2(50),
+    WBSM00 VARCHAR2(50)
 );
 
 CREATE TABLE BM_YPYFSM (
     YFSMID NUMBER(12),
     YFSMMC VARCHAR2(100),
-    PYSM00 VARCHAR2(50)
+    PYSM00 VARCHAR2(50),
+    WBSM00 VARCHAR2(50)
 );
 
 -- diagnosis dictionary (under VW_ZS_JBZDZD_DZBL)
@@ -986,22 +1022,24 @@ CREATE VIEW VW_BM_SSBM00_DZBL AS
 SELECT BMBH00, BH0000, BMMC00, PYSM00, YYID00 FROM BM_BMBM00 WHERE BMXZ00 = '4';
 
 CREATE VIEW VW_BM_PC0000_DZBL AS
-SELECT PCID00, PCMC00, ZQCS00, ZQDW00, ORDER0, PYSM00 FROM BM_PC0000;
+SELECT PCID00, PCMC00, ZQCS00, ZQDW00, ORDER0, PYSM00, WBSM00 FROM BM_PC0000;
 
 CREATE VIEW VW_BM_YPYF00_DZBL AS
-SELECT YFID00, YPYFMC, YFLBID, YPYFBZ, MRQSSJ, PYSM00 FROM BM_YPYF00;
+SELECT YFID00, YPYFMC, YFLBID, YPYFBZ, MRQSSJ, PYSM00, WBSM00 FROM BM_YPYF00;
 
 -- doctors: the attending, chief and director doctors recorded on inpatients
 CREATE VIEW VW_ZS_YSXX00 AS
+SELECT YGBH00, ZWXM00, SF_XT_GETPYSM(ZWXM00) PYSM00, CAST(NULL AS VARCHAR2(50)) WBSM00 FROM (
 SELECT SXYS00 YGBH00, SXYSXM ZWXM00 FROM ZY_BRXXB0 WHERE SXYS00 IS NOT NULL
 UNION
 SELECT ZZYS00, ZZYSXM FROM ZY_BRXXB0 WHERE ZZYS00 IS NOT NULL
 UNION
-SELECT ZRYS00, ZRYSXM FROM ZY_BRXXB0 WHERE ZRYS00 IS NOT NULL;
+SELECT ZRYS00, ZRYSXM FROM ZY_BRXXB0 WHERE ZRYS00 IS NOT NULL) d;
 
 -- variation reasons (general dictionary); BYZT00 '0' = in use
 CREATE VIEW VW_ZY_LJ_MBBY_ZYDZBL AS
-SELECT BH0000 BYBH00, MC0000 BYMC00, decode(YXBZ00, '1', '0', '1') BYZT00, XSXH00
+SELECT BH0000 BYBH00, MC0000 BYMC00, decode(YXBZ00, '1', '0', '1') BYZT00, XSXH00,
+       SF_XT_GETPYSM(MC0000) PYSM00, CAST(NULL AS VARCHAR2(50)) WBSM00
   FROM BM_TYZD00 WHERE ZDMC00 = '路径变异原因';
 
 -- special diseases by insurance centre class
@@ -1129,7 +1167,7 @@ SELECT LJID00, ICD000, ICDMC0, ZXMC00, ZDLB00, TJZT00 FROM LJ_MBJRTJ WHERE TJZT0
 
 -- entry diagnoses of the hospital's pathways
 CREATE VIEW VW_ZY_LJMBJRZD_ZYDZBL AS
-SELECT DISTINCT t.ICD000, t.ICDMC0, m.YYID00
+SELECT DISTINCT t.ICD000, t.ICDMC0, m.YYID00, SF_XT_GETPYSM(t.ICDMC0) PYSM00, CAST(NULL AS VARCHAR2(50)) WBSM00
   FROM LJ_MBJRTJ t JOIN LJ_MB0000 m ON m.LJID00 = t.LJID00
  WHERE t.TJZT00 = '0';
 

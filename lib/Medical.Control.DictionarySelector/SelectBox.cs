@@ -190,6 +190,12 @@ namespace Medical.Control.DictionarySelector
                 return;
             }
             DataTable table = Query();
+            // 列表先放到窗体上并显示，数据源的列才会生成
+            if (list.Parent != form)
+            {
+                form.Controls.Add(list);
+            }
+            list.Visible = true;
             list.DataSource = table;
             foreach (DataGridViewColumn column in list.Columns)
             {
@@ -204,10 +210,6 @@ namespace Medical.Control.DictionarySelector
                         column.Width = field.Width;
                     }
                 }
-            }
-            if (list.Parent != form)
-            {
-                form.Controls.Add(list);
             }
             Size size = new Size(Math.Min(Setting.SelectorSize.Width, form.ClientSize.Width), Math.Min(Setting.SelectorSize.Height, form.ClientSize.Height));
             Point at = form.PointToClient(Parent.PointToScreen(Location));

@@ -4,7 +4,7 @@ namespace AxNsoOfficeLib
     using System.IO;
     using System.Windows.Forms;
 
-    public class AxNsoControl : UserControl
+    public class AxNsoControl : UserControl, System.ComponentModel.ISupportInitialize
     {
         private readonly RichTextBox view = new RichTextBox();
 
@@ -34,6 +34,14 @@ namespace AxNsoOfficeLib
                 view.Text = text;
             }
             DocumentName = fileName;
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         /// <summary>Empties the view.</summary>

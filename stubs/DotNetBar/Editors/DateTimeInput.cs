@@ -6,8 +6,16 @@ using DevComponents.DotNetBar;
 
 namespace DevComponents.Editors.DateTimeAdv
 {
-    public class DateTimeInput : DateTimePicker
+    public class DateTimeInput : DateTimePicker, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly ElementStyle backgroundStyle = new ElementStyle();
         private readonly MonthCalendarItem monthCalendar = new MonthCalendarItem();
         private readonly InputButtonSettings buttonClear = new InputButtonSettings();
