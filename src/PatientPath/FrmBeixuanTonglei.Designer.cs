@@ -1,6 +1,6 @@
 namespace Medical.Resident.PatientPath
 {
-    partial class FrmOrderReplace
+    partial class FrmBeixuanTonglei
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -443,7 +443,7 @@ namespace Medical.Resident.PatientPath
             this.clmyfid00.Name = "clmyfid00";
             this.clmyfid00.Visible = false;
             // 
-            // FrmOrderReplace
+            // FrmBeixuanTonglei
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -453,10 +453,10 @@ namespace Medical.Resident.PatientPath
             this.Controls.Add(this.panelEx2);
             this.Controls.Add(this.dgvBxyp);
             this.Controls.Add(this.panelEx1);
-            this.Name = "FrmOrderReplace";
+            this.Name = "FrmBeixuanTonglei";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "请选择可替换的医嘱";
-            this.Load += new System.EventHandler(this.FrmOrderReplace_Load);
+            this.Load += new System.EventHandler(this.FrmBeixuanTonglei_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvBxyp)).EndInit();
             this.panelEx3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvTlyz)).EndInit();

@@ -7,7 +7,7 @@ using Medical.Common.Data;
 
 namespace Medical.Resident.PatientPath
 {
-    public partial class FrmOrderReplace : Form
+    public partial class FrmBeixuanTonglei : Form
     {
         /// <summary>
         /// The constructor stores these keys for the queries and the update; they must be set
@@ -22,7 +22,7 @@ namespace Medical.Resident.PatientPath
         private string jhmxid = "";
         private int dqbq00 = 0;
 
-        public FrmOrderReplace(string ljid00, string ypnm00, string zlxmid,
+        public FrmBeixuanTonglei(string ljid00, string ypnm00, string zlxmid,
             string zrzcid, string jhmxid, int tlbzxh, int no0000, int dqbq00)
         {
             this.ljid00 = ljid00;
@@ -41,7 +41,7 @@ namespace Medical.Resident.PatientPath
         }
 
 
-        private void FrmOrderReplace_Load(object sender, EventArgs e)
+        private void FrmBeixuanTonglei_Load(object sender, EventArgs e)
         {
             try
             {

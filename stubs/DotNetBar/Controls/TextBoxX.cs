@@ -15,6 +15,26 @@ namespace DevComponents.DotNetBar.Controls
         public InputButtonSettings ButtonCustom2 { get { return buttonCustom2; } }
         public eRenderMode RenderMode { get; set; }
         public eWatermarkBehavior WatermarkBehavior { get; set; }
+
+        /// <summary>
+        /// 文本等于某一项时选中该项（Mono 的 ComboBox 在文本比某项长时查找会出错）
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                for (int i = 0; i < Items.Count; i++)
+                {
+                    if (GetItemText(Items[i]) == value)
+                    {
+                        SelectedIndex = i;
+                        return;
+                    }
+                }
+                base.Text = value;
+            }
+        }
         public string WatermarkText { get; set; }
     }
 
