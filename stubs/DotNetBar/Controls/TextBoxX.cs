@@ -16,8 +16,16 @@ namespace DevComponents.DotNetBar.Controls
         public eRenderMode RenderMode { get; set; }
         public eWatermarkBehavior WatermarkBehavior { get; set; }
 
+        public string WatermarkText { get; set; }
+    }
+
+    public class ComboBoxEx : ComboBox
+    {
+        public eDotNetBarStyle Style { get; set; }
+        public eWatermarkBehavior WatermarkBehavior { get; set; }
+
         /// <summary>
-        /// 文本等于某一项时选中该项（Mono 的 ComboBox 在文本比某项长时查找会出错）
+        /// 文本等于某一项时选中该项；否则只设文本（Mono 的 ComboBox 在文本比某项长时查找会出错）
         /// </summary>
         public override string Text
         {
@@ -32,16 +40,14 @@ namespace DevComponents.DotNetBar.Controls
                         return;
                     }
                 }
+                // 没有相同的项（比如各项的文本还没设）：先拿掉各项再设文本
+                object[] items = new object[Items.Count];
+                Items.CopyTo(items, 0);
+                Items.Clear();
                 base.Text = value;
+                Items.AddRange(items);
             }
         }
-        public string WatermarkText { get; set; }
-    }
-
-    public class ComboBoxEx : ComboBox
-    {
-        public eDotNetBarStyle Style { get; set; }
-        public eWatermarkBehavior WatermarkBehavior { get; set; }
 
         /// <summary>
         /// 自绘模式下画出各项的显示文本
