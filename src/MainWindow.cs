@@ -25,6 +25,7 @@ namespace Medical.Resident
         public MainWindow()
         {
             Text = "临床路径 - " + SystemUtil.CurrentDeptRight.DeptName + " - " + SystemUtil.LoginUser.UserName;
+            ClientSize = new System.Drawing.Size(1260, 940);
             WindowState = FormWindowState.Maximized;
             MenuStrip menu = new MenuStrip();
             ToolStripMenuItem screens = new ToolStripMenuItem("临床路径统计查询");
