@@ -1,0 +1,313 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using Medical.Entity.Common;
+using Medical.Resident.LocalBL;
+using Medical.Resident.PatientPath;
+using Microsoft.Reporting.WinForms;
+using Xunit;
+
+namespace Medical.Resident.Tests.Patient
+{
+    /// <summary>
+    /// The pathway-orders panel CtrlPathAdvice (GetFrom_CtrlPathAdvice / Invoke_CtrlPathAdvice_Init) and the dialogs its buttons open.
+    /// </summary>
+    public class PathAdviceTests : PatientTest
+    {
+        [Fact]
+        public void Init_ShowsTheStagesTodaysOrdersAndKeyItems()
+        {
+            InpatientEntity ie = Patient(720001);
+            Template(720001);
+            Enter(ie, 720001);
+
+            CtrlPathAdvice ctrl = Panel(ie);
+
+            TreeView tree = Field<TreeView>(ctrl, "trvpathnode");
+            Assert.Equal(3, tree.Nodes.Count);
+            Assert.Equal("第1阶段(今日)", tree.SelectedNode.Text);
+            Assert.Equal("路径720001", Field<System.Windows.Forms.Control>(ctrl, "lblLjmc").Text);
+            Assert.Equal(4, Cp.Get_CtrlPathAdvice_listLjyz(ctrl).Count);
+            Assert.Equal(4, Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl).Rows.Count);
+            Assert.Equal("重点医嘱(1/1)", Field<TabPage>(ctrl, "tabPage5").Text);
+        }
+
+        [Fact]
+        public void GenerateOrders_MakesWardOrdersOfTheTickedPathwayOrders()
+        {
+            InpatientEntity ie = Patient(720002);
+            Template(720002);
+            Enter(ie, 720002);
+            CtrlPathAdvice ctrl = Panel(ie);
+
+            Click(ctrl, "btnconfirm_Click");
+
+            DataTable orders = Query("select JHMXID,YZZT00,WBMXLY from LJ_YZMX00 where ZYID00=720002 and BRZXJD is not null order by JHMXID");
+            Assert.Equal("1", orders.Rows[0]["YZZT00"]);
+            Assert.Equal("BQ_YPYZMX", orders.Rows[0]["WBMXLY"]);
+            Assert.Equal("BQ_YJYZ00", orders.Rows[1]["WBMXLY"]);
+            Assert.Equal(DBNull.Value, orders.Rows[2]["WBMXLY"]);
+            Assert.Equal("药720002", One("select d.YPMC00 from BQ_YPYZ00 h,BQ_YPYZMX d where d.YZID00=h.YZID00 and h.ZYID00=720002"));
+            Assert.Equal("检查720002", One("select ZLXMJC from BQ_YJYZ00 where ZYID00=720002"));
+        }
+
+        [Fact]
+        public void GenerateOrders_IsRefusedForAnotherDay_AMissingRequiredOrder_OrNoTickedOrder()
+        {
+            InpatientEntity ie = Patient(720003);
+            Template(720003);
+            Enter(ie, 720003);
+            CtrlPathAdvice ctrl = Panel(ie);
+            DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
+            string message = null;
+            On<FormShow>(f =>
+            {
+                message = Field<TextBox>(f, "txtMsg").Text;
+                f.Close();
+            });
+
+            grid.Rows[1].Cells["selectall"].Value = "False";
+            Click(ctrl, "btnconfirm_Click");
+            Assert.Contains("检查720003", message);
+
+            On<FormShow>(f => Click(f, "btnOk_Click"));
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                row.Cells["selectall"].Value = "False";
+            }
+            Click(ctrl, "btnconfirm_Click");
+            Assert.Contains(Shown, s => s.Contains("请选择要引入的医嘱！"));
+
+            TreeView tree = Field<TreeView>(ctrl, "trvpathnode");
+            tree.SelectedNode = tree.Nodes[1];
+            Click(ctrl, "btnconfirm_Click");
+            Assert.Contains(Shown, s => s.Contains("只允许生成当天的医嘱"));
+            Assert.Equal(0m, Convert.ToDecimal(One("select count(*) from LJ_YZMX00 where ZYID00=720003 and WBMXID is not null")));
+        }
+
+        [Fact]
+        public void NextStage_StartsTheNextStageToday()
+        {
+            InpatientEntity ie = Patient(720004);
+            Template(720004);
+            Enter(ie, 720004);
+            CtrlPathAdvice ctrl = Panel(ie);
+
+            Click(ctrl, "btn_GoToNext_Click");
+
+            DataTable stages = Query("select DQJDBZ,ZXKSRQ,LCBGLX from LJ_JDZXQK where ZYID00=720004 order by BRZXJD");
+            Assert.Equal("2", stages.Rows[0]["DQJDBZ"]);
+            Assert.Equal("1", stages.Rows[1]["DQJDBZ"]);
+            Assert.Equal(Day(0), stages.Rows[1]["ZXKSRQ"]);
+            Assert.Equal("2", stages.Rows[1]["LCBGLX"]);
+            Assert.Equal("10", One("select YZZT00 from LJ_YZMX00 where JHMXID=72000401"));
+            Assert.Contains(Shown, s => s.Contains("成功进入下一阶段！"));
+        }
+
+        [Fact]
+        public void AdjustFlow_ExtendsTheCurrentStageAndMovesTheNextOnes()
+        {
+            InpatientEntity ie = Patient(720005);
+            Template(720005);
+            Enter(ie, 720005);
+            CtrlPathAdvice ctrl = Panel(ie);
+            On<FrmSetPathProcess>(f =>
+            {
+                Field<System.Windows.Forms.Control>(f, "txtTzyy").Text = "病情需要";
+                Click(f, "延后一天ToolStripMenuItem1_Click");
+            });
+
+            Click(ctrl, "btnSet_Click");
+
+            DataTable stages = Query("select ZXJSRQ,ZXKSRQ,LCBGLX,BYYY00 from LJ_JDZXQK where ZYID00=720005 order by BRZXJD");
+            Assert.Equal(Day(1), stages.Rows[0]["ZXJSRQ"]);
+            Assert.Equal("1", stages.Rows[0]["LCBGLX"]);
+            Assert.Equal("病情需要", stages.Rows[0]["BYYY00"]);
+            Assert.Equal(Day(2), stages.Rows[1]["ZXKSRQ"]);
+        }
+
+        [Fact]
+        public void AdjustFlow_BeyondTheStageDayLimits_NeedsAReason()
+        {
+            InpatientEntity ie = Patient(720006);
+            Template(720006);
+            Enter(ie, 720006);
+            CtrlPathAdvice ctrl = Panel(ie);
+            On<FrmSetPathProcess>(f => Click(f, "延后两天ToolStripMenuItem1_Click"));
+
+            Click(ctrl, "btnSet_Click");
+
+            Assert.Contains(Shown, s => s.Contains("调整原因不能为空！"));
+            Assert.Equal(Day(0), One("select min(ZXJSRQ) from LJ_JDZXQK where ZYID00=720006"));
+        }
+
+        [Fact]
+        public void SubPathway_IsEnteredWithItsStagesAndReason()
+        {
+            InpatientEntity ie = Patient(720007);
+            Template(720007);
+            Template(720008, "1");
+            Exec("insert into LJ_MBFZLJ (LJID00,FZLJID) values (720007,720008)");
+            int zrzcid = Enter(ie, 720007);
+            CtrlPathAdvice ctrl = Panel(ie);
+            On<FrmIntoChildPath>(f =>
+            {
+                Field<DataGridView>(f, "dataGridViewX1").Rows[0].Cells["select"].Value = true;
+                Field<System.Windows.Forms.Control>(f, "textBoxX1").Text = "合并感染";
+                Click(f, "buttonX1_Click");
+            });
+
+            Click(ctrl, "btnChildPath_Click");
+
+            Assert.Equal(Day(0), One("select KSRQ00 from LJ_BRZLJ0 where ZRZCID=:Z and LJID00=720008 and JSRQ00 is null", ":Z", zrzcid));
+            DataTable stages = Query("select LCBGLX,BYYY00 from LJ_JDZXQK where ZRZCID=:Z and ZLJBZ0='1' order by BRZXJD", ":Z", zrzcid);
+            Assert.Equal(3, stages.Rows.Count);
+            Assert.Equal("合并感染", stages.Rows[0]["BYYY00"]);
+            Assert.Equal(2, Field<ComboBox>(ctrl, "comboBoxEx1").Items.Count);
+        }
+
+        [Fact]
+        public void SubPathway_IsLeftWithItsReason()
+        {
+            InpatientEntity ie = Patient(720009);
+            Template(720009);
+            Template(720010, "1");
+            int zrzcid = Enter(ie, 720009);
+            new PathHandler().IntoChildPath(ie.InHospitalId, ie.Id, zrzcid, 720010, 1001, 1001, Day(0), "合并感染");
+            CtrlPathAdvice ctrl = Panel(ie);
+            On<FrmEndChild>(f =>
+            {
+                DataGridView grid = Field<DataGridView>(f, "dgvChild");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Field<RadioButton>(f, "rbTc").Checked = true;
+                Field<TextBox>(f, "txtCjyy").Text = "感染控制";
+                Click(f, "btnOk_Click");
+            });
+
+            Click(ctrl, "btnEndChildPath_Click");
+
+            DataRow child = Query("select * from LJ_BRZLJ0 where ZRZCID=:Z", ":Z", zrzcid).Rows[0];
+            Assert.Equal(Day(0), child["JSRQ00"]);
+            Assert.Equal("感染控制", child["JSYY00"]);
+            Assert.Equal(0m, Convert.ToDecimal(child["CJLX00"]));
+            Assert.Single(Field<ComboBox>(ctrl, "comboBoxEx1").Items);
+        }
+
+        [Fact]
+        public void VariationRecord_ListsThePathwaysVariantOrders()
+        {
+            InpatientEntity ie = Patient(720011);
+            Template(720011);
+            Enter(ie, 720011);
+            Exec("update LJ_YZMX00 set SFBY00='1',BYYY00='药物过敏' where JHMXID=72001101");
+            CtrlPathAdvice ctrl = Panel(ie);
+            DataTable shown = null;
+            On<FrmBYJL>(f =>
+            {
+                shown = (DataTable)Field<DataGridView>(f, "dataGridViewX1").DataSource;
+                f.Close();
+            });
+
+            Click(ctrl, "btnByjl_Click");
+
+            Assert.Single(shown.Rows);
+            Assert.Equal("药720011", shown.Rows[0]["ZLXMJC"]);
+            Assert.Equal("药物过敏", shown.Rows[0]["BYYY00"]);
+        }
+
+        [Fact]
+        public void TcmDifferentiation_CopiesThePrescriptionIntoTheSelectedStage()
+        {
+            InpatientEntity ie = Patient(720012);
+            Template(720012);
+            for (int k = 7; k <= 8; k++)
+            {
+                Exec("insert into LJ_JDYZMX (JHMXID,RCID00,LJID00,XH0000,NO0000,CLBZ00,YZXZLX,YZZT00,SYFW00,YPNM00,ZLXMID,ZLXMJC,CYCFBZ,CFMC00,MCSL00,TS0000)"
+                    + " values (:J,0,720012,:K,99,'0','0','0','0',:K,0,:MC,'1','四君子汤',10,7)", ":J", 72001200 + k, ":K", k, ":MC", "草药" + k);
+            }
+            int zrzcid = Enter(ie, 720012);
+            CtrlPathAdvice ctrl = Panel(ie);
+            On<FrmZybz>(f => Click(f, "btnQuote_Click"));
+
+            Click(ctrl, "btnZybz_Click");
+
+            DataTable herbs = Query("select y.ZLXMJC,y.KSRQ00,y.YZZT00,y.BRZXJD,q.RCID00 from LJ_YZMX00 y,LJ_JDZXQK q where q.BRZXJD=y.BRZXJD and y.ZRZCID=:Z and y.CFMC00='四君子汤' order by y.ZLXMJC", ":Z", zrzcid);
+            Assert.Equal(2, herbs.Rows.Count);
+            Assert.Equal("草药7", herbs.Rows[0]["ZLXMJC"]);
+            Assert.Equal(Day(0), herbs.Rows[0]["KSRQ00"]);
+            Assert.Equal("10", herbs.Rows[0]["YZZT00"]);
+            Assert.Equal(7200121m, Convert.ToDecimal(herbs.Rows[0]["RCID00"]));
+        }
+
+        [Fact]
+        public void PrintForm_ReportHoldsThePatientAndTheStages()
+        {
+            InpatientEntity ie = Patient(720013);
+            Template(720013);
+            int zrzcid = Enter(ie, 720013);
+            CtrlPathAdvice ctrl = Panel(ie);
+            // the program loads the layout from its start folder, which under the test runner is the runner's
+            string layout = Path.Combine(Application.StartupPath, "FrxReport");
+            Directory.CreateDirectory(layout);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FrxReport", "CPForm.frx"), Path.Combine(layout, "CPForm.frx"), true);
+            string text = null;
+            On<Form>(f =>
+            {
+                text = f.Controls[0].Text;
+                f.Close();
+            });
+
+            Click(ctrl, "btnPrintForm_Click");
+
+            Assert.Contains("路径720013 临床路径表单", text);
+            Assert.Contains("患者姓名：病人720013", text);
+            Assert.Contains("住院号：Z720013", text);
+            Assert.Contains("诊断720013(ICD编码:I720013)", text);
+            Assert.Contains("□重点720013", text);
+            Assert.Equal(1m, Convert.ToDecimal(One("select BDDYRC from LJ_ZRZC00 where ZRZCID=:Z", ":Z", zrzcid)));
+        }
+
+        [Fact]
+        public void StandardOrders_ExecutesTheStagesKeyItems()
+        {
+            InpatientEntity ie = Patient(720014);
+            Template(720014);
+            int zrzcid = Enter(ie, 720014);
+            CtrlPathAdvice ctrl = Panel(ie);
+            On<FrmBzAdvice>(f => Click(f, "buttonItem1_Click"));
+
+            Click(ctrl, "buttonItem1_Click");
+
+            DataRow item = Query("select * from LJ_KJMXFJ where ZRZCID=:Z and KJMXID=72001404", ":Z", zrzcid).Rows[0];
+            Assert.Equal("1", item["ZXBZ00"]);
+            Assert.Equal(1001m, Convert.ToDecimal(item["ZXR000"]));
+        }
+
+        [Fact]
+        public void StandardOrders_PrintPreviewHoldsThePatientAndTheForm()
+        {
+            InpatientEntity ie = Patient(720015);
+            Template(720015);
+            Enter(ie, 720015);
+            CtrlPathAdvice ctrl = Panel(ie);
+            string header = null;
+            int rows = 0;
+            On<FrmBzAdvice>(f => Click(f, "buttonItem2_Click"));
+            On<FrmPrintFrame>(f =>
+            {
+                ReportViewer viewer = Field<ReportViewer>(f, "reportViewer1");
+                header = viewer.HeaderText;
+                rows = viewer.Grid.Rows.Count;
+                f.Close();
+            });
+
+            Click(ctrl, "buttonItem1_Click");
+
+            Assert.Contains("患者姓名: 病人720015", header);
+            Assert.Contains("路径名称: 路径720015", header);
+            Assert.Contains("住院号: Z720015", header);
+            Assert.Equal(9, rows);
+        }
+    }
+}

@@ -1,0 +1,395 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using Medical.Common.Util;
+using Medical.Entity.Common;
+using Medical.Resident.PatientPath;
+using Xunit;
+
+namespace Medical.Resident.Tests.Patient
+{
+    /// <summary>
+    /// Warning, variation reasons, single and special disease, and the save of each order dialog of the pathway panel.
+    /// </summary>
+    public class PatientDialogTests : PatientTest
+    {
+        private static DateTime At(int days, int hour)
+        {
+            return SystemUtil.Now.Date.AddDays(days).AddHours(hour);
+        }
+
+        [Fact]
+        public void Warning_ListsTodaysPathwayOrdersWithoutAReason()
+        {
+            InpatientEntity ie = Patient(730001);
+            Template(730001);
+            Enter(ie, 730001);
+            Exec("update LJ_YZMX00 set BYYY00='已说明' where JHMXID=73000102");
+
+            Form form = Open(Cp.GetForm_FrmWarning("730001", "病人730001"));
+
+            DataTable rows = (DataTable)Field<DataGridView>(form, "dataGridViewX1").DataSource;
+            Assert.StartsWith("[病人730001]", form.Text);
+            Assert.Equal(3, rows.Rows.Count);
+            Assert.Empty(rows.Select("JHMXID=73000102 or JHMXID=73000106"));
+        }
+
+        [Fact]
+        public void VariationReasons_AreSavedForEachListedOrder()
+        {
+            InpatientEntity ie = Patient(730002);
+            Template(730002);
+            Enter(ie, 730002);
+            int listed = 0;
+            On<FrmBYYZ>(f =>
+            {
+                listed = f.dataGridViewX1.Rows.Count;
+                Field<TextBox>(f, "textBoxX1").Text = "其他：患者拒绝";
+                Click(f, "buttonX1_Click");
+                Click(f, "btnOk_Click");
+            });
+
+            Assert.Equal(DialogResult.OK, Cp.ShowDialog_FrmBYYZ("730002", 0));
+
+            Assert.Equal(3, listed);
+            Assert.Equal("其他：患者拒绝", One("select BYYY00 from LJ_YZMX00 where JHMXID=73000201"));
+            Assert.Equal("1", One("select SFBY00 from LJ_YZMX00 where JHMXID=73000205"));
+            Assert.Equal(3m, Convert.ToDecimal(One("select count(*) from LJ_YZBYJL b,LJ_YZMX00 y where b.LJYZMX=y.LJYZMX and y.ZYID00=730002")));
+        }
+
+        [Fact]
+        public void VariationReasons_EmptyOrNumericReasonsAreRefused()
+        {
+            InpatientEntity ie = Patient(730003);
+            Template(730003);
+            Enter(ie, 730003);
+            FrmBYYZ form = (FrmBYYZ)Open(Cp.GetForm_FrmBYYZ("730003", 0));
+
+            Click(form, "btnOk_Click");
+            foreach (DataGridViewRow row in form.dataGridViewX1.Rows)
+            {
+                row.Cells["BYYY00"].Value = "123";
+            }
+            Click(form, "btnOk_Click");
+
+            Assert.Contains(Shown, s => s.Contains("变异原因不能为空！"));
+            Assert.Contains(Shown, s => s.Contains("\"123\"变异原因不符合医务科要求"));
+            Assert.Equal(0m, Convert.ToDecimal(One("select count(*) from LJ_YZMX00 where ZYID00=730003 and BYYY00 is not null")));
+        }
+
+        [Fact]
+        public void SingleDisease_IncludesThePatientInTheChosenDisease()
+        {
+            InpatientEntity ie = Patient(730004);
+            Exec("insert into BM_DBZDEB (DBZBM0,DBZMC0,YBHDJE,ZDBM00,YBZXLB) values ('D730004','单病种730004',5000,'I730004','C730004')");
+            int listed = 0;
+            On<FrmSelectSingleDisease>(f =>
+            {
+                DataGridView grid = Field<DataGridView>(f, "dgvSingleDisease");
+                listed = grid.Rows.Count;
+                grid.CurrentCell = grid.Rows[0].Cells["clmDBZMC0"];
+                Click(f, "btnSave_Click");
+            });
+
+            Assert.Equal(DialogResult.OK, Cp.ShowDialog_FrmSelectSingleDisease(ie));
+
+            Assert.Equal(1, listed);
+            DataRow p = Query("select DBZBM0,DBZMC0 from ZY_BRXXB0 where ZYID00=730004").Rows[0];
+            Assert.Equal("D730004", p["DBZBM0"]);
+            Assert.Equal("单病种730004", p["DBZMC0"]);
+        }
+
+        [Fact]
+        public void SingleDiseaseReason_IsRecordedOnceAndThenUpdated()
+        {
+            InpatientEntity ie = Patient(730005);
+            Exec("insert into BM_TYZD00 (ZDMC00,BH0000,MC0000,YXBZ00) select '单病种退出或不纳入理由','01','费用超标','1' from dual"
+                + " where not exists (select 1 from BM_TYZD00 where ZDMC00='单病种退出或不纳入理由')");
+            foreach (string reason in new[] { "病情复杂", "转科" })
+            {
+                FrmDbzReason form = Open(new FrmDbzReason("2", ie, "D730005", "单病种730005"));
+                Field<System.Windows.Forms.Control>(form, "txtReason").Text = reason;
+                Click(form, "btnOK_Click");
+            }
+
+            DataTable rows = Query("select * from ZS_DBZJL0 where ZYID00=730005");
+            Assert.Single(rows.Rows);
+            Assert.Equal("转科", rows.Rows[0]["BNRSM0"]);
+            Assert.Equal("D730005", rows.Rows[0]["DBZBM0"]);
+            Assert.NotEqual(DBNull.Value, rows.Rows[0]["BNRLY0"]);
+        }
+
+        [Fact]
+        public void SpecialDisease_IncludesThePatientInTheChosenCategory()
+        {
+            InpatientEntity ie = Patient(730006);
+            Exec("insert into IC_YBBRLB (FBBH00,YBLB00,YBMC00,YBZXLB) values (1,'L730006','医保730006','C730006')");
+            Exec("insert into ZY_TSBZB0 (BH0000,MC0000,PYSM00,YBZXLB,YBZXMC,YXBZ00) values ('T730006','特殊病730006','TSB','C730006','中心','1')");
+            FrmSelectSpecialDisease form = Open(new FrmSelectSpecialDisease(ie));
+            DataGridView grid = Field<DataGridView>(form, "dgvSpecialDisease");
+            grid.CurrentCell = grid.Rows[0].Cells["clmMC0000"];
+
+            Click(form, "btnSave_Click");
+
+            DataRow row = Query("select * from ZY_BRBZB0 where ZYID00=730006").Rows[0];
+            Assert.Equal("T730006", row["BZBM00"]);
+            Assert.Equal("01", row["BZLB00"]);
+            Assert.Equal(101m, Convert.ToDecimal(row["CZKS00"]));
+        }
+
+        [Fact]
+        public void VariantOrderReasons_AreListedAndSaved()
+        {
+            InpatientEntity ie = Patient(730007);
+            Template(730007);
+            Enter(ie, 730007);
+            Exec("update LJ_YZMX00 set SFBY00='1' where JHMXID=73000701");
+            FrmReasonInput form = Open(new FrmReasonInput(ie));
+            DataGridView grid = Field<DataGridView>(form, "dgvadvice");
+
+            Assert.Equal(1, grid.Rows.Count);
+            grid.Rows[0].Cells["Column8"].Value = "药物过敏";
+            Click(form, "btnconfirm_Click");
+
+            Assert.Equal("药物过敏", One("select BYYY00 from LJ_YZMX00 where JHMXID=73000701"));
+        }
+
+        [Fact]
+        public void StopDate_IsSavedOnTheGeneratedOrder_AndMustBeLaterThanNow()
+        {
+            InpatientEntity ie = Patient(730008);
+            Template(730008);
+            Enter(ie, 730008);
+            Exec("update LJ_YZMX00 set WBYZID=98730008,WBMXID=1,WBMXLY='BQ_YPYZMX' where JHMXID=73000801");
+            FrmUpdateTZRQ form = Open(new FrmUpdateTZRQ(98730008, "", "", "BQ_YPYZMX"));
+            DateTimePicker input = Field<DateTimePicker>(form, "dateTimeInput1");
+
+            input.Value = At(-1, 10);
+            Click(form, "btnOk_Click");
+            Assert.Equal(DBNull.Value, One("select TZRQ00 from LJ_YZMX00 where JHMXID=73000801"));
+            input.Value = At(1, 10);
+            Click(form, "btnOk_Click");
+
+            Assert.Contains(Shown, s => s.Contains("停止时间不能小于当前时间！"));
+            DataRow row = Query("select TZRQ00,TZSJ00 from LJ_YZMX00 where JHMXID=73000801").Rows[0];
+            Assert.Equal(Day(1), row["TZRQ00"]);
+            Assert.Equal("10:00:00", row["TZSJ00"]);
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+        }
+
+        [Fact]
+        public void StartDate_IsSavedWithItsReason_AndMustStayWithinTheStage()
+        {
+            InpatientEntity ie = Patient(730009);
+            Template(730009);
+            Enter(ie, 730009);
+            int ljyzmx = Convert.ToInt32(One("select LJYZMX from LJ_YZMX00 where JHMXID=73000901"));
+            FrmUpdateKSRQ form = new FrmUpdateKSRQ(ljyzmx, Day(0), "08:00:00", "");
+            form.zxjsrq = Day(1);
+            Open(form);
+            DateTimePicker input = Field<DateTimePicker>(form, "dateTimeInput1");
+            Field<System.Windows.Forms.Control>(form, "textBoxX1").Text = "其他：检查延后";
+
+            input.Value = At(2, 9);
+            Click(form, "btnOk_Click");
+            Assert.Contains(Shown, s => s.Contains("开始时间不能大于结束日期！"));
+            input.Value = At(1, 9);
+            Click(form, "btnOk_Click");
+
+            DataRow row = Query("select KSRQ00,KSSJ00,BYYY00 from LJ_YZMX00 where LJYZMX=:L", ":L", ljyzmx).Rows[0];
+            Assert.Equal(Day(1), row["KSRQ00"]);
+            Assert.Equal("09:00:00", row["KSSJ00"]);
+            Assert.Equal("其他：检查延后", row["BYYY00"]);
+            Assert.Equal("其他：检查延后", One("select BYYY00 from LJ_YZBYJL where LJYZMX=:L", ":L", ljyzmx));
+        }
+
+        [Fact]
+        public void ReplacementOrder_TakesTheAlternativeDrugWithItsDispensingAmount()
+        {
+            InpatientEntity ie = Patient(730010);
+            Template(730010);
+            int zrzcid = Enter(ie, 730010);
+            Exec("insert into BM_YD0000 (YPNM00,YPMC00,YPGG00,JLDW00,ZYFYDW,Z2J000,YPLBBH) values (7300102,'替换药730010','5mg','mg','片',5,'0')");
+            Exec("insert into BM_PC0000 (PCID00,PCMC00,ZQCS00) select 1,'qd',1 from dual where not exists (select 1 from BM_PC0000 where PCID00=1)");
+            Exec("insert into ZS_LJ_BXXMXX (LJID00,YPNM00,ZLXMID,NWYPNM,NWXMID,NWYZMC,NWYPGG,MCSL00,PCID00,PCMC00,JLDW00) values (730010,7300101,0,7300102,0,'替换药730010','5mg',12,1,'qd','mg')");
+            FrmBeixuanTonglei form = Open(new FrmBeixuanTonglei("730010", "7300101", "0", zrzcid.ToString(), "73001001", -1, 1, ie.CurrentSickAreaId));
+            Field<DataGridView>(form, "dgvBxyp").Rows[0].Cells["dgvBxyp_Select"].Value = true;
+
+            Click(form, "btnOk_Click");
+
+            DataRow row = Query("select YPNM00,ZLXMJC,MCSL00,SL0000,DW0000 from LJ_YZMX00 where JHMXID=73001001").Rows[0];
+            Assert.Equal(7300102m, Convert.ToDecimal(row["YPNM00"]));
+            Assert.Equal("替换药730010", row["ZLXMJC"]);
+            Assert.Equal(12m, Convert.ToDecimal(row["MCSL00"]));
+            Assert.Equal(3m, Convert.ToDecimal(row["SL0000"]));
+            Assert.Equal("片", row["DW0000"]);
+        }
+
+        [Fact]
+        public void AlternativeOrder_ReplacesTheDrugByAnAlternativeInStock()
+        {
+            InpatientEntity ie = Patient(730011);
+            Template(730011);
+            int zrzcid = Enter(ie, 730011);
+            Exec("insert into ZS_LJ_BXXMXX (LJID00,YPNM00,ZLXMID,NWYPNM,NWXMID,NWYZMC,NWYPGG) values (730011,7300111,0,7300112,0,'缺货药730011','1mg')");
+            Exec("insert into ZS_LJ_BXXMXX (LJID00,YPNM00,ZLXMID,NWYPNM,NWXMID,NWYZMC,NWYPGG) values (730011,7300111,0,7300113,0,'备选药730011','2mg')");
+            Exec("insert into XT_YPFWFX (SLBMBH,YPLBBH,YFBMBH,MRBZ00) values (730011,'0',301,'Y')");
+            Exec("insert into YF_YPKCXX (YFBMBH,YPNM00,KCSL00,ZTBZ00) values (301,7300113,100,'0')");
+            FrmBeiXuan form = Open(new FrmBeiXuan("730011", "7300111", "0", zrzcid.ToString(), "73001101", ie.CurrentSickAreaId, "0"));
+            DataGridView grid = Field<DataGridView>(form, "dataGridViewX1");
+
+            Assert.Equal(1, grid.Rows.Count);
+            grid.CurrentCell = grid.Rows[0].Cells["NWYZMC"];
+            Click(form, "btnOk_Click");
+
+            DataRow row = Query("select YPNM00,ZLXMJC,YPGG00 from LJ_YZMX00 where JHMXID=73001101").Rows[0];
+            Assert.Equal(7300113m, Convert.ToDecimal(row["YPNM00"]));
+            Assert.Equal("备选药730011", row["ZLXMJC"]);
+            Assert.Equal("2mg", row["YPGG00"]);
+        }
+
+        [Fact]
+        public void SameClassReplacement_MakesTheChosenGroupTheDefault()
+        {
+            InpatientEntity ie = Patient(730012);
+            Template(730012);
+            int zrzcid = Enter(ie, 730012);
+            Exec("update LJ_YZMX00 set TLBZXH=5,MRBZ00=decode(JHMXID,73001201,'1','0') where JHMXID in (73001201,73001203)");
+            FrmReplace form = Open(new FrmReplace(zrzcid, 5, 1));
+            DataGridView grid = Field<DataGridView>(form, "DrvAdvice");
+
+            Assert.Equal(1, grid.Rows.Count);
+            grid.Rows[0].Cells[0].Value = "True";
+            Click(form, "buttonX1_Click");
+
+            Assert.Equal("0", One("select MRBZ00 from LJ_YZMX00 where JHMXID=73001201"));
+            Assert.Equal("1", One("select MRBZ00 from LJ_YZMX00 where JHMXID=73001203"));
+            Assert.Equal("1", One("select MRXSBZ from LJ_YZMX00 where JHMXID=73001203"));
+        }
+
+        [Fact]
+        public void FormItems_AreExecutedFromTheKeyItemTab()
+        {
+            InpatientEntity ie = Patient(730013);
+            Template(730013);
+            int zrzcid = Enter(ie, 730013);
+            CtrlPathAdvice ctrl = Panel(ie);
+            CtrlBzAdvice items = Field<CtrlBzAdvice>(ctrl, "ctrlBzAdvice1");
+
+            Click(items, "btnExec_Click");
+
+            Assert.Equal("1", One("select ZXBZ00 from LJ_KJMXFJ where ZRZCID=:Z and KJMXID=73001304", ":Z", zrzcid));
+            Assert.Equal("(0/1)", items.GetNumbetTip());
+        }
+
+        [Fact]
+        public void FormItems_AbandonedWithAVariationReason()
+        {
+            InpatientEntity ie = Patient(730014);
+            Template(730014);
+            int zrzcid = Enter(ie, 730014);
+            CtrlPathAdvice ctrl = Panel(ie);
+            CtrlBzAdvice items = Field<CtrlBzAdvice>(ctrl, "ctrlBzAdvice1");
+            DataGridView grid = Field<DataGridView>(items, "dataGridViewX1");
+            grid.CurrentCell = grid.Rows[0].Cells[1];
+            On<FrmBYBD>(f =>
+            {
+                Field<System.Windows.Forms.Control>(f, "txtReason").Text = "设备故障";
+                Click(f, "btnInput_Click");
+                Click(f, "btnOk_Click");
+            });
+
+            Click(items, "btnNotExec_Click");
+
+            DataRow row = Query("select ZXBZ00,BZ0000 from LJ_KJMXFJ where ZRZCID=:Z and KJMXID=73001404", ":Z", zrzcid).Rows[0];
+            Assert.Equal("2", row["ZXBZ00"]);
+            Assert.Equal("设备故障", row["BZ0000"]);
+        }
+
+        [Fact]
+        public void GuideFiles_AreAddedOpenedAndDeleted()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "guide730015.txt");
+            File.WriteAllText(file, "ABC");
+            Func<Form, bool> others = AnswerDialog;
+            AnswerDialog = f =>
+            {
+                if (f.GetType().Name != "DialogForm")
+                {
+                    return others(f);
+                }
+                // Mono's open-file dialog: the file name box is its second plain ComboBox
+                int box = 0;
+                foreach (System.Windows.Forms.Control c in f.Controls)
+                {
+                    if (c.GetType() == typeof(ComboBox) && box++ == 1)
+                    {
+                        c.Text = file;
+                    }
+                    if (c is Button && c.Text == "Open")
+                    {
+                        ((Button)c).PerformClick();
+                    }
+                }
+                return true;
+            };
+            UC_Guide guide = new UC_Guide();
+            guide.Ljid00 = 730015;
+            Form host = new Form();
+            host.Controls.Add(guide);
+            Open(host);
+            DataGridView grid = Field<DataGridView>(guide, "dgvGuide");
+
+            Click(guide, "btnGuideAdd_Click");
+            Assert.Equal("guide730015.txt", One("select ZNWJMC from LJ_MBZNWJ where LJID00=730015"));
+            Assert.Equal(1, grid.Rows.Count);
+            File.Delete(file);
+            grid.CurrentCell = grid.Rows[0].Cells["col_guide_znwjmc"];
+            Click(guide, "btnGuideOpenFile_Click");
+            Assert.Equal("ABC", File.ReadAllText(AppDomain.CurrentDomain.BaseDirectory + "指南文件/guide730015.txt"));
+            Click(guide, "btnGuideDelete_Click");
+
+            Assert.Equal(0m, Convert.ToDecimal(One("select count(*) from LJ_MBZNWJ where LJID00=730015")));
+            Assert.Equal(0, grid.Rows.Count);
+        }
+
+        [Fact]
+        public void HerbalOrders_AreSavedAsOneWardDrugOrderOfThePathwayOrder()
+        {
+            InpatientEntity ie = Patient(730016);
+            Template(730016);
+            Enter(ie, 730016);
+            Exec("insert into XT_YPFWFX (SLBMBH,YPLBBH,YFBMBH,MRBZ00) values (730016,'2',302,'Y')");
+            Exec("insert into BM_YD0000 (YPNM00,YPMC00,YPGG00,JLDW00,YPLBBH) values (7300165,'党参730016','g','g','2')");
+            Exec("insert into YF_YPKCXX (YFBMBH,YPNM00,KCSL00,ZTBZ00) values (302,7300165,100,'0')");
+            Exec("insert into LJ_YPFL00 (FLID00,FLMC00) values (730016,'补益药')");
+            Exec("insert into LJ_YPFLMX (FLID00,WHLB00,YPNM00) values (730016,'0',7300165)");
+            Exec("insert into LJ_YZMX00 (LJYZMX,ZRZCID,ZYID00,BRZXJD,JHMXID,RCID00,LJID00,YPNM00,ZLXMJC,CYCFBZ,CLBZ00,FLID00,NO0000,KSRQ00,KSSJ00,YZZT00,TS0000)"
+                + " select 98730016,ZRZCID,ZYID00,BRZXJD,0,RCID00,LJID00,0,'中药饮片','1','0',730016,98730016,KSRQ00,'08:00:00','0',7 from LJ_YZMX00 where JHMXID=73001601");
+            new Medical.Resident.LocalBL.PathHandler().CitePahtAdvise(730016, Day(0) + "08:00:00", "", ",73001601,", ",", 1001);
+            FrmAdviceSortSelect form = Open(new FrmAdviceSortSelect(98730016));
+            Field<System.Collections.Hashtable>(form, "returnObject_selectBox1")["YPNM00"] = 7300165;
+            Field<System.Collections.Hashtable>(form, "returnObject_selectBox1")["YPMC00"] = "党参730016";
+            Field<System.Collections.Hashtable>(form, "returnObject_sltBoxtxtDtls")["YPYFMC"] = "先煎";
+            Field<System.Collections.Hashtable>(form, "returnObject_sltBoxFull")["YFID00"] = "1";
+            Field<System.Collections.Hashtable>(form, "returnObject_sltBoxFull")["YPYFMC"] = "水煎服";
+            Field<System.Collections.Hashtable>(form, "returnObject_sltBoxPrescr")["YFSMMC"] = "每日一剂";
+            Field<TextBox>(form, "textBox1").Text = "10";
+            ComboBox disposal = Field<ComboBox>(form, "comboBox1");
+            typeof(FrmAdviceSortSelect).GetMethod("Control_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(form, new object[] { disposal, new KeyPressEventArgs('\r') });
+            Assert.Equal(1, Field<DataGridView>(form, "DrvAdvice").Rows.Count);
+
+            Click(form, "btnSave_Click");
+
+            DataRow herb = Query("select YZID00,YPMC00,MCSL00 from BQ_YPYZMX where XGLYID=98730016").Rows[0];
+            Assert.Equal("党参730016", herb["YPMC00"]);
+            Assert.Equal(10m, Convert.ToDecimal(herb["MCSL00"]));
+            DataTable orders = Query("select ZYID00,YPLBBH from BQ_YPYZ00 where YZID00=:Y", ":Y", herb["YZID00"]);
+            Assert.Single(orders.Rows);
+            Assert.Equal("2", orders.Rows[0]["YPLBBH"]);
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+        }
+    }
+}
