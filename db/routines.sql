@@ -609,7 +609,7 @@ BEGIN
         v_n := v_n + 1;
         v_mx := SQ_BQ_YZMX00_YZMXID.NEXTVAL;
         IF nvl(r.YPNM00, 0) > 0 AND (v_no IS NULL OR r.NO0000 IS NULL OR r.NO0000 <> v_no) OR nvl(r.YPNM00, 0) = 0 THEN
-            SELECT greatest(nvl(max(YZID00), 0), (SELECT nvl(max(YZID00), 0) FROM BQ_YJYZ00)) + 1 INTO v_yz FROM BQ_YPYZ00;
+            v_yz := SQ_BQ_YPYZ00_YZID00.NEXTVAL;
         END IF;
         IF nvl(r.YPNM00, 0) > 0 THEN
             IF v_no IS NULL OR r.NO0000 IS NULL OR r.NO0000 <> v_no THEN

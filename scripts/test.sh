@@ -5,7 +5,9 @@ cd "$(dirname "$0")/.."
 mysql -e 'DROP DATABASE IF EXISTS medical_test' 2>/dev/null || true
 bash scripts/db.sh medical_test
 dotnet build Medical.Resident.slnx -nologo -v q
-RUNNER=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+# The runner runs from the tests' folder, so the program's start folder holds its report layouts
+OUT=tests/bin/Debug/net48
+cp "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.* $OUT/
 export MONO_IOMAP=all
 XVFB=; [ -n "$DISPLAY" ] || XVFB="xvfb-run -a"
-$XVFB mono "$RUNNER" tests/bin/Debug/net48/Medical.Resident.Tests.dll -noshadow "$@"
+$XVFB mono $OUT/xunit.console.exe $OUT/Medical.Resident.Tests.dll -noshadow "$@"

@@ -52,10 +52,9 @@ namespace Medical.Resident
         public DialogResult ShowDialog_FrmPathEnter(InpatientEntity ie, out string WJRYY0)
         {
             FrmPathEnter frm = new FrmPathEnter(ie);
-            // WJRYY0 is read before ShowDialog, so the caller gets whatever the form holds right
-            // after construction, not anything typed into the dialog.
+            DialogResult dr = frm.ShowDialog();
             WJRYY0 = frm.WJRYY0;
-            return frm.ShowDialog();
+            return dr;
         }
 
         public DialogResult ShowDialog_FrmPathEnter(InpatientEntity ie, bool zdjr)
@@ -68,12 +67,11 @@ namespace Medical.Resident
         public DialogResult ShowDialog_FrmPathEnter(InpatientEntity ie, bool zdjr, out string WJRYY0)
         {
             FrmPathEnter frm = new FrmPathEnter(ie);
-            // Read before the dialog opens, as in the overload above, so edits made in the dialog
-            // are not reflected in the out value.
-            WJRYY0 = frm.WJRYY0;
             // zdjr must be set before ShowDialog so the form sees it while it is shown.
             frm.zdjr = zdjr;
-            return frm.ShowDialog();
+            DialogResult dr = frm.ShowDialog();
+            WJRYY0 = frm.WJRYY0;
+            return dr;
         }
 
 

@@ -125,6 +125,9 @@ namespace Medical.Resident.Tests
             {
                 f.Dispose();
             }
+            // finalize the forms now, or the test domain may not unload in time for the runner's summary
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
     }
 

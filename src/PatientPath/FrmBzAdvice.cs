@@ -263,6 +263,7 @@ namespace Medical.Resident.PatientPath
                     dr["ZL0003"] = dt.Rows[i]["THREEM"].ToString();
                     dr["LJMC00"] = dt.Rows[i]["LJMC00"].ToString();
                     dr["ZDMC00"] = dt.Rows[i]["ZDMC00"].ToString();
+                    dr["ID0000"] = this.dt.Rows[0]["LJID00"];
                     dttmp.Rows.Add(dr);
                 }
                 DataRow drtmp = dttmp.NewRow();

@@ -46,7 +46,9 @@ namespace Medical.Resident.PatientPath
 
         private void BindData()
         {
-            DataTable table = null;
+            DataTable table = Medical.Common.Data.OracleDataAccess.ExecuteDataSet(
+                "select LJYZMX ljmxid,JHMXID jhmxid,ZLXMJC zlxmjc,YFMC00 yfmc00,PCMC00 pcmc00,ZTMC00 ztmc00,BYYY00 reason from VW_ZY_LJBYYZMX_ZYDZBL where ZYID00=:ZYID00 order by JHMXID",
+                new System.Data.OracleClient.OracleParameter(":ZYID00", this._curentPatien.InHospitalId)).Tables[0];
             this.dgvadvice.DataSource = table;
         }
 

@@ -247,10 +247,6 @@ namespace Medical.Resident.Tests.Patient
             Template(720013);
             int zrzcid = Enter(ie, 720013);
             CtrlPathAdvice ctrl = Panel(ie);
-            // the program loads the layout from its start folder, which under the test runner is the runner's
-            string layout = Path.Combine(Application.StartupPath, "FrxReport");
-            Directory.CreateDirectory(layout);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FrxReport", "CPForm.frx"), Path.Combine(layout, "CPForm.frx"), true);
             string text = null;
             On<Form>(f =>
             {
