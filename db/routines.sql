@@ -70,13 +70,15 @@ BEGIN
 END;
 //
 
--- 路径医嘱的动态状态名称；ZXZXRQ 有值表示已生成了病区医嘱
+-- 路径医嘱的动态状态名称；ZXZXRQ 有值表示已生成了病区医嘱；YZFWLB 1/2/3 为门诊、住院、外院已做（不再生成）
 CREATE OR REPLACE FUNCTION SF_ZS_LJ_DTYZZTMC_ZYDZBL(as_BRYZZT VARCHAR2, as_KSRQ00 VARCHAR2, as_JHTZRQ VARCHAR2, as_TZRQ00 VARCHAR2,
     as_ZXZXRQ VARCHAR2, ad_JHMXID NUMBER, as_FROMRQ VARCHAR2, as_BYYY00 VARCHAR2, as_CXBZ00 VARCHAR2, ad_LYJHID NUMBER,
     as_YZFWLB VARCHAR2, ad_FLID00 NUMBER) RETURN VARCHAR2 AS
 BEGIN
     IF as_CXBZ00 = '1' THEN
         RETURN '被撤销';
+    ELSIF as_YZFWLB IN ('1', '2', '3') THEN
+        RETURN decode(as_YZFWLB, '1', '门诊已做', '2', '住院已做', '外院已做');
     ELSIF as_BRYZZT = '7' THEN
         RETURN '已弃选';
     ELSIF as_ZXZXRQ IS NULL THEN
@@ -605,7 +607,8 @@ BEGIN
         RETURN;
     END IF;
     FOR r IN (SELECT * FROM LJ_YZMX00 WHERE ZRZCID = v_zr AND instr(as_mxstr0, ',' || JHMXID || ',') > 0
-                 AND (WBMXID IS NULL OR CXBZ00 = '1') AND nvl(SYFW00, '0') = '0' ORDER BY NO0000, XH0000, LJYZMX) LOOP
+                 AND (WBMXID IS NULL OR CXBZ00 = '1') AND nvl(SYFW00, '0') = '0' AND nvl(YZFWLB, '0') NOT IN ('1', '2', '3')
+               ORDER BY NO0000, XH0000, LJYZMX) LOOP
         v_n := v_n + 1;
         v_mx := SQ_BQ_YZMX00_YZMXID.NEXTVAL;
         IF nvl(r.YPNM00, 0) > 0 AND (v_no IS NULL OR r.NO0000 IS NULL OR r.NO0000 <> v_no) OR nvl(r.YPNM00, 0) = 0 THEN
