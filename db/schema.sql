@@ -143,7 +143,10 @@ CREATE TABLE BM_YD0000 (
     YPSYSM VARCHAR2(1000),
     PYSM00 VARCHAR2(50),
     WBSM00 VARCHAR2(50),
-    TZRQ00 VARCHAR2(8)
+    TZRQ00 VARCHAR2(8),
+    YPBM00 VARCHAR2(20),
+    YPJX00 VARCHAR2(50),
+    YPYL00 VARCHAR2(50)
 );
 
 -- usage (route) dictionary; YPYFBZ 2 herbal, 3 special, others western
@@ -426,7 +429,44 @@ CREATE TABLE LJ_MB0000 (
     MAXTS0 NUMBER(6),
     ZYFY00 NUMBER,
     CJRBH0 NUMBER(12),
-    XGRBH0 NUMBER(12)
+    XGRBH0 NUMBER(12),
+    LJMS00 VARCHAR2(500),
+    SSR000 NUMBER(6),
+    SSLX00 VARCHAR2(50),
+    SSZD00 VARCHAR2(200),
+    SSMS00 VARCHAR2(500),
+    BLFX00 VARCHAR2(50),
+    JRXJD0 VARCHAR2(2),
+    CJRQ00 VARCHAR2(8),
+    CJSJ00 VARCHAR2(8),
+    XGRQ00 VARCHAR2(8),
+    XGSJ00 VARCHAR2(8)
+);
+
+-- a template's entry ('0') and exclusion ('1') criteria, its procedures, and the items that are no variation
+-- when ordered off the plan (LJID00 0: for every pathway), as the template browser shows them
+CREATE TABLE LJ_MBRJZZ (
+    ID0000 NUMBER(12),
+    LJID00 NUMBER(12),
+    LB0000 VARCHAR2(2),
+    NR0000 VARCHAR2(500)
+);
+
+CREATE TABLE LJ_MBSS00 (
+    LJID00 NUMBER(12),
+    SSMC00 VARCHAR2(200),
+    PXH000 NUMBER(6),
+    MRBZ00 VARCHAR2(2)
+);
+
+CREATE TABLE LJ_YZFBYX (
+    ID0000 NUMBER(12),
+    LJID00 NUMBER(12),
+    YPNM00 NUMBER(12),
+    ZLXMID NUMBER(12),
+    CJRQ00 VARCHAR2(8),
+    CJSJ00 VARCHAR2(8),
+    CJRBH0 NUMBER(12)
 );
 
 -- stages; JDLX00 0 ordinary, 1 admission day, 2 operation day, 3 discharge day; JDZT00 '0' in use; ZYR000 = day of stay
