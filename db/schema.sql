@@ -1280,6 +1280,7 @@ SELECT BRZXJD, ZRZCID, ZYID00, BRID00, LJID00, LJMC00, RCID00, JDMC00, JDLXMC, Z
  WHERE LCBGLX IS NOT NULL;
 
 -- a patient's pathway orders (all columns but MRBZ00, which the readers compute); BRYZZT = state of the ward order made from it (else the order's own), JHTZRQ = planned stop date,
+-- SJKSRQ = the day it was made into a ward order, YPZT00 '1' = the drug is stopped,
 -- LBBH00 = drug class (2 herbal), PXH000 = position of the order category
 CREATE VIEW VW_ZS_LJJHYZXX_ZYDZBL AS
 SELECT y.LJYZMX, y.ZRZCID, y.ZYID00, y.BRZXJD, y.JHMXID, y.RCID00, y.LJID00, y.YZLB00, y.CLBZ00, y.ZLXMID,
@@ -1296,7 +1297,8 @@ SELECT y.LJYZMX, y.ZRZCID, y.ZYID00, y.BRZXJD, y.JHMXID, y.RCID00, y.LJID00, y.Y
        nvl(CASE WHEN y.WBMXLY = 'BQ_YJYZ00' THEN (SELECT j.YZZT00 FROM BQ_YJYZ00 j WHERE j.YZMXID = y.WBMXID)
                 ELSE (SELECT b.YZZT00 FROM BQ_YPYZ00 b, BQ_YPYZMX c WHERE c.YZMXID = y.WBMXID AND b.YZID00 = c.YZID00)
            END, y.YZZT00) BRYZZT,
-       nvl(y.SJTZRQ, y.TZRQ00) JHTZRQ,
+       nvl(y.SJTZRQ, y.TZRQ00) JHTZRQ, y.ZXZXRQ SJKSRQ,
+       CASE WHEN (SELECT d.TZRQ00 FROM BM_YD0000 d WHERE d.YPNM00 = y.YPNM00) IS NOT NULL THEN '1' ELSE '0' END YPZT00,
        decode(y.CLBZ00, '0', '长期', '1', '临时') CLBZMC,
        decode(y.YZXZLX, '0', '必选', '1', '可选', '必选') XZLXMC,
        decode(y.YZZT00, '0', '未引用', '1', '已引用', '2', '已执行', '3', '已停止', '4', '已作废', '5', '暂停',
