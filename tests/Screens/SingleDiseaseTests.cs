@@ -1,0 +1,171 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
+using Medical.Resident.PatientPath;
+using Xunit;
+
+namespace Medical.Resident.Tests.Screens
+{
+    /// <summary>
+    /// Single diseases: enrolment and completion rates by department (FrmDbzStatistics) and each department's share of a
+    /// disease's quota (FrmSingleDiseaseDeptRate). Ids 970xxx-971xxx, year 2008.
+    /// </summary>
+    public class SingleDiseaseTests : ScreenTest
+    {
+        private static void Disease(string dbzbm0, string icd000, decimal ybhdje)
+        {
+            Row("BM_DBZDEB", "DBZBM0", dbzbm0, "DBZMC0", "单病种" + dbzbm0, "ZDBM00", icd000, "ZDMC00", "诊断" + icd000, "YBZXLB", "C", "YBHDJE", ybhdje);
+        }
+
+        /// <summary>
+        /// Department n+1, discharged in month d: patients 1 and 2 have the disease's discharge diagnosis and were enrolled,
+        /// patient 1 still pays by disease at settlement; patient 3 has it as admission diagnosis only; patient 4 has another one.
+        /// </summary>
+        private static void Enrolments(int n, string d)
+        {
+            Dept(n + 1, "AA单病种科" + n);
+            Row("ZS_YSZ000", "YSZID0", n + 1, "YSZMC0", "一组", "SSKSBH", n + 1);
+            Disease("D" + n, "I" + n, 8000);
+            for (int i = 1; i <= 4; i++)
+            {
+                Patient(n + 100 + i, "病人" + i, n + 1, d + "01", d + "10");
+                Row("BQ_BRZDXX", "ID0000", n + 100 + i, "ZYID00", n + 100 + i, "ZDLB00", i == 3 ? "2" : "3", "ICD000", i == 4 ? "X" : "I" + n, "ZDMC00", "诊断");
+            }
+            Row("ZY_DBZRZB", "ZYID00", n + 101, "DBZBM0", "D" + n);
+            Row("ZY_DBZRZB", "ZYID00", n + 102, "DBZBM0", "D" + n);
+            Exec("update ZY_BRXXB0 set DBZBM0=:B,DBZMC0='单病种' where ZYID00=:Z", ":B", "D" + n, ":Z", n + 101);
+        }
+
+        private FrmDbzStatistics Statistics(int n, int month)
+        {
+            FrmDbzStatistics frm = Screen<FrmDbzStatistics>();
+            Field<ComboBoxEx>(frm, "cmbDept").SelectedValue = (n + 1).ToString();
+            Dates(frm, new DateTime(2008, month, 1), new DateTime(2008, month, 28), "dtInput1", "dtInput2");
+            return frm;
+        }
+
+        [Fact]
+        public void Enrolment_RatesOfTheDepartmentAndTheirTotal()
+        {
+            Enrolments(970000, "200803");
+            FrmDbzStatistics frm = Statistics(970000, 3);
+
+            Click(frm, "btnSearch_Click");
+
+            Assert.Equal(new[] { "AA单病种科970000|2|3|1|67.00%|50.0%|50.0%", "合计|2|3|1|67.00%|50.0%|50.0%" },
+                Lines(Field<DataGridView>(frm, "dgvResult"), "BMMC00", "NRLS00", "FHLS00", "WCLS00", "RZL000", "WCL000", "TCL000"));
+        }
+
+        [Fact]
+        public void Enrolment_ByDischargeDiagnosis_LeavesOutAdmissionDiagnoses()
+        {
+            Enrolments(970300, "200804");
+            FrmDbzStatistics frm = Statistics(970300, 4);
+            Field<ComboBoxEx>(frm, "cmbZd").SelectedIndex = 1;
+
+            Click(frm, "btnSearch_Click");
+
+            Assert.Equal("AA单病种科970300|2|2|100%", Lines(Field<DataGridView>(frm, "dgvResult"), "BMMC00", "NRLS00", "FHLS00", "RZL000")[0]);
+        }
+
+        [Fact]
+        public void Enrolment_Export_WritesTheGrid()
+        {
+            Enrolments(970600, "200805");
+            FrmDbzStatistics frm = Statistics(970600, 5);
+            Click(frm, "btnSearch_Click");
+
+            Click(frm, "btnOutExcel_Click");
+
+            Assert.Equal(Visible(Field<DataGridView>(frm, "dgvResult")), Sheet());
+            Assert.Equal(3, Sheet().Count);
+        }
+
+        /// <summary>Opens the quota screen on the disease and starts editing; the grid's rows are the department shares.</summary>
+        private DataGridView Quotas(string dbzbm0, out FrmSingleDiseaseDeptRate frm)
+        {
+            frm = Screen<FrmSingleDiseaseDeptRate>();
+            TreeView tree = Field<TreeView>(frm, "treeSingleDisease");
+            tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(t => t.Text == "单病种" + dbzbm0);
+            Click(frm, "btnUpdate_Click");
+            return Field<DataGridView>(frm, "dgvList");
+        }
+
+        /// <summary>Adds a share as the user does: the department from the picker, then the amount (the ratio follows).</summary>
+        private static void Share(DataGridView grid, int ksbh00, string ksmc00, string whje00)
+        {
+            DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+            grid.CurrentCell = row.Cells["KSMC00"];
+            row.Cells["KSBH00"].Value = ksbh00;
+            row.Cells["KSMC00"].Value = ksmc00;
+            grid.CurrentCell = row.Cells["WHJE00"];
+            row.Cells["WHJE00"].Value = whje00;
+        }
+
+        [Fact]
+        public void Quota_Save_WritesEachDepartmentsShare()
+        {
+            Disease("D971", "I971", 8000);
+            FrmSingleDiseaseDeptRate frm;
+            DataGridView grid = Quotas("D971", out frm);
+            Share(grid, 101, "心血管内科", "2000");
+
+            Click(frm, "btnSave_Click");
+
+            DataRow saved = Query("select KSBH00,WHBL00,WHJE00 from ZS_BZKSBL where DBZBH0='D971'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(101m, Convert.ToDecimal(saved["KSBH00"]));
+            Assert.Equal("25.000%", saved["WHBL00"]);
+            Assert.Equal(2000m, Convert.ToDecimal(saved["WHJE00"]));
+            Assert.Equal(new[] { "心血管内科|25.000%|2000" }, Lines(grid, "KSMC00", "WHBL00", "WHJE00"));
+        }
+
+        [Fact]
+        public void Quota_Save_RefusesARepeatedDepartmentOrMoreThanTheQuota()
+        {
+            Disease("D972", "I972", 8000);
+            FrmSingleDiseaseDeptRate frm;
+            DataGridView grid = Quotas("D972", out frm);
+            Share(grid, 101, "心血管内科", "2000");
+            Share(grid, 101, "心血管内科", "3000");
+            Click(frm, "btnSave_Click");
+            grid.Rows[1].Cells["KSBH00"].Value = 102;
+            grid.Rows[1].Cells["KSMC00"].Value = "呼吸内科";
+            grid.Rows[1].Cells["WHJE00"].Value = "7000";
+            Click(frm, "btnSave_Click");
+
+            Assert.Equal(new[] { "提示: 存在重复分配的科室，请重新修改分配", "提示: 分配金额超过了该单病种的总定额，请重新修改分配" }, Shown);
+            Assert.Empty(Query("select 1 from ZS_BZKSBL where DBZBH0='D972'").Rows);
+        }
+
+        [Fact]
+        public void Quota_DeletedShare_GoesFromTheDatabaseAtSave()
+        {
+            Disease("D973", "I973", 8000);
+            Row("ZS_BZKSBL", "ID0000", 971001, "DBZBH0", "D973", "DBZMC0", "单病种D973", "WHBL00", "50%", "WHJE00", 4000, "KSBH00", 101);
+            FrmSingleDiseaseDeptRate frm;
+            DataGridView grid = Quotas("D973", out frm);
+            grid.CurrentCell = grid.Rows[0].Cells["WHJE00"];
+            Click(frm, "btnDelete_Click");
+            Assert.Single(Query("select 1 from ZS_BZKSBL where ID0000=971001").Rows);
+
+            Click(frm, "btnSave_Click");
+
+            Assert.Empty(Query("select 1 from ZS_BZKSBL where ID0000=971001").Rows);
+        }
+
+        [Fact]
+        public void Quota_Search_SelectsTheDiseaseAndShowsItsQuota()
+        {
+            Disease("D974", "I974", 6500);
+            FrmSingleDiseaseDeptRate frm = Screen<FrmSingleDiseaseDeptRate>();
+            Field<TextBox>(frm, "txtSearch").Text = "单病种D974";
+
+            Click(frm, "btnSearch_Click");
+
+            Assert.Equal("单病种D974", Field<TreeView>(frm, "treeSingleDisease").SelectedNode.Text);
+            Assert.Equal("6500", Field<TextBox>(frm, "txtTotalFee").Text);
+        }
+    }
+}
