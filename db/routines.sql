@@ -743,7 +743,7 @@ BEGIN
                AND (EXISTS (SELECT 1 FROM LJ_ZRZC00 z WHERE z.ZYID00 = b.ZYID00 AND z.LJID00 = m.LJID00)
                     OR EXISTS (SELECT 1 FROM BQ_BRZDXX d, LJ_MBJRTJ j WHERE d.ZYID00 = b.ZYID00 AND j.LJID00 = m.LJID00
                                   AND j.TJZT00 = '0' AND (j.ICD000 = d.ICD000 OR j.ICDMC0 = d.ZDMC00)))),
-           count(CASE WHEN nvl(z.JSFS00, ' ') <> '未入径' THEN 1 END), count(CASE WHEN z.JSFS00 = '完成' THEN 1 END),
+           count(CASE WHEN z.ZRZCID IS NOT NULL AND nvl(z.JSFS00, ' ') <> '未入径' THEN 1 END), count(CASE WHEN z.JSFS00 = '完成' THEN 1 END),
            count(CASE WHEN z.JSFS00 = '强制退出' THEN 1 END), count(CASE WHEN z.JSFS00 = '完成' AND z.SJTS00 > z.MAXTS0 THEN 1 END),
            nvl(sum(CASE WHEN z.JSFS00 = '完成' THEN DATEDIFF(b.SJCYRQ, b.SJRYRQ) END), 0),
            nvl(sum(CASE WHEN z.JSFS00 = '完成' AND z.SSRQ00 < '20991231' THEN DATEDIFF(z.SSRQ00, b.SJRYRQ) END), 0),

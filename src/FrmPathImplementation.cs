@@ -139,7 +139,7 @@ namespace Medical.Resident
                     // The filter column is the data property of the first selected cell's column,
                     // not its header text. The keyword is wrapped in % for a substring match, e.g.
                     // "abc" becomes "%abc%".
-                    sql = sql + " and " + this.dataGridViewX1.Columns[this.dataGridViewX1.SelectedCells[0].ColumnIndex].DataPropertyName + " like :columnKeyStr";
+                    sql = sql + " and a." + this.dataGridViewX1.Columns[this.dataGridViewX1.SelectedCells[0].ColumnIndex].DataPropertyName + " like :columnKeyStr";
                     oraList.Add(new OracleParameter(":columnKeyStr", "%" + columnKeyStr + "%"));
                 }
                 // Sorting by patient, pathway, ZRZCID and RYTS00 keeps each patient's stages

@@ -140,7 +140,7 @@ namespace Medical.Resident
                 sql += " and sfby00='1' ";
             }
 
-            sql += " and exists(select 1 from lj_zrzc00 where jsfs00='完成' ";
+            sql += " and exists(select 1 from lj_zrzc00 where lj_zrzc00.zrzcid=lj_yzmx00.zrzcid and jsfs00='完成' ";
             if (!string.IsNullOrEmpty(ljid00) && selectBoxPath.Text != "")
             {
                 sql += " and ljid00=:LJID00";

@@ -83,7 +83,7 @@ namespace Medical.Resident
             (select ljmc00 from lj_mb0000 c where c.ljid00 =lj_jdzxqk.ljid00) ljmc00 ,
             jdmc00,byyy00,decode(jdlx00,'0','普通','1','住院日','2','手术日','3','出院日','临时') ,
             zxksrq,zxjsrq 
-            from lj_jdzxqk , ZY_BRXXB0 where  byyy00 !=' ' and ZY_BRXXB0.brid00=lj_jdzxqk.brid00";
+            from lj_jdzxqk , ZY_BRXXB0 where  byyy00 !=' ' and ZY_BRXXB0.zyid00=lj_jdzxqk.zyid00";
 
             // The filter is keyed on the LJID00 field, not the ljid00 argument; FillStatDt sets
             // the field just before the call, so the two agree on that path.

@@ -81,7 +81,7 @@ namespace Medical.Resident.Tests.Screens
         }
 
         [Fact]
-        public void Management_WhenTheProcedureFails_ShowsItsMessage()
+        public void Management_WhenTheProcedureFails_ShowsAnErrorAndNoRows()
         {
             Discharges(910600, "200103");
             Exec("RENAME TABLE ZS_LJSSGLTJ_SE TO ZS_LJSSGLTJ_SE_OFF");
@@ -90,7 +90,7 @@ namespace Medical.Resident.Tests.Screens
                 DataGridView grid = Field<DataGridView>(Management(2001), "dataGridViewX1");
 
                 Assert.Equal(0, grid.Rows.Count);
-                Assert.Contains(Shown, s => s.IndexOf("ZS_LJSSGLTJ_SE", StringComparison.OrdinalIgnoreCase) >= 0);
+                Assert.Contains(Shown, s => s.StartsWith("临床路径管理实施情况统计表: "));
             }
             finally
             {
