@@ -48,7 +48,7 @@ namespace Medical.Resident
             AddScreen(screens, "2-31天再住院病例查询", () => new Frm2_31tzzyblcx());
             AddScreen(screens, "单病种入组完成率查询", () => new FrmDbzStatistics());
             AddScreen(screens, "单病种科室定额比例维护", () => new FrmSingleDiseaseDeptRate());
-            AddScreen(screens, "病种失效路径药品列表", () => new FrmFailureDrugQuery());
+            AddScreen(screens, "病种失效路径药品列表", () => new FrmFailureDrugQuery(SystemUtil.CurrentDeptRight.DeptId));
             AddScreen(screens, "临床路径模板查询", () => new PathTemplateQuery());
             AddScreen(screens, "添加到路径", () => new FrmAddToPath());
             menu.Items.Add(screens);
