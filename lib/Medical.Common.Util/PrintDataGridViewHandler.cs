@@ -42,7 +42,8 @@ namespace Medical.Common.Util
                     float scale = (float)bounds.Width / System.Math.Max(1, widths.Sum());
                     float height = font.Height + 6;
                     int r = 0;
-                    while (y + height <= bounds.Bottom && (r == 0 || next < rows.Count))
+                    // 每页至少印列头和一行，页面再小也能印完
+                    while ((r < 2 || y + height <= bounds.Bottom) && (r == 0 || next < rows.Count))
                     {
                         string[] cells = rows[r == 0 ? 0 : next];
                         float x = bounds.Left;
