@@ -90,6 +90,7 @@ namespace Medical.Resident
             });
             AddAction("变异医嘱原因", ie => new FrmReasonInput(ie).ShowDialog());
             AddAction("特殊病种", ie => new FrmSelectSpecialDisease(ie).ShowDialog());
+            AddAction("单病种病历模板", ie => new FrmSelectDbzTemplate(SystemUtil.GetSystemParameter("ZS_DBZNRWS", "N")).ShowDialog());
             tabPatient.Dock = DockStyle.Fill;
 
             Controls.Add(tabPatient);
