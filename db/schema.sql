@@ -707,7 +707,9 @@ CREATE TABLE LJ_JDZXQK (
     BYYY00 VARCHAR2(500),
     XGRBH0 NUMBER(12),
     XGRQ00 VARCHAR2(8),
-    XGSJ00 VARCHAR2(8)
+    XGSJ00 VARCHAR2(8),
+    ZYRYX0 VARCHAR2(500),
+    PJRQ00 VARCHAR2(8)
 );
 
 -- orders of a patient's pathway (copied from LJ_JDYZMX); WBMXID/WBMXLY = ward order detail and its table
@@ -1236,9 +1238,12 @@ SELECT z.ZRZCID, z.ZYID00, z.BRID00, z.LJID00, z.LJMC00, m.VER000, z.KSBH00, z.K
   LEFT JOIN BM_BMBM00 dk ON dk.BMBH00 = p.DQKS00
   LEFT JOIN BM_BMBM00 db ON db.BMBH00 = p.DQBQ00;
 
--- patients entered into a pathway
+-- patients entered into a pathway; MRN000 = the patient's record number, WJRYY0 = why not entered
 CREATE VIEW VW_ZS_RJBRXX_ZYDZBL AS
-SELECT * FROM VW_ZY_LJZRZC_ZYDZBL;
+SELECT v.*, (SELECT b.BRBLH0 FROM BM_BRXXB0 b WHERE b.BRID00 = v.BRID00) MRN000,
+       decode(v.SJCYRQ, '20991231', NULL, v.SJCYRQ) SJCY00,
+       CASE WHEN v.JSFS01 = '未入径' THEN v.JSYY00 END WJRYY0
+  FROM VW_ZY_LJZRZC_ZYDZBL v;
 
 -- exit outcome of each pathway (written by SP_ZS_LJ_CJZLQKSR_ZYDZBL); SCCYRQ = the previous discharge,
 -- DTCYRY / CYRY31 '1' = readmitted the same day / within 31 days of it
@@ -1259,13 +1264,17 @@ SELECT v.*,
           JOIN ZY_BRXXB0 p ON p.ZYID00 = z.ZYID00
           LEFT JOIN BM_BMBM00 k ON k.BMBH00 = z.KSBH00) v;
 
--- executed stages; LCBGLX 1 dates adjusted, 2 moved on to the stage, 3 sub-pathway entered, 4 sub-pathway left
+-- executed stages; LCBGLX 1 dates adjusted, 2 moved on to the stage, 3 sub-pathway entered, 4 sub-pathway left;
+-- BGLXMC names the change as the query screens list them
 CREATE VIEW VW_ZY_LJJDZXQK_ZYDZBL AS
 SELECT q.BRZXJD, q.ZRZCID, q.ZYID00, q.BRID00, q.LJID00, z.LJMC00, q.RCID00, q.JDMC00, q.JDLX00,
        decode(q.JDLX00, '0', '普通', '1', '住院日', '2', '手术日', '3', '出院日', '临时') JDLXMC,
        q.JDZT00, q.DQJDBZ, q.ZXKSRQ, q.ZXJSRQ, q.JHRQ00, q.JHZLTS, q.ZLTS00, q.RYTS00,
-       q.LCBGLX, decode(q.LCBGLX, '1', '调整阶段时间', '2', '进入下一阶段', '3', '进入子路径', '4', '结束子路径', q.LCBGLX) BGLXMC, q.BYYY00,
-       q.XGRBH0, x.ZWXM00 XGRXM0, q.XGRQ00, p.ZYH000, p.XM0000 BRXM00, z.CJRBH0 RYCZY0, y.ZWXM00 RYYSXM
+       q.LCBGLX, CASE WHEN q.LCBGLX IN ('3', '4') THEN '病种变更'
+                      WHEN q.LCBGLX = '1' THEN decode(q.JDLX00, '2', '手术日变更', '3', '出院日变更', '其它变更')
+                      ELSE '正常' END BGLXMC, q.BYYY00,
+       q.XGRBH0, x.ZWXM00 XGRXM0, q.XGRQ00, p.ZYH000, p.XM0000 BRXM00, z.CJRBH0 RYCZY0, y.ZWXM00 RYYSXM,
+       q.ZYRYX0, q.PJRQ00
   FROM LJ_JDZXQK q
   JOIN LJ_ZRZC00 z ON z.ZRZCID = q.ZRZCID
   JOIN ZY_BRXXB0 p ON p.ZYID00 = q.ZYID00

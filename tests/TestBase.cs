@@ -22,6 +22,7 @@ namespace Medical.Resident.Tests
         protected readonly List<string> Shown = new List<string>();
         private readonly Timer closer = new Timer();
         private readonly List<Form> forms = new List<Form>();
+        private readonly List<Form> dialogs = new List<Form>();
 
         /// <summary>Answers a dialog itself when it returns true; otherwise message boxes get their first button (OK/Yes) and other dialogs Cancel.</summary>
         protected Func<Form, bool> AnswerDialog;
@@ -42,6 +43,7 @@ namespace Medical.Resident.Tests
                 {
                     continue;
                 }
+                dialogs.Add(f);
                 FieldInfo message = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                 Shown.Add(message != null ? f.Text + ": " + message.GetValue(f) : f.Text);
                 if (AnswerDialog != null && AnswerDialog(f))
@@ -121,6 +123,15 @@ namespace Medical.Resident.Tests
         public virtual void Dispose()
         {
             closer.Stop();
+            // the code's dialogs first, detached from their owners, so no finalizer lays out a disposed owner later
+            foreach (Form f in dialogs)
+            {
+                if (!f.IsDisposed)
+                {
+                    f.Owner = null;
+                    f.Dispose();
+                }
+            }
             foreach (Form f in forms)
             {
                 f.Dispose();
