@@ -90,6 +90,7 @@ namespace Medical.Resident
             });
             AddAction("变异医嘱原因", ie => new FrmReasonInput(ie).ShowDialog());
             AddAction("特殊病种", ie => new FrmSelectSpecialDisease(ie).ShowDialog());
+            AddAction("医嘱添加到路径", ie => new FrmAddToPath(PatientOrders(ie)).ShowDialog());
             AddAction("单病种病历模板", ie => new FrmSelectDbzTemplate(SystemUtil.GetSystemParameter("ZS_DBZNRWS", "N")).ShowDialog());
             tabPatient.Dock = DockStyle.Fill;
 
@@ -175,6 +176,21 @@ namespace Medical.Resident
             }
             clinicalPathway.Invoke_CtrlPathAdvice_Init(ctrlPathAdvice, ie);
             tabPatient.SelectedTab = (TabPage)ctrlPathAdvice.Parent;
+        }
+
+        /// <summary>
+        /// 病人的医嘱（药品和非药品），交给"添加到路径"
+        /// </summary>
+        private static Medical.Entity.DoctorAdvice.VW_ZS_YZLL00Collection PatientOrders(InpatientEntity ie)
+        {
+            Medical.Entity.DoctorAdvice.VW_ZS_YZLL00Collection list = new Medical.Entity.DoctorAdvice.VW_ZS_YZLL00Collection();
+            DataTable dt = OracleDataAccess.ExecuteDataSet("select YZID00,YZMXID from VW_ZS_YZJSTOLJ where ZYID00=:ZYID00 order by YZID00,YZMXID",
+                new OracleParameter(":ZYID00", ie.InHospitalId)).Tables[0];
+            foreach (DataRow row in dt.Rows)
+            {
+                list.Add(new Medical.Entity.DoctorAdvice.VW_ZS_YZLL00 { YZID00 = Convert.ToInt64(row["YZID00"]), YZMXID = Convert.ToInt64(row["YZMXID"]) });
+            }
+            return list;
         }
 
         private static void ShowTable(string text, DataTable table)
