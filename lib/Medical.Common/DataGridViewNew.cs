@@ -19,6 +19,23 @@ namespace Medical.Common
             base.OnCellPainting(e);
         }
 
+        /// <summary>
+        /// 行高至少放得下一行字（Mono 的单元格放不下整行字时什么也不画）
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            int min = (DefaultCellStyle.Font ?? Font).Height + 6;
+            if (RowTemplate.Height < min)
+            {
+                RowTemplate.Height = min;
+                foreach (DataGridViewRow row in Rows)
+                {
+                    row.Height = System.Math.Max(row.Height, min);
+                }
+            }
+            base.OnPaint(e);
+        }
+
         protected override void OnCurrentCellChanged(System.EventArgs e)
         {
             base.OnCurrentCellChanged(e);
