@@ -5,9 +5,9 @@ using System.Globalization;
 namespace Medical.Control.DictionarySelector
 {
     /// <summary>
-    /// 由设计器资源中的文本“字段名,列头,宽度,是否显示”生成下拉列表的列
+    /// 由设计器资源中的一段文本生成对象
     /// </summary>
-    public class FieldEntityConverter : TypeConverter
+    public abstract class TextEntityConverter : TypeConverter
     {
         public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
         {
@@ -17,10 +17,19 @@ namespace Medical.Control.DictionarySelector
         public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
         {
             string text = value as string;
-            if (text == null)
-            {
-                return base.ConvertFrom(context, culture, value);
-            }
+            return text == null ? base.ConvertFrom(context, culture, value) : FromText(text);
+        }
+
+        protected abstract object FromText(string text);
+    }
+
+    /// <summary>
+    /// 由设计器资源中的文本“字段名,列头,宽度,是否显示”生成下拉列表的列
+    /// </summary>
+    public class FieldEntityConverter : TextEntityConverter
+    {
+        protected override object FromText(string text)
+        {
             string[] parts = text.Split(',');
             return new FieldEntity
             {
@@ -35,20 +44,10 @@ namespace Medical.Control.DictionarySelector
     /// <summary>
     /// 由设计器资源中的文本“字段名”生成参与匹配的字段
     /// </summary>
-    public class SelectFieldEntityConverter : TypeConverter
+    public class SelectFieldEntityConverter : TextEntityConverter
     {
-        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+        protected override object FromText(string text)
         {
-            return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
-        }
-
-        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
-        {
-            string text = value as string;
-            if (text == null)
-            {
-                return base.ConvertFrom(context, culture, value);
-            }
             return new SelectFieldEntity { FieldName = text.Trim() };
         }
     }
