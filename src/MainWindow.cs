@@ -8,6 +8,7 @@ namespace Medical.Resident
     using Medical.Common.Handler;
     using Medical.Common.Util;
     using Medical.Entity.Common;
+    using Medical.Entity.DoctorAdvice;
     using Medical.Resident.PathQuery;
     using Medical.Resident.PatientPath;
 
@@ -181,14 +182,14 @@ namespace Medical.Resident
         /// <summary>
         /// 病人的医嘱（药品和非药品），交给"添加到路径"
         /// </summary>
-        private static Medical.Entity.DoctorAdvice.VW_ZS_YZLL00Collection PatientOrders(InpatientEntity ie)
+        private static VW_ZS_YZLL00Collection PatientOrders(InpatientEntity ie)
         {
-            Medical.Entity.DoctorAdvice.VW_ZS_YZLL00Collection list = new Medical.Entity.DoctorAdvice.VW_ZS_YZLL00Collection();
+            VW_ZS_YZLL00Collection list = new VW_ZS_YZLL00Collection();
             DataTable dt = OracleDataAccess.ExecuteDataSet("select YZID00,YZMXID from VW_ZS_YZJSTOLJ where ZYID00=:ZYID00 order by YZID00,YZMXID",
                 new OracleParameter(":ZYID00", ie.InHospitalId)).Tables[0];
             foreach (DataRow row in dt.Rows)
             {
-                list.Add(new Medical.Entity.DoctorAdvice.VW_ZS_YZLL00 { YZID00 = Convert.ToInt64(row["YZID00"]), YZMXID = Convert.ToInt64(row["YZMXID"]) });
+                list.Add(new VW_ZS_YZLL00 { YZID00 = Convert.ToInt64(row["YZID00"]), YZMXID = Convert.ToInt64(row["YZMXID"]) });
             }
             return list;
         }

@@ -1,6 +1,7 @@
 namespace Medical.Resident.PatientPath
 {
     using DevComponents.DotNetBar.Controls;
+    using Medical.Common.Data;
     using Medical.Entity.Common;
     using Medical.Resident.LocalBL;
     using System;
@@ -8,6 +9,7 @@ namespace Medical.Resident.PatientPath
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
+    using System.Data.OracleClient;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -46,9 +48,9 @@ namespace Medical.Resident.PatientPath
 
         private void BindData()
         {
-            DataTable table = Medical.Common.Data.OracleDataAccess.ExecuteDataSet(
+            DataTable table = OracleDataAccess.ExecuteDataSet(
                 "select LJYZMX ljmxid,JHMXID jhmxid,ZLXMJC zlxmjc,YFMC00 yfmc00,PCMC00 pcmc00,ZTMC00 ztmc00,BYYY00 reason from VW_ZY_LJBYYZMX_ZYDZBL where ZYID00=:ZYID00 order by JHMXID",
-                new System.Data.OracleClient.OracleParameter(":ZYID00", this._curentPatien.InHospitalId)).Tables[0];
+                new OracleParameter(":ZYID00", this._curentPatien.InHospitalId)).Tables[0];
             this.dgvadvice.DataSource = table;
         }
 
