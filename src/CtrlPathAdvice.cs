@@ -565,75 +565,7 @@ namespace Medical.Resident
                 {
                     dt = Bo.GetChildPathNode(currentS.InHospitalId, zrzcid, Convert.ToInt32((comboBoxEx1.SelectedItem as ComboItem).Tag));
                 }
-                foreach (DataRow node in dt.Rows)
-                {
-                    TreeNode tn = new TreeNode();
-                    tn.Text = node["JDMC00"].ToString();
-                    tn.Tag = node;
-                    trvpathnode.Nodes.Add(tn);
-                    // A node counts as today's when it starts today and is current ("1") or not
-                    // yet marked (blank). Multi-day nodes shown with children get the marker on
-                    // the matching child instead.
-                    if (node["ZXKSRQ"].ToString() == SystemUtil.Now.ToString("yyyyMMdd") &&
-                        (node["DQJDBZ"].ToString() == "1" || node["DQJDBZ"].ToString() == ""))
-                    {
-                        //当前已形成医嘱的节点选中
-                        this.trvpathnode.SelectedNode = tn;
-                        if (!blnShowChildNode || Convert.ToInt32(node["ZLTS00"]) <= 1) tn.Text += "(今日)";
-                    }
-                    else if (node["DQJDBZ"].ToString() == "2")
-                    {
-                        tn.ForeColor = Color.Gray;
-                    }
-                    else
-                    {
-
-                        // Only past nodes that are neither current nor marked "2" turn green. The
-                        // comparison goes through CommonHandler.GetDateTime, so both sides are
-                        // parsed from the same yyyyMMdd form.
-                        if (Medical.Common.Handler.CommonHandler.GetDateTime(node["ZXKSRQ"].ToString(), "").CompareTo(Medical.Common.Handler.CommonHandler.GetDateTime(DateTime.Now.ToString("yyyyMMdd"), "")) < 0)
-                        {
-                            tn.ForeColor = Color.Green;
-                        }
-                    }
-
-                    #region 临床路径节点多天显示
-                    //临床路径节点多天显示
-                    if (blnShowChildNode && Convert.ToInt32(node["ZLTS00"]) > 1)
-                    {
-                        // A node that lasts ZLTS00 days gets one child per day. Child i stands for
-                        // start date plus i days, so with ZLTS00 = 3 the children are days 0, 1
-                        // and 2 from the start.
-                        for (int i = 0; i < Convert.ToInt32(node["ZLTS00"]); i++)
-                        {
-                            TreeNode cn = new TreeNode();
-                            cn.Text = node["JDMC00"].ToString() + "(" + (i + 1).ToString() + "日)";
-                            cn.Tag = node;
-                            cn.NodeFont = new Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(134)));
-                            cn.ForeColor = Color.Black;
-                            tn.Nodes.Add(cn);
-
-                            if (Medical.Common.Handler.CommonHandler.GetDateTime(node["ZXKSRQ"].ToString(), "").AddDays(i).ToString("yyyyMMdd") == DateTime.Now.ToString("yyyyMMdd"))
-                            {
-                                this.trvpathnode.SelectedNode = cn;
-                                cn.Text += "(今日)";
-                            }
-
-                        }
-                    }
-                    #endregion
-                }
-
-                // When no node is today's, the first node is selected before the path's first day
-                // and the last node is selected after it.
-                if (trvpathnode.Nodes.Count > 0 && trvpathnode.SelectedNode == null)
-                {
-                    if (DateTime.Now.CompareTo(firstDay) < 0)
-                        trvpathnode.SelectedNode = trvpathnode.Nodes[0];
-                    else trvpathnode.SelectedNode = trvpathnode.Nodes[trvpathnode.Nodes.Count - 1];
-                }
-
-                trvpathnode.ExpandAll();
+                FillPathNodes(trvpathnode, dt, firstDay, blnShowChildNode);
 
                 blnTreeLoading = false;
 
@@ -643,6 +575,85 @@ namespace Medical.Resident
                 blnTreeLoading = false;
                 MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+
+        /// <summary>
+        /// Fills the stage tree from the stage rows: today's node is selected and marked, past nodes
+        /// are green and finished ("2") ones grey; with blnShowChildNode a multi-day node gets one
+        /// child per day.
+        /// </summary>
+        internal static void FillPathNodes(TreeView trvpathnode, DataTable dt, DateTime firstDay, bool blnShowChildNode)
+        {
+            foreach (DataRow node in dt.Rows)
+            {
+                TreeNode tn = new TreeNode();
+                tn.Text = node["JDMC00"].ToString();
+                tn.Tag = node;
+                trvpathnode.Nodes.Add(tn);
+                // A node counts as today's when it starts today and is current ("1") or not
+                // yet marked (blank). Multi-day nodes shown with children get the marker on
+                // the matching child instead.
+                if (node["ZXKSRQ"].ToString() == SystemUtil.Now.ToString("yyyyMMdd") &&
+                    (node["DQJDBZ"].ToString() == "1" || node["DQJDBZ"].ToString() == ""))
+                {
+                    //当前已形成医嘱的节点选中
+                    trvpathnode.SelectedNode = tn;
+                    if (!blnShowChildNode || Convert.ToInt32(node["ZLTS00"]) <= 1) tn.Text += "(今日)";
+                }
+                else if (node["DQJDBZ"].ToString() == "2")
+                {
+                    tn.ForeColor = Color.Gray;
+                }
+                else
+                {
+
+                    // Only past nodes that are neither current nor marked "2" turn green. The
+                    // comparison goes through CommonHandler.GetDateTime, so both sides are
+                    // parsed from the same yyyyMMdd form.
+                    if (Medical.Common.Handler.CommonHandler.GetDateTime(node["ZXKSRQ"].ToString(), "").CompareTo(Medical.Common.Handler.CommonHandler.GetDateTime(DateTime.Now.ToString("yyyyMMdd"), "")) < 0)
+                    {
+                        tn.ForeColor = Color.Green;
+                    }
+                }
+
+                #region 临床路径节点多天显示
+                //临床路径节点多天显示
+                if (blnShowChildNode && Convert.ToInt32(node["ZLTS00"]) > 1)
+                {
+                    // A node that lasts ZLTS00 days gets one child per day. Child i stands for
+                    // start date plus i days, so with ZLTS00 = 3 the children are days 0, 1
+                    // and 2 from the start.
+                    for (int i = 0; i < Convert.ToInt32(node["ZLTS00"]); i++)
+                    {
+                        TreeNode cn = new TreeNode();
+                        cn.Text = node["JDMC00"].ToString() + "(" + (i + 1).ToString() + "日)";
+                        cn.Tag = node;
+                        cn.NodeFont = new Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(134)));
+                        cn.ForeColor = Color.Black;
+                        tn.Nodes.Add(cn);
+
+                        if (Medical.Common.Handler.CommonHandler.GetDateTime(node["ZXKSRQ"].ToString(), "").AddDays(i).ToString("yyyyMMdd") == DateTime.Now.ToString("yyyyMMdd"))
+                        {
+                            trvpathnode.SelectedNode = cn;
+                            cn.Text += "(今日)";
+                        }
+
+                    }
+                }
+                #endregion
+            }
+
+            // When no node is today's, the first node is selected before the path's first day
+            // and the last node is selected after it.
+            if (trvpathnode.Nodes.Count > 0 && trvpathnode.SelectedNode == null)
+            {
+                if (DateTime.Now.CompareTo(firstDay) < 0)
+                    trvpathnode.SelectedNode = trvpathnode.Nodes[0];
+                else trvpathnode.SelectedNode = trvpathnode.Nodes[trvpathnode.Nodes.Count - 1];
+            }
+
+            trvpathnode.ExpandAll();
         }
 
         #endregion

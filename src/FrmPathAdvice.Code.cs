@@ -322,7 +322,7 @@ namespace Medical.Resident
         }
 
         /// <summary>
-        /// 路径节点树；多天的节点按天分子节点，今天的节点标“(今日)”并选中
+        /// 路径节点树（多天的节点按天分子节点）
         /// </summary>
         private void BindTreeNode()
         {
@@ -337,47 +337,7 @@ namespace Medical.Resident
                     lblRjrq.Text = dt.Rows[0]["ZXKSRQ"].ToString();
                     firstDay = CommonHandler.GetDateTime(lblRjrq.Text, "");
                 }
-                string today = SystemUtil.Now.ToString("yyyyMMdd");
-                foreach (DataRow row in dt.Rows)
-                {
-                    TreeNode tn = new TreeNode(row["JDMC00"].ToString());
-                    tn.Tag = row;
-                    trvpathnode.Nodes.Add(tn);
-                    int days = Convert.ToInt32(row["ZLTS00"]);
-                    if (row["ZXKSRQ"].ToString() == today && (row["DQJDBZ"].ToString() == "1" || row["DQJDBZ"].ToString() == ""))
-                    {
-                        trvpathnode.SelectedNode = tn;
-                        if (days <= 1) tn.Text += "(今日)";
-                    }
-                    else if (row["DQJDBZ"].ToString() == "2")
-                    {
-                        tn.ForeColor = Color.Gray;
-                    }
-                    else if (string.CompareOrdinal(row["ZXKSRQ"].ToString(), today) < 0)
-                    {
-                        tn.ForeColor = Color.Green;
-                    }
-                    // 多天的节点每天一个子节点
-                    for (int i = 0; days > 1 && i < days; i++)
-                    {
-                        TreeNode cn = new TreeNode(row["JDMC00"].ToString() + "(" + (i + 1).ToString() + "日)");
-                        cn.Tag = row;
-                        cn.NodeFont = new Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
-                        cn.ForeColor = Color.Black;
-                        tn.Nodes.Add(cn);
-                        if (CommonHandler.GetDateTime(row["ZXKSRQ"].ToString(), "").AddDays(i).ToString("yyyyMMdd") == today)
-                        {
-                            trvpathnode.SelectedNode = cn;
-                            cn.Text += "(今日)";
-                        }
-                    }
-                }
-                // 没有今天的节点时：路径未开始选第一个，否则选最后一个
-                if (trvpathnode.Nodes.Count > 0 && trvpathnode.SelectedNode == null)
-                {
-                    trvpathnode.SelectedNode = DateTime.Now < firstDay ? trvpathnode.Nodes[0] : trvpathnode.Nodes[trvpathnode.Nodes.Count - 1];
-                }
-                trvpathnode.ExpandAll();
+                CtrlPathAdvice.FillPathNodes(trvpathnode, dt, firstDay, true);
 
                 // 进入下阶段：当前节点之后一天开始的节点不是自动进入的
                 DataRow[] cur = dt.Select("DQJDBZ = '1'");
