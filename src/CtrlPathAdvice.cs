@@ -226,49 +226,7 @@ namespace Medical.Resident
             #region 临床路径指南
             //临床路径指南
 
-            if (SystemUtil.GetSystemParameter("ZS_SFSYXBLCLJZLZN", "N") == "Y")
-            {
-                tabPage4.Controls.Clear();
-                UC_Guide ucCare = new UC_Guide();
-                ucCare.Ljid00 = Convert.ToInt32(dt.Rows[0]["LJID00"]);
-                ucCare.BindGuideDgv();
-                tabPage4.Controls.Add(ucCare);
-                ucCare.Dock = DockStyle.Fill;
-            }
-            else
-            {
-                String sql3 = @"select ZNFA00 from LJ_MBZNFA a where LJID00=:LJID00";
-                OracleParameter[] parms2 = new OracleParameter[]{
-                new OracleParameter(":LJID00",Convert.ToInt32(dt.Rows[0]["LJID00"])),
-            };
-                DataTable dt3 = OracleDataAccess.ExecuteDataSet(sql3, parms2).Tables[0];
-                // An empty ZNFA00 is treated as no guide, so the text box keeps its previous
-                // content.
-                if (dt3.Rows.Count > 0 && dt3.Rows[0]["ZNFA00"].ToString() != "")
-                {
-                    byte[] za00 = (byte[])dt3.Rows[0]["ZNFA00"];
-                    try
-                    {
-                        Stream mStream = new MemoryStream();
-                        mStream.Write(za00, 0, za00.Length);
-                        // The guide blob is written to Temp.rtf in the current working directory.
-                        // Any earlier file is overwritten, and the file is then loaded as RTF.
-                        FileStream mFileStream = new FileStream("Temp.rtf", FileMode.Create, FileAccess.Write);
-                        mFileStream.Write(za00, 0, za00.Length);
-                        mFileStream.Close();
-                        this.txtZnzl.LoadFile("Temp.rtf", RichTextBoxStreamType.RichText);
-                    }
-                    catch
-                    {
-                        // If the blob cannot be loaded as RTF, the same bytes are shown as plain
-                        // text in the system default code page.
-                        String zzz = "";
-                        byte[] bt2 = (byte[])dt3.Rows[0]["ZNFA00"];
-                        zzz = Encoding.Default.GetString(bt2);
-                        txtZnzl.Text = zzz;
-                    }
-                }
-            }
+            LoadGuide(tabPage4, txtZnzl, Convert.ToInt32(dt.Rows[0]["LJID00"]));
             #endregion
 
 
@@ -577,6 +535,57 @@ namespace Medical.Resident
             }
         }
 
+
+        /// <summary>
+        /// The pathway guide: with ZS_SFSYXBLCLJZLZN = Y the guide files (UC_Guide) in tabPage4,
+        /// otherwise the template's RTF guide (LJ_MBZNFA) in txtZnzl.
+        /// </summary>
+        internal static void LoadGuide(TabPage tabPage4, RichTextBox txtZnzl, int ljid00)
+        {
+            if (SystemUtil.GetSystemParameter("ZS_SFSYXBLCLJZLZN", "N") == "Y")
+            {
+                tabPage4.Controls.Clear();
+                UC_Guide ucCare = new UC_Guide();
+                ucCare.Ljid00 = ljid00;
+                ucCare.BindGuideDgv();
+                tabPage4.Controls.Add(ucCare);
+                ucCare.Dock = DockStyle.Fill;
+            }
+            else
+            {
+                String sql3 = @"select ZNFA00 from LJ_MBZNFA a where LJID00=:LJID00";
+                OracleParameter[] parms2 = new OracleParameter[]{
+                new OracleParameter(":LJID00",ljid00),
+            };
+                DataTable dt3 = OracleDataAccess.ExecuteDataSet(sql3, parms2).Tables[0];
+                // An empty ZNFA00 is treated as no guide, so the text box keeps its previous
+                // content.
+                if (dt3.Rows.Count > 0 && dt3.Rows[0]["ZNFA00"].ToString() != "")
+                {
+                    byte[] za00 = (byte[])dt3.Rows[0]["ZNFA00"];
+                    try
+                    {
+                        Stream mStream = new MemoryStream();
+                        mStream.Write(za00, 0, za00.Length);
+                        // The guide blob is written to Temp.rtf in the current working directory.
+                        // Any earlier file is overwritten, and the file is then loaded as RTF.
+                        FileStream mFileStream = new FileStream("Temp.rtf", FileMode.Create, FileAccess.Write);
+                        mFileStream.Write(za00, 0, za00.Length);
+                        mFileStream.Close();
+                        txtZnzl.LoadFile("Temp.rtf", RichTextBoxStreamType.RichText);
+                    }
+                    catch
+                    {
+                        // If the blob cannot be loaded as RTF, the same bytes are shown as plain
+                        // text in the system default code page.
+                        String zzz = "";
+                        byte[] bt2 = (byte[])dt3.Rows[0]["ZNFA00"];
+                        zzz = Encoding.Default.GetString(bt2);
+                        txtZnzl.Text = zzz;
+                    }
+                }
+            }
+        }
 
         /// <summary>
         /// Fills the stage tree from the stage rows: today's node is selected and marked, past nodes

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.OracleClient;
 using System.Drawing;
-using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using DevComponents.Editors;
@@ -271,7 +270,7 @@ namespace Medical.Resident
                 labYB.Text = currentS.MedicareTypeName;
 
                 BindComboBox();
-                LoadGuide(Convert.ToInt32(dt.Rows[0]["LJID00"]));
+                CtrlPathAdvice.LoadGuide(tabPage4, txtZnzl, Convert.ToInt32(dt.Rows[0]["LJID00"]));
 
                 //默认路径说明分类显示：Y 或科室编号列表，如 12/40
                 string tt = SystemUtil.GetSystemParameter("ZS_SFMRANFLXS");
@@ -360,39 +359,6 @@ namespace Medical.Resident
             string date = CommonHandler.GetDateTime(row["ZXJSRQ"].ToString().Trim(), "").AddDays(1).ToString("yyyyMMdd");
             DataRow[] rows = dt.Select("ZXKSRQ = '" + date + "'");
             return rows.Length > 0 ? rows[0] : null;
-        }
-
-        /// <summary>
-        /// 指南资料：新版为 UC_Guide，旧版为 LJ_MBZNFA 中的 RTF
-        /// </summary>
-        private void LoadGuide(int ljid00)
-        {
-            if (SystemUtil.GetSystemParameter("ZS_SFSYXBLCLJZLZN", "N") == "Y")
-            {
-                tabPage4.Controls.Clear();
-                UC_Guide ucCare = new UC_Guide();
-                ucCare.Ljid00 = ljid00;
-                ucCare.BindGuideDgv();
-                ucCare.Dock = DockStyle.Fill;
-                tabPage4.Controls.Add(ucCare);
-                return;
-            }
-            string sql = "select ZNFA00 from LJ_MBZNFA where LJID00=:LJID00";
-            DataTable dtZn = OracleDataAccess.ExecuteDataSet(sql, new OracleParameter[] { new OracleParameter(":LJID00", ljid00) }).Tables[0];
-            byte[] znfa00 = dtZn.Rows.Count > 0 ? dtZn.Rows[0]["ZNFA00"] as byte[] : null;
-            if (znfa00 == null || znfa00.Length == 0)
-            {
-                return;
-            }
-            try
-            {
-                txtZnzl.LoadFile(new MemoryStream(znfa00), RichTextBoxStreamType.RichText);
-            }
-            catch (ArgumentException)
-            {
-                // 不是 RTF 时按文本显示
-                txtZnzl.Text = Encoding.Default.GetString(znfa00);
-            }
         }
 
         #endregion
