@@ -416,22 +416,7 @@ namespace Medical.Resident
             {
                 dgvFl.Visible = true;
                 splitter2.Visible = true;
-                // Category list: "全部" is always first (XH0000 0), named categories follow (1), and
-                // "其它", used for a null LBMC00, comes last (2). UNION also removes duplicate
-                // names.
-                string strSql = "select * from (select '全部' FLMC00,0 XH0000  from dual union select distinct nvl(LBMC00,'其它') as FLMC00,decode(nvl(LBMC00,'其它'),'其它',2,1) XH0000 from VW_ZS_LJJHYZXX_ZYDZBL a where "
-                + " ZYID00=:ZYID00 and ZRZCID=:ZRZCID and (JHTZRQ>=:JHTZRQ or NVL(TZRQ00,' ')=' ') and KSRQ00<=:KSRQ00 and( MRXSBZ='1' or nvl(WBMXID,0)>0) "
-                + " and ((YZXZLX='0')  or nvl(WBMXID,0)>0 or  SFCY00='1') "                
-                + " ) order by XH0000,nvl(FLMC00,'其它') ";
-                OracleParameter[] param ={
-                                          new OracleParameter(":ZYID00",currentS.InHospitalId),
-                                          new OracleParameter(":ZRZCID",zrzcid),
-                                          new OracleParameter(":JHTZRQ",lblJsrq.Text),                                      
-                                      new OracleParameter(":KSRQ00",lblQsrq.Text)
-                                      };
-
-                DataTable dtFl = OracleDataAccess.ExecuteDataSet(strSql, param).Tables[0];
-                dgvFl.DataSource = dtFl;
+                dgvFl.DataSource = CategoryTable(currentS.InHospitalId, zrzcid, lblJsrq.Text, lblQsrq.Text);
             }
             else
             {
@@ -441,6 +426,27 @@ namespace Medical.Resident
             // The order grid is rebound whether or not the category panel is shown, so hiding the
             // panel also refreshes the order list.
             BindDgvLjyz();
+        }
+        /// <summary>
+        /// The order categories of a pathway's orders that run between ksrq00 and jhtzrq.
+        /// </summary>
+        internal static DataTable CategoryTable(int zyid00, int zrzcid, string jhtzrq, string ksrq00)
+        {
+            // Category list: "全部" is always first (XH0000 0), named categories follow (1), and
+            // "其它", used for a null LBMC00, comes last (2). UNION also removes duplicate
+            // names.
+            string strSql = "select * from (select '全部' FLMC00,0 XH0000  from dual union select distinct nvl(LBMC00,'其它') as FLMC00,decode(nvl(LBMC00,'其它'),'其它',2,1) XH0000 from VW_ZS_LJJHYZXX_ZYDZBL a where "
+            + " ZYID00=:ZYID00 and ZRZCID=:ZRZCID and (JHTZRQ>=:JHTZRQ or NVL(TZRQ00,' ')=' ') and KSRQ00<=:KSRQ00 and( MRXSBZ='1' or nvl(WBMXID,0)>0) "
+            + " and ((YZXZLX='0')  or nvl(WBMXID,0)>0 or  SFCY00='1') "                
+            + " ) order by XH0000,nvl(FLMC00,'其它') ";
+            OracleParameter[] param ={
+                                      new OracleParameter(":ZYID00",zyid00),
+                                      new OracleParameter(":ZRZCID",zrzcid),
+                                      new OracleParameter(":JHTZRQ",jhtzrq),                                      
+                                  new OracleParameter(":KSRQ00",ksrq00)
+                                  };
+
+            return OracleDataAccess.ExecuteDataSet(strSql, param).Tables[0];
         }
         private void cbXsfl_CheckedChanged(object sender, EventArgs e)
         {

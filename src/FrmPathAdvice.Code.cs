@@ -609,16 +609,7 @@ namespace Medical.Resident
             }
             else
             {
-                string sql = "select * from (select '全部' FLMC00,0 XH0000 from dual union select distinct nvl(LBMC00,'其它') as FLMC00,decode(nvl(LBMC00,'其它'),'其它',2,1) XH0000 from VW_ZS_LJJHYZXX_ZYDZBL a where "
-                    + " ZYID00=:ZYID00 and ZRZCID=:ZRZCID and (JHTZRQ>=:JHTZRQ or NVL(TZRQ00,' ')=' ') and KSRQ00<=:KSRQ00 and (MRXSBZ='1' or nvl(WBMXID,0)>0) "
-                    + " and ((YZXZLX='0') or nvl(WBMXID,0)>0 or SFCY00='1')) order by XH0000,nvl(FLMC00,'其它') ";
-                OracleParameter[] param = {
-                    new OracleParameter(":ZYID00", currentS.InHospitalId),
-                    new OracleParameter(":ZRZCID", zrzcid),
-                    new OracleParameter(":JHTZRQ", lblJsrq.Text),
-                    new OracleParameter(":KSRQ00", lblQsrq.Text)
-                };
-                dtFl = OracleDataAccess.ExecuteDataSet(sql, param).Tables[0];
+                dtFl = CtrlPathAdvice.CategoryTable(currentS.InHospitalId, zrzcid, lblJsrq.Text, lblQsrq.Text);
             }
             dgvFl.DataSource = dtFl;
         }
