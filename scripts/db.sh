@@ -1,6 +1,7 @@
 #!/bin/bash
 # Starts MariaDB when it isn't running and, when database $1 (default: medical) doesn't exist,
 # creates it and loads the Oracle-mode helpers (stubs/OracleClient/oracle-compat.sql) and db/.
+# "scripts/db.sh DB fresh" drops database DB first, once the server runs.
 set -e
 cd "$(dirname "$0")/.."
 DB=${1:-medical}
@@ -17,6 +18,7 @@ fi
 mysql -e "CREATE USER IF NOT EXISTS 'medical'@'localhost' IDENTIFIED BY 'medical';
           CREATE USER IF NOT EXISTS 'medical'@'127.0.0.1' IDENTIFIED BY 'medical';
           GRANT ALL ON *.* TO 'medical'@'localhost'; GRANT ALL ON *.* TO 'medical'@'127.0.0.1';"
+[ "$2" != fresh ] || mysql -e "DROP DATABASE IF EXISTS \`$DB\`"
 if [ -z "$(mysql -N -e "SHOW DATABASES LIKE '$DB'")" ]; then
     mysql -e "CREATE DATABASE \`$DB\` CHARACTER SET utf8mb4"
     for f in stubs/OracleClient/oracle-compat.sql db/schema.sql db/routines.sql db/data.sql; do

@@ -2,8 +2,7 @@
 # Builds everything and runs all tests (xunit under Mono, against a fresh test database).
 set -e
 cd "$(dirname "$0")/.."
-mysql -e 'DROP DATABASE IF EXISTS medical_test' 2>/dev/null || true
-bash scripts/db.sh medical_test
+bash scripts/db.sh medical_test fresh
 dotnet build Medical.Resident.slnx -nologo -v q
 # The runner runs from the tests' folder, so the program's start folder holds its report layouts
 OUT=tests/bin/Debug/net48
