@@ -417,7 +417,7 @@ namespace Medical.Resident
                 // JDMC00; with no matching row, rcid[0] throws and the catch below shows the
                 // message.
                 DataRow[] rcid = dt.Select("JDMC00 ='" + n[0] + "'");
-                rcid00 = Convert.ToInt32(rcid[0][6]);
+                rcid00 = Convert.ToInt32(rcid[0]["RCID00"]);
 
                 int brzxjd = Convert.ToInt32(rcid[0]["BRZXJD"]);
 
@@ -442,10 +442,10 @@ namespace Medical.Resident
 
 
 				lblLjmc.Text = dt.Rows[0]["LJMC00"].ToString();
-				DateTime allDay = Convert.ToDateTime(lblJsrq.Text.Substring(0, 4) + "-" + lblJsrq.Text.Substring(4, 2) + "-" + lblJsrq.Text.Substring(6, 2));
+				DateTime allDay = Convert.ToDateTime(lblQsrq.Text.Substring(0, 4) + "-" + lblQsrq.Text.Substring(4, 2) + "-" + lblQsrq.Text.Substring(6, 2));
 				DateTime rjDay = Convert.ToDateTime(lblRjrq.Text.Substring(0, 4) + "-" + lblRjrq.Text.Substring(4, 2) + "-" + lblRjrq.Text.Substring(6, 2));
-				// Day count since entry, counting the entry day as day 1. An end date equal to the
-				// entry date gives 1, and an end date two days later gives 3.
+				// Day count since entry, counting the entry day as day 1. A start date equal to the
+				// entry date gives 1, and a start date two days later gives 3.
 				int d =allDay.Subtract(rjDay).Days+1;
 				//当有子节点时显示入径天数
 				if (trvpathnode.SelectedNode.Nodes.Count > 0)

@@ -92,6 +92,7 @@ namespace Medical.Resident
 
                     MessageBox.Show("成功进入下一阶段！"); // 重新绑定
                     BindComboBox();
+                    trvpathnode_AfterSelect(null, null);
                 }
                 else
                 {

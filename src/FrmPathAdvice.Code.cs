@@ -398,7 +398,7 @@ namespace Medical.Resident
                 }
                 lblLjmc.Text = row["LJMC00"].ToString();
                 // 入径日算第 1 天
-                int d = CommonHandler.GetDateTime(lblJsrq.Text, "").Subtract(CommonHandler.GetDateTime(lblRjrq.Text, "")).Days + 1;
+                int d = CommonHandler.GetDateTime(lblQsrq.Text, "").Subtract(CommonHandler.GetDateTime(lblRjrq.Text, "")).Days + 1;
                 lblPathDay.Text = node.Nodes.Count > 0 ? "入径" + d + "--" + (d + node.Nodes.Count - 1) + "天" : "入径第" + d + "天";
 
                 ShowCategory();

@@ -383,7 +383,7 @@ namespace Medical.Resident
             int d = CommonHandler.GetDateTime(lblQsrq.Text, "").Subtract(firstDay).Days + 1;
             lblPathDay.Text = "入径第" + d + "天";
 
-            DrvAdvice.DataSource = Bo.GetNodeAdvice(zrzcid, zyid00.ToString(), Convert.ToInt32(node["LJID00"]), lblQsrq.Text, lblJsrq.Text, false, "", "", "");
+            DrvAdvice.DataSource = Bo.GetNodeAdvice(zrzcid, zyid00.ToString(), Convert.ToInt32(node["LJID00"]), lblQsrq.Text, lblJsrq.Text, false, "", "", "", node["BRZXJD"].ToString(), Convert.ToInt32(node["RCID00"]), "");
 
             // 医嘱对比：路径标准医嘱与实际生成的医嘱
             string sql = "select ZLXMJC BZYZ00,BZKSRQ BZZXR0,decode(nvl(WBMXID,0),0,'',ZLXMJC) SJYZ00,decode(nvl(WBMXID,0),0,'',KSRQ00) SJZXR0,BYYY00"

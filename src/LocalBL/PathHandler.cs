@@ -85,6 +85,7 @@ namespace Medical.Resident.LocalBL
             try
             {
                 string sql = "select A.*,C.LJMC00,A.JDMC00 as NWJDMC,C.LJID00 ZLJID0 "
+                              + ",(select MINTS0 from LJ_MBZLJD where RCID00=A.RCID00) MINTS0,(select MAXTS0 from LJ_MBZLJD where RCID00=A.RCID00) MAXTS0 "
                               + " from LJ_JDZXQK A,LJ_BRZLJ0 C "
                               + " where "
                               + " A.ZYID00=:ZYID00";

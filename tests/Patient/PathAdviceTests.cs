@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
 using Medical.Entity.Common;
 using Medical.Resident.LocalBL;
 using Medical.Resident.PatientPath;
@@ -103,6 +104,9 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal("2", stages.Rows[1]["LCBGLX"]);
             Assert.Equal("10", One("select YZZT00 from LJ_YZMX00 where JHMXID=72000401"));
             Assert.Contains(Shown, s => s.Contains("成功进入下一阶段！"));
+            DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
+            Assert.Single(grid.Rows);
+            Assert.Equal("次日药720004", grid.Rows[0].Cells["ZLXMJC"].Value);
         }
 
         [Fact]
@@ -170,12 +174,8 @@ namespace Medical.Resident.Tests.Patient
         [Fact]
         public void SubPathway_IsLeftWithItsReason()
         {
-            InpatientEntity ie = Patient(720009);
-            Template(720009);
-            Template(720010, "1");
-            int zrzcid = Enter(ie, 720009);
-            new PathHandler().IntoChildPath(ie.InHospitalId, ie.Id, zrzcid, 720010, 1001, 1001, Day(0), "合并感染");
-            CtrlPathAdvice ctrl = Panel(ie);
+            int zrzcid;
+            CtrlPathAdvice ctrl = SubPathwayPanel(720009, out zrzcid);
             On<FrmEndChild>(f =>
             {
                 DataGridView grid = Field<DataGridView>(f, "dgvChild");
@@ -304,6 +304,104 @@ namespace Medical.Resident.Tests.Patient
             Assert.Contains("路径名称: 路径720015", header);
             Assert.Contains("住院号: Z720015", header);
             Assert.Equal(9, rows);
+        }
+
+        [Fact]
+        public void SubPathway_ChosenInTheCombo_ShowsTheOrdersOfItsStages()
+        {
+            int zrzcid;
+            CtrlPathAdvice ctrl = SubPathwayPanel(721501, out zrzcid);
+            Field<ExpandableSplitter>(ctrl, "expandableSplitter1").Expanded = true;
+            TreeView tree = Field<TreeView>(ctrl, "trvpathnode");
+
+            Field<ComboBox>(ctrl, "comboBoxEx1").SelectedIndex = 1;
+            tree.SelectedNode = tree.Nodes[1];
+
+            DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
+            Assert.Single(grid.Rows);
+            Assert.Equal("次日药721502", grid.Rows[0].Cells["ZLXMJC"].Value);
+            Assert.Empty(Shown);
+        }
+
+        [Fact]
+        public void SubPathway_FlowIsAdjusted()
+        {
+            int zrzcid;
+            CtrlPathAdvice ctrl = SubPathwayPanel(721503, out zrzcid);
+            Field<ComboBox>(ctrl, "comboBoxEx1").SelectedIndex = 1;
+            string days = null;
+            On<FrmSetPathProcess>(f =>
+            {
+                days = Field<System.Windows.Forms.Control>(f, "txtMINTS0").Text;
+                Field<System.Windows.Forms.Control>(f, "txtTzyy").Text = "病情需要";
+                Click(f, "延后一天ToolStripMenuItem1_Click");
+            });
+
+            Click(ctrl, "btnSet_Click");
+
+            Assert.Equal("1/2", days);
+            DataTable stages = Query("select ZXJSRQ,ZXKSRQ from LJ_JDZXQK where ZRZCID=:Z and LJID00=721504 order by BRZXJD", ":Z", zrzcid);
+            Assert.Equal(Day(1), stages.Rows[0]["ZXJSRQ"]);
+            Assert.Equal(Day(2), stages.Rows[1]["ZXKSRQ"]);
+        }
+
+        [Fact]
+        public void MultiDayStage_DayRangeCountsFromTheStagesStart()
+        {
+            InpatientEntity ie = Patient(721505);
+            Template(721505);
+            Exec("update LJ_MBZLJD set ZLTS00=2 where RCID00=7215052");
+            Enter(ie, 721505);
+            CtrlPathAdvice ctrl = Panel(ie);
+            Field<ExpandableSplitter>(ctrl, "expandableSplitter1").Expanded = true;
+            TreeView tree = Field<TreeView>(ctrl, "trvpathnode");
+            string formDays = null;
+            On<FrmPathAdvice>(f =>
+            {
+                TreeView formTree = Field<TreeView>(f, "trvpathnode");
+                formTree.SelectedNode = formTree.Nodes[1];
+                formDays = Field<System.Windows.Forms.Control>(f, "lblPathDay").Text;
+                f.Close();
+            });
+
+            tree.SelectedNode = tree.Nodes[1];
+            Cp.GetForm_FrmPathAdvice(ie, "").ShowDialog();
+
+            Assert.Equal("入径2--3天", Field<System.Windows.Forms.Control>(ctrl, "lblPathDay").Text);
+            Assert.Equal("入径2--3天", formDays);
+        }
+
+        [Fact]
+        public void PatientOrderQuery_StageListsItsOwnTemporaryOrders_WithTheirReasonAndPlannedDates()
+        {
+            InpatientEntity ie = Patient(721506);
+            Template(721506);
+            Enter(ie, 721506);
+            Exec("update LJ_YZMX00 set YZZT00='7',SFBY00='1',BYYY00='药物过敏',TZRQ00=:T where JHMXID=72150606", ":T", Day(1));
+            Form frm = Open(Cp.GetForm_FrmPathPatientAdvView());
+            Cp.Invoke_FrmPathPatientAdvView_SetControlState(frm, "Z721506");
+            TreeView tree = Field<TreeView>(frm, "trvpathnode");
+
+            tree.SelectedNode = tree.Nodes[1];
+
+            DataGridView grid = Field<DataGridView>(frm, "DrvAdvice");
+            Assert.Single(grid.Rows);
+            DataGridViewRow row = grid.Rows[0];
+            Assert.Equal("次日药721506", row.Cells["ZLXMJC"].Value);
+            Assert.Equal("药物过敏", row.Cells["BYYY00"].Value);
+            Assert.Equal(Day(1), row.Cells["BZKSRQ"].Value);
+            Assert.Equal(Day(1), row.Cells["JHTZRQ"].Value);
+        }
+
+        /// <summary>The panel of patient n, on pathway n and since today on its sub-pathway n+1 (ZRZCID in zrzcid).</summary>
+        private CtrlPathAdvice SubPathwayPanel(int n, out int zrzcid)
+        {
+            InpatientEntity ie = Patient(n);
+            Template(n);
+            Template(n + 1, "1");
+            zrzcid = Enter(ie, n);
+            new PathHandler().IntoChildPath(ie.InHospitalId, ie.Id, zrzcid, n + 1, 1001, 1001, Day(0), "合并感染");
+            return Panel(ie);
         }
     }
 }
