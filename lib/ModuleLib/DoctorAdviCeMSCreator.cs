@@ -35,7 +35,8 @@ namespace ModuleLib
         }
 
         /// <summary>
-        /// 保存药品医嘱：在一个事务里写医嘱头 BQ_YPYZ00（YZID00 取序列 SQ_BQ_YPYZ00_YZID00），
+        /// 保存药品医嘱：在一个事务里写医嘱头 BQ_YPYZ00（YZID00 取序列 SQ_BQ_YPYZ00_YZID00；
+        /// 同 SP_ZS_CLJMBCSYZ_ZYDZBL，状态 YZZT00 为 '1'，TQRQ00 为起用日期），
         /// 每条明细调 SP_BQ_YPYZMX_ZYDZBL 写入，再调 SP_BQ_YPFJFY_ZYDZBL 计附加费
         /// </summary>
         public void BQ_YPYZ00HandlerInsertByProcedure(BQ_YPYZ00 advice)
@@ -45,6 +46,7 @@ namespace ModuleLib
             try
             {
                 int yzid00 = SqlUtil.Insert(advice, "BQ_YPYZ00", "SQ_BQ_YPYZ00_YZID00", "YZID00");
+                OracleDataAccess.ExecuteNoneQuery("update BQ_YPYZ00 set YZZT00='1',TQRQ00=QYRQ00 where YZID00=:YZID00", new OracleParameter(":YZID00", yzid00));
                 foreach (BQ_YPYZMX item in advice.YPYZMX)
                 {
                     List<DbParameter> parameters = new List<DbParameter>

@@ -367,6 +367,9 @@ namespace Medical.Resident.Tests.Patient
             Exec("insert into LJ_YPFLMX (FLID00,WHLB00,YPNM00) values (730016,'0',7300165)");
             Exec("insert into LJ_YZMX00 (LJYZMX,ZRZCID,ZYID00,BRZXJD,JHMXID,RCID00,LJID00,YPNM00,ZLXMJC,CYCFBZ,CLBZ00,FLID00,NO0000,KSRQ00,KSSJ00,YZZT00,TS0000)"
                 + " select 98730016,ZRZCID,ZYID00,BRZXJD,0,RCID00,LJID00,0,'中药饮片','1','0',730016,98730016,KSRQ00,'08:00:00','0',7 from LJ_YZMX00 where JHMXID=73001601");
+            Exec("insert into BM_YD0000 (YPNM00,YPMC00,YPGG00,JLDW00,YPLBBH) values (7300166,'甘草730016','g','g','2')");
+            Exec("insert into LJ_YZMX00 (LJYZMX,ZRZCID,ZYID00,BRZXJD,JHMXID,RCID00,LJID00,YPNM00,ZLXMJC,CYCFBZ,CLBZ00,NO0000,KSRQ00,KSSJ00,YZZT00,MCSL00,JLDW00)"
+                + " select 98730017,ZRZCID,ZYID00,BRZXJD,0,RCID00,LJID00,7300166,'甘草730016','1','0',98730016,KSRQ00,'08:00:00','0',6,'g' from LJ_YZMX00 where JHMXID=73001601");
             new Medical.Resident.LocalBL.PathHandler().CitePahtAdvise(730016, Day(0) + "08:00:00", "", ",73001601,", ",", 1001);
             FrmAdviceSortSelect form = Open(new FrmAdviceSortSelect(98730016));
             Field<System.Collections.Hashtable>(form, "returnObject_selectBox1")["YPNM00"] = 7300165;
@@ -390,6 +393,22 @@ namespace Medical.Resident.Tests.Patient
             Assert.Single(orders.Rows);
             Assert.Equal("2", orders.Rows[0]["YPLBBH"]);
             Assert.Equal(DialogResult.OK, form.DialogResult);
+            // the group's fixed herb joins the order and takes its state and date, as SP_ZS_CLJMBCSYZ_ZYDZBL gives them
+            DataTable header = Query("select YZZT00,TQRQ00,QYRQ00 from BQ_YPYZ00 where YZID00=:Y", ":Y", herb["YZID00"]);
+            Assert.Equal("1", header.Rows[0]["YZZT00"]);
+            Assert.Equal(header.Rows[0]["QYRQ00"], header.Rows[0]["TQRQ00"]);
+            Assert.Equal(herb["YZID00"], One("select YZID00 from BQ_YPYZMX where XGLYID=98730017"));
+            Assert.Equal("1", One("select YZZT00 from LJ_YZMX00 where LJYZMX=98730017"));
+            Form advice = Open(Cp.GetForm_FrmPathAdvice(ie, ""));
+            DataGridViewRow fixedHerb = null;
+            foreach (DataGridViewRow row in Field<DataGridView>(advice, "DrvAdvice").Rows)
+            {
+                if (Convert.ToString(row.Cells["LJYZMX"].Value) == "98730017")
+                {
+                    fixedHerb = row;
+                }
+            }
+            Assert.Equal("已引用", fixedHerb.Cells["ZTMC00"].Value);
         }
     }
 }
