@@ -120,6 +120,31 @@ namespace Medical.Resident.Tests
             throw new MissingFieldException(target.GetType().Name, name);
         }
 
+        /// <summary>A left click at the middle of a part of a control (e.g. a grid's cell), delivered as the window system delivers it: the mouse moves there, its button goes down, then up.</summary>
+        protected static void ClickAt(System.Windows.Forms.Control control, System.Drawing.Rectangle part)
+        {
+            IntPtr at = (IntPtr)(((part.Top + part.Height / 2) << 16) | (part.Left + part.Width / 2));
+            Deliver(control, 0x0200, IntPtr.Zero, at);
+            Deliver(control, 0x0201, (IntPtr)1, at);
+            Deliver(control, 0x0202, IntPtr.Zero, at);
+        }
+
+        /// <summary>A letter typed into a control as the window system delivers it: key down, the character, key up.</summary>
+        protected static void Type(System.Windows.Forms.Control control, char letter)
+        {
+            IntPtr key = (IntPtr)(int)(Keys.A + (char.ToUpper(letter) - 'A'));
+            Deliver(control, 0x0100, key, IntPtr.Zero);
+            Deliver(control, 0x0102, (IntPtr)letter, IntPtr.Zero);
+            Deliver(control, 0x0101, key, IntPtr.Zero);
+        }
+
+        private static void Deliver(System.Windows.Forms.Control control, int msg, IntPtr wParam, IntPtr lParam)
+        {
+            MethodInfo wndProc = typeof(System.Windows.Forms.Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, wParam, lParam) });
+            Application.DoEvents();
+        }
+
         public virtual void Dispose()
         {
             closer.Stop();

@@ -7,6 +7,9 @@ namespace Medical.Common
     /// </summary>
     public class DataGridViewNew : DataGridView
     {
+        private DataGridViewCellEventHandler cellClick;
+        private bool headerCellClicked;
+
         public bool HighlightSelectedColumnHeaders { get; set; }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
@@ -43,6 +46,59 @@ namespace Medical.Common
             {
                 Invalidate();
             }
+        }
+
+        /// <summary>
+        /// 单击单元格时发生，单击列头时也发生（行号 -1），如 .NET 的表格。Mono 的表格单击列头只引发 ColumnHeaderMouseClick，
+        /// 它的 OnCellClick 也不收行号 -1，所以这里留下处理程序，由 OnColumnHeaderMouseClick 补发
+        /// </summary>
+        public new event DataGridViewCellEventHandler CellClick
+        {
+            add
+            {
+                base.CellClick += value;
+                cellClick += value;
+            }
+            remove
+            {
+                base.CellClick -= value;
+                cellClick -= value;
+            }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            headerCellClicked = false;
+            base.OnMouseDown(e);
+        }
+
+        /// <summary>
+        /// 一次单击只引发一次列头的 CellClick（表格自己引发了就不再补发，补发了就不再引发）
+        /// </summary>
+        protected override void OnCellClick(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex == -1)
+            {
+                if (headerCellClicked)
+                {
+                    return;
+                }
+                headerCellClicked = true;
+            }
+            base.OnCellClick(e);
+        }
+
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            if (!headerCellClicked)
+            {
+                headerCellClicked = true;
+                if (cellClick != null)
+                {
+                    cellClick(this, new DataGridViewCellEventArgs(e.ColumnIndex, -1));
+                }
+            }
+            base.OnColumnHeaderMouseClick(e);
         }
     }
 }

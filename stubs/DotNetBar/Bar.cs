@@ -1,4 +1,4 @@
-// Stand-in for DevComponents DotNetBar: Bar, a tool bar of items (a ToolStrip inside)
+// Stand-in for DevComponents DotNetBar: Bar, a tool bar of items (a ToolStrip inside; items that don't fit are behind its overflow button)
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -13,7 +13,6 @@ namespace DevComponents.DotNetBar
         {
             strip.Dock = DockStyle.Fill;
             strip.GripStyle = ToolStripGripStyle.Hidden;
-            strip.CanOverflow = false;
             Controls.Add(strip);
             Items = new SubItemsCollection(OnItemAdded);
         }

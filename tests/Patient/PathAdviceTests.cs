@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Medical.Entity.Common;
 using Medical.Resident.LocalBL;
@@ -304,6 +305,67 @@ namespace Medical.Resident.Tests.Patient
             Assert.Contains("路径名称: 路径720015", header);
             Assert.Contains("住院号: Z720015", header);
             Assert.Equal(9, rows);
+        }
+
+        [Fact]
+        public void Toolbar_ItemsPastThePanelsWidth_AreReachedThroughTheOverflow()
+        {
+            InpatientEntity ie = Patient(721601);
+            Template(721601);
+            Enter(ie, 721601);
+            CtrlPathAdvice ctrl = Panel(ie);
+            // the panel's width in the main window on a 1280-px screen, beside the patient list
+            ctrl.FindForm().Width = 850;
+            Application.DoEvents();
+            ToolStrip bar = Field<System.Windows.Forms.Control>(ctrl, "bar1").Controls.OfType<ToolStrip>().Single();
+            DataTable shown = null;
+            On<FrmBYJL>(f =>
+            {
+                shown = (DataTable)Field<DataGridView>(f, "dataGridViewX1").DataSource;
+                f.Close();
+            });
+
+            ToolStripItem[] past = bar.Items.Cast<ToolStripItem>().Where(i => i.Text == "结束子路径" || i.Text == "变异记录").ToArray();
+            Assert.All(past, i => Assert.Equal(ToolStripItemPlacement.Overflow, i.Placement));
+            Assert.True(bar.OverflowButton.Visible, "the bar shows no overflow button");
+
+            ClickAt(bar, bar.OverflowButton.Bounds);
+            ClickAt(bar.OverflowButton.DropDown, past[1].Bounds);
+
+            Assert.NotNull(shown);
+        }
+
+        [Fact]
+        public void HeaderClickOnTheTickColumn_ClearsAndTicksAllOnce_OnTheFormAndThePanel()
+        {
+            InpatientEntity ie = Patient(721602);
+            Template(721602);
+            Enter(ie, 721602);
+            DataGridView form = Field<DataGridView>(Open(Cp.GetForm_FrmPathAdvice(ie, "")), "DrvAdvice");
+            DataGridView panel = Cp.Get_CtrlPathAdvice_dgvLjyz(Panel(ie));
+            Action clickHeaders = () =>
+            {
+                foreach (DataGridView grid in new[] { form, panel })
+                {
+                    ClickAt(grid, grid.GetCellDisplayRectangle(grid.Columns["selectall"].Index, -1, false));
+                }
+            };
+            Assert.Equal("True,True,False,True 全弃", Ticks(form));
+            Assert.Equal("True,True,,True 全弃", Ticks(panel));
+
+            clickHeaders();
+            Assert.Equal("False,False,False,False 全选", Ticks(form));
+            Assert.Equal("False,False,False,False 全选", Ticks(panel));
+
+            clickHeaders();
+            Assert.Equal("True,True,False,True 全弃", Ticks(form));
+            Assert.Equal("True,True,False,True 全弃", Ticks(panel));
+        }
+
+        /// <summary>The tick column's values, row by row, and its header.</summary>
+        private static string Ticks(DataGridView grid)
+        {
+            return string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["selectall"].Value))) + " " + grid.Columns["selectall"].HeaderText;
         }
     }
 }
