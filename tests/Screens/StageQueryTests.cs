@@ -119,5 +119,14 @@ namespace Medical.Resident.Tests.Screens
             Assert.Equal(Visible(Field<ListView>(frm, "lv_varNoteDetail")), Sheet());
             Assert.Equal(3, Sheet().Count);
         }
+
+        [Fact]
+        public void FlowChanges_DateBoxesShowTheirDates()
+        {
+            FrmPathChangeView frm = Screen<FrmPathChangeView>();
+
+            Assert.Equal(DateTime.Now.AddDays(-3).ToShortDateString(), Field<DateTimePicker>(frm, "dttFrom").Text);
+            Assert.Equal(DateTime.Now.ToShortDateString(), Field<DateTimePicker>(frm, "dttTo").Text);
+        }
     }
 }

@@ -44,8 +44,26 @@ namespace DevComponents.Editors.DateTimeAdv
             set
             {
                 format = value;
-                base.Format = value == eDateTimePickerFormat.Custom ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
+                ApplyFormat();
             }
+        }
+
+        public new string CustomFormat
+        {
+            get { return base.CustomFormat; }
+            set
+            {
+                base.CustomFormat = value;
+                ApplyFormat();
+            }
+        }
+
+        /// <summary>
+        /// 自定义格式为空时按短日期显示（DateTimePicker 的空自定义格式什么也不显示）
+        /// </summary>
+        private void ApplyFormat()
+        {
+            base.Format = format == eDateTimePickerFormat.Custom && !string.IsNullOrEmpty(base.CustomFormat) ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
         }
 
         /// <summary>
