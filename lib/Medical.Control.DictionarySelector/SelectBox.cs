@@ -37,6 +37,8 @@ namespace Medical.Control.DictionarySelector
             list.MultiSelect = false;
             list.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             list.BorderStyle = BorderStyle.FixedSingle;
+            // 列表在自己的 BindingContext 里绑定数据源：用窗体的 BindingContext 时，Mono 随之重新绑定窗体上的表格，把它的当前单元格移回第一行
+            list.BindingContext = new BindingContext();
             list.CellClick += (s, e) =>
             {
                 if (e.RowIndex >= 0)

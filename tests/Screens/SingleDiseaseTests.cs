@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
+using Medical.Control.DictionarySelector;
 using Medical.Resident.PatientPath;
 using Xunit;
 
@@ -166,6 +167,37 @@ namespace Medical.Resident.Tests.Screens
 
             Assert.Equal("单病种D974", Field<TreeView>(frm, "treeSingleDisease").SelectedNode.Text);
             Assert.Equal("6500", Field<TextBox>(frm, "txtTotalFee").Text);
+        }
+
+        [Fact]
+        public void Quota_NewRow_TakesTheDepartmentPickedInItsCell_AlsoAfterACancel()
+        {
+            Disease("D975", "I975", 8000);
+            Row("ZS_BZKSBL", "ID0000", 971501, "DBZBH0", "D975", "DBZMC0", "单病种D975", "WHBL00", "25%", "WHJE00", 2000, "KSBH00", 101);
+            FrmSingleDiseaseDeptRate frm;
+            DataGridView grid = Quotas("D975", out frm);
+            PickDepartment(frm, grid, "普通外科");
+            Assert.Equal(new[] { "心血管内科|25%|2000", "普通外科||" }, Lines(grid, "KSMC00", "WHBL00", "WHJE00"));
+            Click(frm, "btnCancle_Click");
+            Click(frm, "btnUpdate_Click");
+
+            PickDepartment(frm, grid, "呼吸内科");
+            grid.CurrentCell = grid.Rows[1].Cells["WHJE00"];
+            grid.Rows[1].Cells["WHJE00"].Value = "1000";
+            Click(frm, "btnSave_Click");
+
+            Assert.Equal(new[] { "101|25%|2000", "102|12.500%|1000" },
+                Query("select KSBH00,WHBL00,WHJE00 from ZS_BZKSBL where DBZBH0='D975' order by KSBH00").Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+        }
+
+        /// <summary>Picks the new row's department as the user does: a letter typed in its 费用科室 cell opens the picker, then a click on the department.</summary>
+        private static void PickDepartment(FrmSingleDiseaseDeptRate frm, DataGridView grid, string bmmc00)
+        {
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["KSMC00"];
+            Type(grid, 'h');
+            DataGridView list = Field<DataGridView>(Field<SelectBox>(frm, "selectorDept"), "list");
+            int row = list.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["BMMC00"].Value) == bmmc00).Index;
+            ClickAt(list, list.GetCellDisplayRectangle(list.Columns["BMMC00"].Index, row, false));
         }
     }
 }
