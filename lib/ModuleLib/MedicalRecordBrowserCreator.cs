@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OracleClient;
+using System.Drawing;
 using System.Windows.Forms;
 using Medical.Common.Data;
 using Medical.Common.Util;
@@ -31,7 +32,7 @@ namespace ModuleLib
             }
             DataTable writs = OracleDataAccess.ExecuteDataSet("select WSMC00 文书名称,CJRQ00 日期,CJSJ00 时间,XMLNR0 from ZS_BLWS00 where ZYID00=:ZYID00 order by CJRQ00,CJSJ00",
                 new OracleParameter(":ZYID00", inHospitalId)).Tables[0];
-            Form form = new Form { Text = "病历浏览" };
+            Form form = new Form { Text = "病历浏览", ClientSize = new Size(960, 640) };
             TextBox content = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both };
             DataGridView list = new DataGridView
             {

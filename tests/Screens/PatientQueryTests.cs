@@ -149,6 +149,9 @@ namespace Medical.Resident.Tests.Screens
             {
                 DataGridView writs = browser.Controls.OfType<DataGridView>().Single();
                 Assert.Equal(new[] { "出院记录" }, Lines(writs, "文书名称"));
+                TextBox text = browser.Controls.OfType<TextBox>().Single();
+                Assert.Equal("好转出院", text.Text);
+                Assert.True(text.Left >= writs.Right && text.Width > 0, "the record's text is covered by the list");
             }
             finally
             {
