@@ -71,7 +71,9 @@ CREATE TABLE BM_DBZDEB (
     SSCZMC VARCHAR2(200),
     YBZXLB VARCHAR2(10),
     PYSM00 VARCHAR2(50),
-    BZ0000 VARCHAR2(200)
+    BZ0000 VARCHAR2(200),
+    BAE465 VARCHAR2(50),
+    BAEMC0 VARCHAR2(200)
 );
 
 -- frequencies (under VW_BM_PC0000_DZBL): ZQCS00 times per period of ZQDW00
@@ -469,7 +471,8 @@ CREATE TABLE LJ_YZFBYX (
     CJRBH0 NUMBER(12)
 );
 
--- stages; JDLX00 0 ordinary, 1 admission day, 2 operation day, 3 discharge day; JDZT00 '0' in use; ZYR000 = day of stay
+-- stages; JDLX00 0 ordinary, 1 admission day, 2 operation day, 3 discharge day; JDZT00 '0' in use; ZYR000 = day of stay;
+-- GLRCID = the related stage, ZLMB00 = treatment goal, KTZBZ0 '1' = may be adjusted, ZDZXJD '1' = entered automatically
 CREATE TABLE LJ_MBZLJD (
     RCID00 NUMBER(12),
     LJID00 NUMBER(12),
@@ -480,10 +483,21 @@ CREATE TABLE LJ_MBZLJD (
     ZYR000 NUMBER(6),
     ZLTS00 NUMBER(6),
     MINTS0 NUMBER(6),
-    MAXTS0 NUMBER(6)
+    MAXTS0 NUMBER(6),
+    GLRCID NUMBER(12),
+    ZLMB00 VARCHAR2(500),
+    KTZBZ0 VARCHAR2(2),
+    ZDZXJD VARCHAR2(2),
+    CJRBH0 NUMBER(12),
+    CJRQ00 VARCHAR2(8),
+    CJSJ00 VARCHAR2(8),
+    XGRBH0 NUMBER(12),
+    XGRQ00 VARCHAR2(8),
+    XGSJ00 VARCHAR2(8)
 );
 
--- planned orders of a stage; SYFW00 '0' doctor order, '1' key item, '2' nursing
+-- planned orders of a stage; SYFW00 '0' doctor order, '1' key item, '2' nursing; BBMC00 = specimen, CJKS00/KZKS00 =
+-- collecting / ordering department, SHBZ00 = after-operation flag, GLMXID = the key item (JHMXID) it belongs to
 CREATE TABLE LJ_JDYZMX (
     JHMXID NUMBER(12),
     RCID00 NUMBER(12),
@@ -541,17 +555,27 @@ CREATE TABLE LJ_JDYZMX (
     BZ0000 VARCHAR2(200),
     CJRBH0 NUMBER(12),
     CJRQ00 VARCHAR2(8),
-    CJSJ00 VARCHAR2(8)
+    CJSJ00 VARCHAR2(8),
+    BBMC00 VARCHAR2(50),
+    CJKS00 NUMBER(12),
+    KZKS00 NUMBER(12),
+    SHBZ00 VARCHAR2(2),
+    GLMXID NUMBER(12)
 );
 
--- entry conditions: ZDLB00 0 main, 1 secondary, 2 fuzzy diagnosis; TJZT00 '0' in use
+-- entry conditions: ZDLB00 0 main, 1 secondary, 2 fuzzy diagnosis; TJZT00 '0' in use; QTTJ00 = other description
 CREATE TABLE LJ_MBJRTJ (
     LJID00 NUMBER(12),
     ICD000 VARCHAR2(20),
     ICDMC0 VARCHAR2(200),
     ZXMC00 VARCHAR2(100),
     ZDLB00 VARCHAR2(2),
-    TJZT00 VARCHAR2(2)
+    TJZT00 VARCHAR2(2),
+    QTTJ00 VARCHAR2(500),
+    CJRQ00 VARCHAR2(8),
+    CJSJ00 VARCHAR2(8),
+    XGRQ00 VARCHAR2(8),
+    XGSJ00 VARCHAR2(8)
 );
 
 CREATE TABLE LJ_LJDYKS (
@@ -1126,9 +1150,9 @@ SELECT d.YPNM00, d.YPMC00, d.YPGG00, d.JLDW00, d.CYJL00, d.SFPSYY, d.DMBZ00, d.D
 CREATE VIEW VW_ZS_YPKCXX_DZBL AS
 SELECT YPNM00, YFBMBH, KCSL00, nvl(KCSL00, 0) - nvl(YKKCSL, 0) YKKCSL FROM YF_YPKCXX WHERE ZTBZ00 = '0';
 
--- drugs of the same kind (YPCZFL) as drug YYPNM0
+-- drugs of the same kind (YPCZFL) as drug YYPNM0; MCSL00 and SL0000 = the usual dose
 CREATE VIEW VW_ZS_TXYPXX AS
-SELECT b.YPNM00 YYPNM0, a.YPNM00, a.YPMC00, a.YPGG00, a.JLDW00, a.CYJL00 MCSL00,
+SELECT b.YPNM00 YYPNM0, a.YPNM00, a.YPMC00, a.YPGG00, a.JLDW00, a.CYJL00 MCSL00, a.CYJL00 SL0000,
        a.PCID00, p.PCMC00, a.YFID00, f.YPYFMC
   FROM BM_YD0000 a
   JOIN BM_YD0000 b ON b.YPCZFL = a.YPCZFL AND b.YPNM00 <> a.YPNM00
@@ -1167,20 +1191,28 @@ SELECT ZYID00, BRID00, ZYH000, XM0000, DQKS00, DQBQ00, FBBH00, YBLB00, YBZXLB, Y
 CREATE VIEW VW_ZS_BASYXX_DZBL AS
 SELECT LSH000, ZYH000, RYRQ00, CYRQ00, ZJE000 FROM BA_BRZYXX;
 
--- single diseases whose diagnosis matches one of the patient's diagnoses (ZDMC00 = the patient's diagnosis)
+-- the stay's data for the single-disease views below: BRLBMC = name of the patient's insurance class, BRRYCS = which stay
+-- of the patient this is
+CREATE VIEW VW_ZS_DBZBRXX AS
+SELECT p.ZYID00, p.ZYH000, (SELECT max(i.YBMC00) FROM IC_YBBRLB i WHERE i.FBBH00 = p.FBBH00 AND i.YBLB00 = p.YBLB00) BRLBMC,
+       (SELECT count(*) FROM ZY_BRXXB0 q WHERE q.BRID00 = p.BRID00 AND q.ZYID00 <= p.ZYID00) BRRYCS
+  FROM ZY_BRXXB0 p;
+
+-- single diseases whose diagnosis matches one of the patient's diagnoses (ZDMC00 = the patient's diagnosis);
+-- BAE465/BAEMC0 = the disease's national insurance code and name
 CREATE VIEW VW_ZS_DZBFHZDXX AS
 SELECT z.ZYID00, p.ZYH000, z.ZDLB00, z.ZDMC00, d.DBZBM0, d.DBZMC0, d.PYSM00 BZMCPY, d.YBHDJE, d.ZDBM00,
-       d.SSCZBM, d.SSCZMC, d.YBZXLB, d.BZ0000
+       d.SSCZBM, d.SSCZMC, d.YBZXLB, d.BZ0000, d.BAE465, d.BAEMC0, p.BRLBMC, p.BRRYCS
   FROM BQ_BRZDXX z
-  JOIN ZY_BRXXB0 p ON p.ZYID00 = z.ZYID00
+  JOIN VW_ZS_DBZBRXX p ON p.ZYID00 = z.ZYID00
   JOIN BM_DBZDEB d ON d.ZDBM00 = z.ICD000 AND d.SSCZBM IS NULL;
 
 -- the same for single diseases that also name an operation
 CREATE VIEW VW_ZS_SSDZBFHZDXX AS
 SELECT z.ZYID00, p.ZYH000, z.ZDLB00, z.ZDMC00, d.DBZBM0, d.DBZMC0, d.PYSM00 BZMCPY, d.YBHDJE, d.ZDBM00,
-       d.SSCZBM, d.SSCZMC, d.YBZXLB, d.BZ0000
+       d.SSCZBM, d.SSCZMC, d.YBZXLB, d.BZ0000, d.BAE465, d.BAEMC0, p.BRLBMC, p.BRRYCS
   FROM BQ_BRZDXX z
-  JOIN ZY_BRXXB0 p ON p.ZYID00 = z.ZYID00
+  JOIN VW_ZS_DBZBRXX p ON p.ZYID00 = z.ZYID00
   JOIN BM_DBZDEB d ON d.ZDBM00 = z.ICD000 AND d.SSCZBM IS NOT NULL;
 
 -- both of the above
@@ -1192,8 +1224,9 @@ SELECT z.ZYID00, z.ZDLB00, z.ZDMC00, d.DBZBM0, d.DBZMC0, d.YBZXLB
 -- the single disease recorded on the patient
 CREATE VIEW VW_ZS_DBZXX_ZYDZBL AS
 SELECT p.ZYID00, p.ZYH000, d.DBZBM0, d.DBZMC0, d.PYSM00 BZMCPY, d.YBHDJE, d.ZDBM00, d.ZDMC00,
-       d.SSCZBM, d.SSCZMC, d.YBZXLB, d.BZ0000
+       d.SSCZBM, d.SSCZMC, d.YBZXLB, d.BZ0000, d.BAE465, d.BAEMC0, b.BRLBMC, b.BRRYCS
   FROM ZY_BRXXB0 p
+  JOIN VW_ZS_DBZBRXX b ON b.ZYID00 = p.ZYID00
   JOIN BM_DBZDEB d ON d.DBZBM0 = p.DBZBM0 AND d.YBZXLB = p.YBZXLB;
 
 -- ---------------------------------------------------------------- views: pathway templates
@@ -1221,7 +1254,8 @@ SELECT DISTINCT t.ICD000, t.ICDMC0, m.YYID00, SF_XT_GETPYSM(t.ICDMC0) PYSM00, CA
 
 -- ---------------------------------------------------------------- views: patients on a pathway
 
--- a patient's pathway with the stay; JSFS00 reads '执行中' while the pathway runs
+-- a patient's pathway with the stay; JSFS00 reads '执行中' while the pathway runs; XYCYZD = the discharge diagnosis,
+-- ZYCYZD = the diagnosis of the kind XT_ZDLB00 names 中医出院诊断
 CREATE VIEW VW_ZY_LJZRZC_ZYDZBL AS
 SELECT z.ZRZCID, z.ZYID00, z.BRID00, z.LJID00, z.LJMC00, m.VER000, z.KSBH00, z.KSBH00 BMBH00, k.BMMC00 KSMC00,
        z.KSRQ00, z.KSSJ00, z.JSRQ00, z.JSSJ00, nvl(z.JSFS00, '执行中') JSFS00, z.JSFS00 JSFS01, z.JSYY00,
@@ -1230,6 +1264,8 @@ SELECT z.ZRZCID, z.ZYID00, z.BRID00, z.LJID00, z.LJMC00, m.VER000, z.KSBH00, z.K
        p.DQKS00, dk.BMMC00 DQKSMC, p.DQBQ00, db.BMMC00 DQBQMC, p.RYCWH0, p.SJRYRQ RYRQ00, p.SJRYRQ, p.SJRYSJ,
        p.SJCYRQ, p.CYRQ00, p.RYZDMC, p.SXYSXM, p.ZZYSXM, p.ZRYSXM,
        (SELECT max(d.ZDMC00) FROM BQ_BRZDXX d WHERE d.ZYID00 = z.ZYID00 AND d.ZDLB00 = '3') XYCYZD,
+       (SELECT max(d.ZDMC00) FROM BQ_BRZDXX d JOIN XT_ZDLB00 l ON l.DM0000 = d.ZDLB00
+         WHERE d.ZYID00 = z.ZYID00 AND l.MC0000 = '中医出院诊断') ZYCYZD,
        (SELECT sum(f.HJJE00) FROM ZY_FYMX00 f WHERE f.ZYID00 = z.ZYID00) ZJE000
   FROM LJ_ZRZC00 z
   JOIN ZY_BRXXB0 p ON p.ZYID00 = z.ZYID00
@@ -1246,7 +1282,8 @@ SELECT v.*, (SELECT b.BRBLH0 FROM BM_BRXXB0 b WHERE b.BRID00 = v.BRID00) MRN000,
   FROM VW_ZY_LJZRZC_ZYDZBL v;
 
 -- exit outcome of each pathway (written by SP_ZS_LJ_CJZLQKSR_ZYDZBL); SCCYRQ = the previous discharge,
--- DTCYRY / CYRY31 '1' = readmitted the same day / within 31 days of it
+-- DTCYRY / CYRY31 '1' = readmitted the same day / within 31 days of it; SFSRZB 'True' = the outcome (result or effect)
+-- has been entered, as the text the check-box columns take
 CREATE VIEW VW_ZS_LJ_BRLJZBCX_ZYDZBL AS
 SELECT v.*,
        CASE WHEN v.SCCYRQ = v.RYRQ00 THEN '1' ELSE '0' END DTCYRY,
@@ -1259,7 +1296,8 @@ SELECT v.*,
                (SELECT max(q.SJCYRQ) FROM ZY_BRXXB0 q WHERE q.BRID00 = p.BRID00 AND q.ZYID00 <> p.ZYID00
                    AND q.SJCYRQ <= p.SJRYRQ) SCCYRQ,
                z.ZLJG00, z.SFFSGR, z.SSBWGR, z.SFYBFZ, z.FJHZSS, z.SFDBZ0, z.SFZQSS, z.SSRQ00, z.ZLXGZB,
-               z.HBZ000, z.QT0000, z.BZ0000
+               z.HBZ000, z.QT0000, z.BZ0000,
+               CASE WHEN z.ZLJG00 IS NOT NULL OR z.ZLXGZB IS NOT NULL THEN 'True' ELSE 'False' END SFSRZB
           FROM LJ_ZRZC00 z
           JOIN ZY_BRXXB0 p ON p.ZYID00 = z.ZYID00
           LEFT JOIN BM_BMBM00 k ON k.BMBH00 = z.KSBH00) v;
@@ -1281,14 +1319,17 @@ SELECT q.BRZXJD, q.ZRZCID, q.ZYID00, q.BRID00, q.LJID00, z.LJMC00, q.RCID00, q.J
   LEFT JOIN VW_ZS_YSXX00 x ON x.YGBH00 = q.XGRBH0
   LEFT JOIN VW_ZS_YSXX00 y ON y.YGBH00 = z.CJRBH0;
 
--- stage changes made by doctors (CJRBH0 = who made the change)
+-- stage changes made by doctors (CJRBH0 = who made the change); BZ0000 = the stage's plan before the changes
 CREATE VIEW VW_ZY_LJLCBGMX_ZYDZBL AS
 SELECT BRZXJD, ZRZCID, ZYID00, BRID00, LJID00, LJMC00, RCID00, JDMC00, JDLXMC, ZXKSRQ, ZXJSRQ, ZLTS00,
-       LCBGLX, BGLXMC, BYYY00, XGRBH0 CJRBH0, XGRXM0, XGRQ00, ZYH000, BRXM00, RYYSXM
+       LCBGLX, BGLXMC, BYYY00, XGRBH0 CJRBH0, XGRXM0, XGRQ00, ZYH000, BRXM00, RYYSXM,
+       CASE WHEN JHRQ00 IS NOT NULL THEN '原计划' || JHRQ00 || '起' || JHZLTS || '天' END BZ0000
   FROM VW_ZY_LJJDZXQK_ZYDZBL
  WHERE LCBGLX IS NOT NULL;
 
--- a patient's pathway orders (all columns but MRBZ00, which the readers compute); BRYZZT = state of the ward order made from it (else the order's own), JHTZRQ = planned stop date,
+-- a patient's pathway orders (all columns but MRBZ00, which the readers compute; nursing items, SYFW00 '2', are left to the
+-- nursing tab's views); BRYZZT = state of the ward order made from it (else the order's own), JHTZRQ = planned stop date,
+-- SJTZRQ = the stop date (the one set on the generated order while it has no actual one),
 -- SJKSRQ = the day it was made into a ward order, YPZT00 '1' = the drug is stopped,
 -- LBBH00 = drug class (2 herbal), PXH000 = position of the order category
 CREATE VIEW VW_ZS_LJJHYZXX_ZYDZBL AS
@@ -1296,8 +1337,8 @@ SELECT y.LJYZMX, y.ZRZCID, y.ZYID00, y.BRZXJD, y.JHMXID, y.RCID00, y.LJID00, y.Y
        y.YPNM00, y.ZLXMJC, y.NO0000, y.YPGG00, y.YFID00, y.YFMC00, y.YYZF00, y.PSID00, y.PSMC00, y.KSRQ00,
        y.KSSJ00, y.TZRQ00, y.TZSJ00, y.PCID00, y.MCSL00, y.BZMCSL, y.JLDW00, y.J2J000, y.ZYFYDW, y.Z2J000,
        y.SL0000, y.DW0000, y.PCMC00, y.YZZT00, y.YZCLLB, y.BZ0000, y.BQZY00, y.BWMC00, y.YZXZLX, y.XH0000,
-       y.YJJB00, y.TLBZXH, y.ZLFA00, y.ZXZXRQ, y.SJTZRQ, y.SJTZSJ, y.TZGLRQ, y.TZTS00, y.MXYF00, y.TS0000,
-       y.CXTS00, y.CFMC00, y.CYCFBZ, y.SFBY00, y.BYYY00, y.WBYZID, y.WBMXID, y.WBMXLY, y.CJRBH0, y.CJRQ00,
+       y.YJJB00, y.TLBZXH, y.ZLFA00, y.ZXZXRQ, nvl(y.SJTZRQ, y.TZRQ00) SJTZRQ, y.SJTZSJ, y.TZGLRQ, y.TZTS00, y.MXYF00,
+       y.TS0000, y.CXTS00, y.CFMC00, y.CYCFBZ, y.SFBY00, y.BYYY00, y.WBYZID, y.WBMXID, y.WBMXLY, y.CJRBH0, y.CJRQ00,
        y.CJSJ00, y.XGRQ00, y.XGSJ00, y.KSTS00, y.BZKSRQ, y.BYRQ00, y.SRCS00, y.YSKSRQ, y.YSTZRQ, y.MRXSBZ,
        y.KSTZTS, y.JSTZTS, y.LBMC00, y.ZLJBZ0, y.CXBZ00, y.SFCY00, y.CJKS00, y.BBID00, y.BBMC00, y.KZKS00,
        y.SYFW00, y.HLLB00, y.GLMXID, y.GLYWID, y.ZXBZ00, y.ID0000, y.CFLX00, y.MAXYZS, y.JHSJ00, y.KSGLRQ,
@@ -1316,17 +1357,28 @@ SELECT y.LJYZMX, y.ZRZCID, y.ZYID00, y.BRZXJD, y.JHMXID, y.RCID00, y.LJID00, y.Y
        (SELECT d.YPLBBH FROM BM_YD0000 d WHERE d.YPNM00 = y.YPNM00) LBBH00,
        (SELECT min(l.PXH000) FROM LJ_YZLBZD l WHERE l.LBID00 = y.LBID00) PXH000,
        CASE WHEN nvl(y.TLBZXH, 0) > 0 THEN '1' ELSE '0' END THBZ00
-  FROM LJ_YZMX00 y;
+  FROM LJ_YZMX00 y
+ WHERE nvl(y.SYFW00, '0') <> '2';
 
--- the same for browsing (CtrlPathAdvice); LB0000 '0' = doctor orders
+-- the same for browsing (CtrlPathAdvice); LB0000 '0' = doctor orders; from the ward order made of it: LYLXX0 = the
+-- amount dispensed, QYYSHS = its doctor (and who entered it), YYRQ00 = its medication date (else its start), ZXKSMC = the
+-- department that carries it out (the pharmacy of a drug order)
 CREATE VIEW VW_ZS_LJYZLL_DZBL AS
 SELECT v.*, '0' LB0000, nvl(v.ZXZXRQ, v.KSRQ00) ZXRQ00, v.YYZF00 YFNR00, v.ZLXMJC YZXX00,
        v.KSRQ00 || ' ' || v.KSSJ00 QYRQSJ, v.TZRQ00 || ' ' || v.TZSJ00 TZRQSJ,
-       CASE WHEN v.TZRQ00 IS NULL OR v.TZRQ00 >= to_char(sysdate, 'YYYYMMDD') THEN '1' ELSE '0' END DQYX
-  FROM VW_ZS_LJJHYZXX_ZYDZBL v;
+       CASE WHEN v.TZRQ00 IS NULL OR v.TZRQ00 >= to_char(sysdate, 'YYYYMMDD') THEN '1' ELSE '0' END DQYX,
+       c.LYL000 || c.ZYFYDW LYLXX0,
+       (SELECT max(s.ZWXM00) FROM VW_ZS_YSXX00 s WHERE s.YGBH00 = b.KZYS00)
+           || CASE WHEN b.LRRXM0 IS NOT NULL THEN '/' || b.LRRXM0 END QYYSHS,
+       nvl(b.YYRQ00, b.QYRQ00) YYRQ00, k.BMMC00 ZXKSMC
+  FROM VW_ZS_LJJHYZXX_ZYDZBL v
+  LEFT JOIN BQ_YPYZMX c ON v.WBMXLY = 'BQ_YPYZMX' AND c.YZMXID = v.WBMXID
+  LEFT JOIN BQ_YPYZ00 b ON b.YZID00 = c.YZID00
+  LEFT JOIN BQ_YJYZ00 j ON v.WBMXLY = 'BQ_YJYZ00' AND j.YZMXID = v.WBMXID
+  LEFT JOIN BM_BMBM00 k ON k.BMBH00 = nvl(j.ZXKS00, b.YFBMBH);
 
 -- orders that may need a variation reason; ZTID00 1 pending, 2 made, 3 added, 4 stopped or voided, 5 suspended;
--- INIBZ0 1 = planned in the template, TLBYBZ 1 = in a replacement group
+-- INIBZ0 1 = planned in the template, TLBYBZ 1 = in a replacement group, ZDYZMC = the key item it belongs to (GLMXID)
 CREATE VIEW VW_ZS_LJBYYZ_ZYDZBL AS
 SELECT y.LJYZMX, y.ZRZCID, y.ZYID00, y.LJID00, y.JHMXID, y.RCID00, y.BRZXJD, y.NO0000, y.XH0000,
        y.CLBZ00, decode(y.CLBZ00, '0', '长期', '1', '临时') CLBZMC, y.CYCFBZ, y.YZXZLX, y.YZZT00, y.YZLB00,
@@ -1334,6 +1386,7 @@ SELECT y.LJYZMX, y.ZRZCID, y.ZYID00, y.LJID00, y.JHMXID, y.RCID00, y.BRZXJD, y.N
               '6', '已确认', '7', '已弃选', '8', '已停止', '9', '已完成', '10', '未引用', y.YZZT00) ZTMC00,
        y.SFBY00, y.BYYY00, y.ZLXMJC, y.MCSL00, y.SL0000, y.PCMC00, y.YFMC00, y.KSRQ00, y.TZRQ00, y.SJTZRQ,
        y.BZKSRQ JHKSRQ, y.WBMXID, y.WBMXLY, y.GLMXID, y.TLBZXH, q.ZXKSRQ, q.ZXJSRQ, q.DQJDBZ,
+       (SELECT max(k.ZLXMJC) FROM LJ_KJMX00 k WHERE k.ZRZCID = y.ZRZCID AND k.KJMXID = y.GLMXID) ZDYZMC,
        CASE WHEN nvl(y.WBMXID, 0) > 0 THEN 2
             WHEN y.YZZT00 IN ('3', '4', '8') THEN 4
             WHEN y.YZZT00 = '5' THEN 5
@@ -1344,14 +1397,15 @@ SELECT y.LJYZMX, y.ZRZCID, y.ZYID00, y.LJID00, y.JHMXID, y.RCID00, y.BRZXJD, y.N
   FROM LJ_YZMX00 y
   JOIN LJ_JDZXQK q ON q.BRZXJD = y.BRZXJD;
 
--- orders marked as variations
+-- orders marked as variations; XSBZKS = the planned start, ZDYZMC = the key item the order belongs to (GLMXID)
 CREATE VIEW VW_ZY_LJBYYZMX_ZYDZBL AS
 SELECT y.LJYZMX, y.ZRZCID, y.ZYID00, y.LJID00, z.LJMC00, y.JHMXID, y.ZLXMJC, y.PCMC00, y.YFMC00,
-       y.KSRQ00, y.BZKSRQ, y.TZRQ00, y.YJJB00, y.BYYY00, y.BYRQ00, y.CJRQ00, y.CJRQ00 || ' ' || y.CJSJ00 CJRQSJ,
+       y.KSRQ00, y.BZKSRQ, y.BZKSRQ XSBZKS, y.TZRQ00, y.YJJB00, y.BYYY00, y.BYRQ00, y.CJRQ00, y.CJRQ00 || ' ' || y.CJSJ00 CJRQSJ,
        s.ZWXM00 CJRXM0, decode(y.CLBZ00, '0', '长期', '1', '临时') CLBZMC,
        decode(y.YZZT00, '0', '未引用', '1', '已引用', '2', '已执行', '3', '已停止', '4', '已作废', '5', '暂停',
               '6', '已确认', '7', '已弃选', '8', '已停止', '9', '已完成', '10', '未引用', y.YZZT00) ZTMC00,
-       p.ZYH000 || ' ' || p.XM0000 BRXX00, p.XM0000 BRXM00
+       p.ZYH000 || ' ' || p.XM0000 BRXX00, p.XM0000 BRXM00,
+       (SELECT max(k.ZLXMJC) FROM LJ_KJMX00 k WHERE k.ZRZCID = y.ZRZCID AND k.KJMXID = y.GLMXID) ZDYZMC
   FROM LJ_YZMX00 y
   JOIN LJ_ZRZC00 z ON z.ZRZCID = y.ZRZCID
   JOIN ZY_BRXXB0 p ON p.ZYID00 = y.ZYID00

@@ -988,11 +988,12 @@ namespace Medical.Resident.PathQuery
         }
 
         /// <summary>
-        /// 入径的诊断条件
+        /// 入径的诊断条件，及其创建、修改时间
         /// </summary>
         internal static DataTable GetConditions(string ljid00)
         {
-            return Query("select a.*, decode(a.ZDLB00, '0', '西医诊断', '1', '中医诊断', '2', '模糊诊断', a.ZDLB00) ZDLBMC"
+            return Query("select a.*, decode(a.ZDLB00, '0', '西医诊断', '1', '中医诊断', '2', '模糊诊断', a.ZDLB00) ZDLBMC,"
+                + " trim(a.CJRQ00 || ' ' || a.CJSJ00) CJRQSJ, trim(a.XGRQ00 || ' ' || a.XGSJ00) XGRQSJ"
                 + " from LJ_MBJRTJ a where a.LJID00 = :LJID00 and nvl(a.TJZT00, '0') = '0' order by a.ZDLB00", Ljid(ljid00));
         }
 
@@ -1006,12 +1007,16 @@ namespace Medical.Resident.PathQuery
         }
 
         /// <summary>
-        /// 路径的节点（阶段）
+        /// 路径的节点（阶段），及其关联节点、治疗目标、创建和修改的人与时间、可否调整、是否自动进入
         /// </summary>
         internal static DataTable GetNodes(string ljid00)
         {
-            return Query("select RCID00, LJID00, JDMC00, " + string.Format(JdlxName, "JDLX00") + " JDLX00, XH0000, ZYR000, ZLTS00, MINTS0, MAXTS0"
-                + " from LJ_MBZLJD where LJID00 = :LJID00 and nvl(JDZT00, '0') = '0' order by XH0000", Ljid(ljid00));
+            return Query("select a.RCID00, a.LJID00, a.JDMC00, " + string.Format(JdlxName, "a.JDLX00") + " JDLX00, a.XH0000, a.ZYR000, a.ZLTS00, a.MINTS0, a.MAXTS0,"
+                + " (select max(g.JDMC00) from LJ_MBZLJD g where g.RCID00 = a.GLRCID) GLJDMC, a.ZLMB00,"
+                + " (select max(ZWXM00) from VW_ZS_YSXX00 where YGBH00 = a.CJRBH0) CJRXM0, trim(a.CJRQ00 || ' ' || a.CJSJ00) CJRQSJ,"
+                + " (select max(ZWXM00) from VW_ZS_YSXX00 where YGBH00 = a.XGRBH0) XGRXM0, trim(a.XGRQ00 || ' ' || a.XGSJ00) XGRQSJ,"
+                + " decode(a.KTZBZ0, '1', '是', '0', '否') KTZBZ0, decode(a.ZDZXJD, '1', '是', '0', '否') ZDZXJD"
+                + " from LJ_MBZLJD a where a.LJID00 = :LJID00 and nvl(a.JDZT00, '0') = '0' order by a.XH0000", Ljid(ljid00));
         }
 
         /// <summary>
@@ -1033,13 +1038,19 @@ namespace Medical.Resident.PathQuery
         }
 
         /// <summary>
-        /// 节点（根节点为整条路径）的计划项目分到四个表格：医嘱计划、诊疗工作、重点医嘱、护理工作
+        /// 节点（根节点为整条路径）的计划项目分到四个表格：医嘱计划、诊疗工作、重点医嘱、护理工作；
+        /// 开始日为所在节点，停止关联日为停止日（住院日）所在的节点，标准医嘱为所属的重点项目，细类为类别名称
         /// </summary>
         internal static void BindNodeItems(string ljid00, Node node, DataGridView yz, DataGridView zl, DataGridView zd, DataGridView hl)
         {
             List<OracleParameter> parameters = new List<OracleParameter>();
             parameters.Add(Ljid(ljid00));
-            string sql = "select a.*, b.ZYR000, decode(a.CLBZ00, '0', '长期', '1', '临时') CLBZMC, decode(nvl(a.YZXZLX, '0'), '0', '必选', '可选') XZLXMC"
+            string sql = "select a.*, b.ZYR000, decode(a.CLBZ00, '0', '长期', '1', '临时') CLBZMC, decode(nvl(a.YZXZLX, '0'), '0', '必选', '可选') XZLXMC,"
+                + " decode(nvl(a.YPNM00, 0), 0, '诊疗项目', '药品') ZLLB00, b.JDMC00 KSTSMC,"
+                + " (select max(g.JDMC00) from LJ_MBZLJD g where g.LJID00 = a.LJID00 and g.ZYR000 = a.TZTS00 and nvl(g.JDZT00, '0') = '0') GLJDMC,"
+                + " (select BMMC00 from BM_BMBM00 where BMBH00 = a.CJKS00) CJKSMC, (select BMMC00 from BM_BMBM00 where BMBH00 = a.KZKS00) KZKSMC,"
+                + " (select max(k.ZLXMJC) from LJ_JDYZMX k where k.JHMXID = a.GLMXID) LJKJMC,"
+                + " SF_XT_GETPYSM(a.ZLXMJC) PYSM00, a.LBMC00 XLMC00, a.JHMXID KJMXID"
                 + " from LJ_JDYZMX a join LJ_MBZLJD b on b.RCID00 = a.RCID00 where a.LJID00 = :LJID00 and nvl(a.YZZT00, '0') = '0'";
             if (node != null && node.Tag != null)
             {

@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using Medical.Common.Util;
 using Medical.Entity.Common;
 using Medical.Resident.LocalBL;
 using Medical.Resident.PatientPath;
@@ -28,8 +30,9 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal(3, tree.Nodes.Count);
             Assert.Equal("第1阶段(今日)", tree.SelectedNode.Text);
             Assert.Equal("路径720001", Field<System.Windows.Forms.Control>(ctrl, "lblLjmc").Text);
-            Assert.Equal(4, Cp.Get_CtrlPathAdvice_listLjyz(ctrl).Count);
-            Assert.Equal(4, Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl).Rows.Count);
+            Assert.Equal(3, Cp.Get_CtrlPathAdvice_listLjyz(ctrl).Count);
+            DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
+            Assert.Equal(new[] { "药720001", "检查720001", "备用药720001" }, Cells(grid, "ZLXMJC"));
             Assert.Equal("重点医嘱(1/1)", Field<TabPage>(ctrl, "tabPage5").Text);
         }
 
@@ -37,11 +40,14 @@ namespace Medical.Resident.Tests.Patient
         public void GenerateOrders_MakesWardOrdersOfTheTickedPathwayOrders()
         {
             InpatientEntity ie = Patient(720002);
+            Exec("update ZY_BRXXB0 set SXYS00=1001,SXYSXM='医生甲' where ZYID00=720002");
             Template(720002);
             Enter(ie, 720002);
             CtrlPathAdvice ctrl = Panel(ie);
 
             Click(ctrl, "btnconfirm_Click");
+            Exec("update BQ_YJYZ00 set ZXKS00=401 where ZYID00=720002");
+            Cp.Invoke_CtrlPathAdvice_BindDgvLjyz(ctrl);
 
             DataTable orders = Query("select JHMXID,YZZT00,WBMXLY from LJ_YZMX00 where ZYID00=720002 and BRZXJD is not null order by JHMXID");
             Assert.Equal("1", orders.Rows[0]["YZZT00"]);
@@ -50,6 +56,10 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal(DBNull.Value, orders.Rows[2]["WBMXLY"]);
             Assert.Equal("药720002", One("select d.YPMC00 from BQ_YPYZ00 h,BQ_YPYZMX d where d.YZID00=h.YZID00 and h.ZYID00=720002"));
             Assert.Equal("检查720002", One("select ZLXMJC from BQ_YJYZ00 where ZYID00=720002"));
+            DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
+            // 领药量, 医生/护士, 用药日期, 执行科室 of the drug order and the examination
+            Assert.Equal(new[] { "1片|医生甲|" + Day(0) + "|", "|||检验科" }, Enumerable.Range(0, 2).Select(i =>
+                string.Join("|", Cells(grid, "dgvLjyz_Lylxx0")[i], Cells(grid, "Column3")[i], Cells(grid, "Column4")[i], Cells(grid, "Column5")[i])));
         }
 
         [Fact]
@@ -200,12 +210,15 @@ namespace Medical.Resident.Tests.Patient
             InpatientEntity ie = Patient(720011);
             Template(720011);
             Enter(ie, 720011);
-            Exec("update LJ_YZMX00 set SFBY00='1',BYYY00='药物过敏' where JHMXID=72001101");
+            Exec("update LJ_YZMX00 set SFBY00='1',BYYY00='药物过敏',GLMXID=72001104 where JHMXID=72001101");
             CtrlPathAdvice ctrl = Panel(ie);
             DataTable shown = null;
+            string keyItem = null;
             On<FrmBYJL>(f =>
             {
-                shown = (DataTable)Field<DataGridView>(f, "dataGridViewX1").DataSource;
+                DataGridView grid = Field<DataGridView>(f, "dataGridViewX1");
+                shown = (DataTable)grid.DataSource;
+                keyItem = Cells(grid, "zdyzmc")[0];
                 f.Close();
             });
 
@@ -214,6 +227,7 @@ namespace Medical.Resident.Tests.Patient
             Assert.Single(shown.Rows);
             Assert.Equal("药720011", shown.Rows[0]["ZLXMJC"]);
             Assert.Equal("药物过敏", shown.Rows[0]["BYYY00"]);
+            Assert.Equal("重点720011", keyItem);
         }
 
         [Fact]
@@ -304,6 +318,29 @@ namespace Medical.Resident.Tests.Patient
             Assert.Contains("路径名称: 路径720015", header);
             Assert.Contains("住院号: Z720015", header);
             Assert.Equal(9, rows);
+        }
+
+        [Fact]
+        public void OrderSelection_ListsNoNursingItems_AndShowsTheStopDateSetOnAGeneratedOrder()
+        {
+            InpatientEntity ie = Patient(720022);
+            Template(720022);
+            Enter(ie, 720022);
+            Form form = Open(Cp.GetForm_FrmPathAdvice(ie, ""));
+            DataGridView grid = Field<DataGridView>(form, "DrvAdvice");
+            Assert.Equal(new[] { "药720022", "检查720022", "备用药720022" }, Cells(grid, "ZLXMJC"));
+            Click(form, "btnconfirm_Click");
+            On<FrmUpdateTZRQ>(f =>
+            {
+                Field<DateTimePicker>(f, "dateTimeInput1").Value = SystemUtil.Now.Date.AddDays(1).AddHours(10);
+                Click(f, "btnOk_Click");
+            });
+            grid.CurrentCell = grid.Rows[0].Cells["ZLXMJC"];
+
+            Click(form, "修改停止时间ToolStripMenuItem_Click");
+
+            Assert.Equal(Day(1), One("select TZRQ00 from LJ_YZMX00 where JHMXID=72002201"));
+            Assert.Equal("药720022|" + Day(1), Cells(grid, "ZLXMJC")[0] + "|" + Cells(grid, "clmTZRQ00")[0]);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Medical.Common.Util;
 using Medical.Entity.Common;
@@ -41,10 +42,13 @@ namespace Medical.Resident.Tests.Patient
             InpatientEntity ie = Patient(730002);
             Template(730002);
             Enter(ie, 730002);
+            Exec("update LJ_YZMX00 set GLMXID=73000204 where JHMXID=73000205");
             int listed = 0;
+            string[] keyItems = null;
             On<FrmBYYZ>(f =>
             {
                 listed = f.dataGridViewX1.Rows.Count;
+                keyItems = Cells(f.dataGridViewX1, "clmzdyzmc");
                 Field<TextBox>(f, "textBoxX1").Text = "其他：患者拒绝";
                 Click(f, "buttonX1_Click");
                 Click(f, "btnOk_Click");
@@ -53,6 +57,7 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal(DialogResult.OK, Cp.ShowDialog_FrmBYYZ("730002", 0));
 
             Assert.Equal(3, listed);
+            Assert.Equal(new[] { "", "", "重点730002" }, keyItems);
             Assert.Equal("其他：患者拒绝", One("select BYYY00 from LJ_YZMX00 where JHMXID=73000201"));
             Assert.Equal("1", One("select SFBY00 from LJ_YZMX00 where JHMXID=73000205"));
             Assert.Equal(3m, Convert.ToDecimal(One("select count(*) from LJ_YZBYJL b,LJ_YZMX00 y where b.LJYZMX=y.LJYZMX and y.ZYID00=730002")));
@@ -82,12 +87,15 @@ namespace Medical.Resident.Tests.Patient
         public void SingleDisease_IncludesThePatientInTheChosenDisease()
         {
             InpatientEntity ie = Patient(730004);
-            Exec("insert into BM_DBZDEB (DBZBM0,DBZMC0,YBHDJE,ZDBM00,YBZXLB) values ('D730004','单病种730004',5000,'I730004','C730004')");
+            Exec("insert into BM_DBZDEB (DBZBM0,DBZMC0,YBHDJE,ZDBM00,YBZXLB,BAE465,BAEMC0) values ('D730004','单病种730004',5000,'I730004','C730004','N730004','国家病种730004')");
+            Exec("insert into IC_YBBRLB (FBBH00,YBLB00,YBMC00,YBZXLB) values (1,'L730004','医保730004','C730004')");
             int listed = 0;
+            string shown = null;
             On<FrmSelectSingleDisease>(f =>
             {
                 DataGridView grid = Field<DataGridView>(f, "dgvSingleDisease");
                 listed = grid.Rows.Count;
+                shown = string.Join("|", new[] { "clmBAE465", "clmBAEMC0", "clmBRLBMC", "clmZYCS00" }.Select(c => Cells(grid, c)[0]));
                 grid.CurrentCell = grid.Rows[0].Cells["clmDBZMC0"];
                 Click(f, "btnSave_Click");
             });
@@ -95,6 +103,7 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal(DialogResult.OK, Cp.ShowDialog_FrmSelectSingleDisease(ie));
 
             Assert.Equal(1, listed);
+            Assert.Equal("N730004|国家病种730004|医保730004|1", shown);
             DataRow p = Query("select DBZBM0,DBZMC0 from ZY_BRXXB0 where ZYID00=730004").Rows[0];
             Assert.Equal("D730004", p["DBZBM0"]);
             Assert.Equal("单病种730004", p["DBZMC0"]);
@@ -213,7 +222,12 @@ namespace Medical.Resident.Tests.Patient
             Exec("insert into BM_YD0000 (YPNM00,YPMC00,YPGG00,JLDW00,ZYFYDW,Z2J000,YPLBBH) values (7300102,'替换药730010','5mg','mg','片',5,'0')");
             Exec("insert into BM_PC0000 (PCID00,PCMC00,ZQCS00) select 1,'qd',1 from dual where not exists (select 1 from BM_PC0000 where PCID00=1)");
             Exec("insert into ZS_LJ_BXXMXX (LJID00,YPNM00,ZLXMID,NWYPNM,NWXMID,NWYZMC,NWYPGG,MCSL00,PCID00,PCMC00,JLDW00) values (730010,7300101,0,7300102,0,'替换药730010','5mg',12,1,'qd','mg')");
+            Exec("insert into BM_YD0000 (YPNM00,YPMC00,YPGG00,JLDW00,YPLBBH,YPCZFL,CYJL00) values (7300103,'同类药730010','20mg','mg','0','F730010',20)");
+            Exec("insert into XT_YPFWFX (SLBMBH,YPLBBH,YFBMBH,MRBZ00) values (730010,'0',301,'Y')");
+            Exec("insert into YF_YPKCXX (YFBMBH,YPNM00,KCSL00,ZTBZ00) values (301,7300103,100,'0')");
             FrmBeixuanTonglei form = Open(new FrmBeixuanTonglei("730010", "7300101", "0", zrzcid.ToString(), "73001001", -1, 1, ie.CurrentSickAreaId));
+            DataGridView sameClass = Field<DataGridView>(form, "dgvTlyz");
+            Assert.Equal("同类药730010|20", Cells(sameClass, "clmYPMC00")[0] + "|" + Cells(sameClass, "clmMCSL00")[0]);
             Field<DataGridView>(form, "dgvBxyp").Rows[0].Cells["dgvBxyp_Select"].Value = true;
 
             Click(form, "btnOk_Click");

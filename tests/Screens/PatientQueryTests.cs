@@ -42,6 +42,7 @@ namespace Medical.Resident.Tests.Screens
 
             List<string> rows = Lines(Field<DataGridView>(frm, "dataGridViewX1"), "ZYH000", "ZLXGZB", "SFFSGR", "SSBWGR", "CYRY31");
             Assert.Equal(new[] { "Z930101|治愈|有|无|有", "Z930103|好转|无|无|无" }, rows.Take(2).OrderBy(r => r));
+            Assert.Equal(new[] { "Z930101|True", "Z930103|True" }, Lines(Field<DataGridView>(frm, "dataGridViewX1"), "ZYH000", "SFSRZB").Take(2).OrderBy(r => r));
             Assert.Equal("合计|治愈:1好转:1|1|0|1", rows[2]);
             Assert.Equal(3, rows.Count);
         }
@@ -123,12 +124,15 @@ namespace Medical.Resident.Tests.Screens
         {
             Course(932000, "200407");
             Row("BA_BRZYXX", "LSH000", 932101, "ZYH000", "Z932101", "ZJE000", 1500);
+            Row("XT_ZDLB00", "DM0000", "Z9", "MC0000", "中医出院诊断");
+            Row("BQ_BRZDXX", "ID0000", 932101, "ZYID00", 932101, "ZDLB00", "Z9", "ZDMC00", "胸痹心痛");
             FrmOutPathInpaintView frm = Query<FrmOutPathInpaintView>(7);
             Field<ComboBoxEx>(frm, "cboZt").Text = "完成";
 
             Click(frm, "buttonItem1_Click");
 
-            Assert.Equal(new[] { "Z932101|病人1|完成|1500", "|||" }, Lines(Field<DataGridView>(frm, "dataGridViewX1"), "ZYH000", "BRXM00", "JSFS01", "zfy000"));
+            Assert.Equal(new[] { "Z932101|病人1|完成|1500|胸痹心痛", "||||" },
+                Lines(Field<DataGridView>(frm, "dataGridViewX1"), "ZYH000", "BRXM00", "JSFS01", "zfy000", "ZYCYZD"));
             Assert.Equal("合计:1条", Lines(Field<DataGridView>(frm, "dataGridViewX1"), "LJMC00").Last());
         }
 

@@ -46,13 +46,14 @@ namespace Medical.Resident.Tests.Screens
         public void FlowChanges_OfOnePatient()
         {
             Course(940000, "200501");
+            Exec("update LJ_JDZXQK set JHRQ00='20050102' where BRZXJD=940302");
             FrmPathChangeView frm = Query<FrmPathChangeView>(1);
             Field<TextBoxX>(frm, "txtZyh").Text = "Z940102";
 
             Click(frm, "buttonItem1_Click");
 
-            Assert.Equal(new[] { "病人2|路径乙940000|住院第一天|延长一天|20050103" },
-                Lines(Field<DataGridView>(frm, "dataGridViewX1"), "BRXM00", "LJMC00", "JDMC00", "BYYY00", "XGRQ00"));
+            Assert.Equal(new[] { "病人2|路径乙940000|住院第一天|延长一天|20050103|原计划20050102起1天" },
+                Lines(Field<DataGridView>(frm, "dataGridViewX1"), "BRXM00", "LJMC00", "JDMC00", "BYYY00", "XGRQ00", "BZ0000"));
         }
 
         [Fact]

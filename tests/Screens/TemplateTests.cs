@@ -56,25 +56,41 @@ namespace Medical.Resident.Tests.Screens
         public void TemplateQuery_ShowsTheChosenPathwaysStagesAndEachStagesPlan()
         {
             Pathway(980031, "P模板980031", 101);
+            Exec("update LJ_MBJRTJ set QTTJ00='伴高血压',CJRQ00='20240101',CJSJ00='08:00:00',XGRQ00='20240102',XGSJ00='09:00:00' where LJID00=980031");
+            Row("ZY_BRXXB0", "ZYID00", 980031, "BRID00", 980031, "SXYS00", 980031, "SXYSXM", "医生980031");
             Stage(980131, 980031, "第一天", "1", 1);
             Stage(980132, 980031, "第二天", "0", 2);
+            Stage(980133, 980031, "第三天", "0", 3);
+            Exec("update LJ_MBZLJD set GLRCID=980131,ZLMB00='控制感染',KTZBZ0='1',ZDZXJD='0',CJRBH0=980031,CJRQ00='20240101',CJSJ00='08:00:00',"
+                + "XGRBH0=980031,XGRQ00='20240102',XGSJ00='09:00:00' where RCID00=980132");
             Planned(980231, 980131, 980031, 0, "阿司匹林", "0");
             Planned(980232, 980132, 980031, 0, "头孢", "0");
             Planned(980233, 980132, 980031, 0, "测体温", "2");
+            Planned(980234, 980132, 980031, 0, "查血常规", "1");
+            Exec("update LJ_JDYZMX set BBMC00='血',CJKS00=401,KZKS00=101,SHBZ00='1',GLMXID=980234,TZTS00=3 where JHMXID=980232");
+            Exec("update LJ_JDYZMX set LBMC00='检验' where JHMXID=980234");
             PathTemplateQuery frm = Screen<PathTemplateQuery>();
             Field<TextBox>(frm, "txtdigno0").Text = "P模板980031";
             Click(frm, "btnQuery_Click");
             DataGridView paths = Field<DataGridView>(frm, "dgv_path_Binds");
             Assert.Equal(new[] { "P模板980031" }, Lines(paths, "LJMC00"));
             Click(frm, "dgv_path_Binds_CellEnter", new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal(new[] { "I980031|伴高血压|20240101 08:00:00|20240102 09:00:00" },
+                Lines(Field<DataGridView>(frm, "dgvBasicInfo"), "ICD000", "QTTJ00", "CJRQSJ", "XGRQSJ"));
 
-            Field<SuperTabControl>(frm, "superTabControl1").SelectedTab = Field<SuperTabItem>(frm, "ljPlan");
+            SuperTabControl tabs = Field<SuperTabControl>(frm, "superTabControl1");
+            tabs.SelectedTab = Field<SuperTabItem>(frm, "ljNodeDefine");
+            Assert.Equal("第二天|第一天|控制感染|医生980031|20240101 08:00:00|医生980031|20240102 09:00:00|是|否",
+                Lines(Field<DataGridView>(frm, "dgvJddy00"), "JDMC00", "GLJDMC", "ZLMB00", "CJRXM0", "CJRQSJ", "XGRXM0", "XGRQSJ", "KTZBZ0", "ZDZXJD")[1]);
+            tabs.SelectedTab = Field<SuperTabItem>(frm, "ljPlan");
             AdvTree tree = Field<AdvTree>(frm, "advTree1");
-            Assert.Equal(new[] { "第一天", "第二天" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal(new[] { "第一天", "第二天", "第三天" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
             tree.SelectedNode = (Node)tree.Nodes[0].Nodes[1];
 
-            Assert.Equal(new[] { "头孢" }, Lines(Field<DataGridView>(frm, "dgvYZPlan"), "ZLXMJC"));
+            Assert.Equal(new[] { "头孢|诊疗项目|第二天|血|检验科|第三天|心血管内科|1|查血常规" },
+                Lines(Field<DataGridView>(frm, "dgvYZPlan"), "ZLXMJC", "ZLLB00", "KSTSMC", "BBMC00", "CJKSMC", "GLJDMC", "KZKSMC", "SHBZ00", "LJKJMC"));
             Assert.Equal(new[] { "测体温" }, Lines(Field<DataGridView>(frm, "dgvHLGZ"), "ZLXMJC"));
+            Assert.Equal(new[] { "查血常规|CXCG|检验|980234" }, Lines(Field<DataGridView>(frm, "dgvzlgz"), "ZLXMJC", "PYSM00", "XLMC00", "KJMXID"));
         }
 
         /// <summary>Ward order n+1 of two drugs (details n+11, n+12), as the order screen hands them over.</summary>

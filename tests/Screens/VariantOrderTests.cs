@@ -43,13 +43,15 @@ namespace Medical.Resident.Tests.Screens
         public void VariantOrderDetails_ByWarningLevelAndPathway()
         {
             Course(950000, "200601");
+            Exec("update LJ_YZMX00 set BZKSRQ='20060101' where LJYZMX=950502");
             FrmVarDocAdvView frm = Query<FrmVarDocAdvView>(1);
             Field<ComboBoxEx>(frm, "cboYjjb").Text = "医生级";
             Pick(Field<SelectBox>(frm, "selectBoxPath"), "路径乙950000", "LJID00", 950012);
 
             Click(frm, "buttonItem1_Click");
 
-            Assert.Equal(new[] { "Z950102 病人2|变异药2|病情需要|路径乙950000" }, Lines(Field<DataGridView>(frm, "dataGridViewX1"), "BRXX00", "ZLXMJC", "BYYY00", "LJMC00"));
+            Assert.Equal(new[] { "Z950102 病人2|变异药2|病情需要|20060101|路径乙950000" },
+                Lines(Field<DataGridView>(frm, "dataGridViewX1"), "BRXX00", "ZLXMJC", "BYYY00", "XSBZKS", "LJMC00"));
         }
 
         [Fact]
