@@ -225,10 +225,20 @@ namespace Medical.Control.DictionarySelector
             }
         }
 
+        /// <summary>
+        /// 显示在最左的可见列（Mono 的 Columns.GetFirstColumn(Visible) 总是返回 null，这里逐列找）
+        /// </summary>
         private int FirstVisibleColumn()
         {
-            DataGridViewColumn column = list.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-            return column == null ? -1 : column.Index;
+            DataGridViewColumn first = null;
+            foreach (DataGridViewColumn column in list.Columns)
+            {
+                if (column.Visible && (first == null || column.DisplayIndex < first.DisplayIndex))
+                {
+                    first = column;
+                }
+            }
+            return first == null ? -1 : first.Index;
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Medical.Common.Util;
+using Medical.Control.DictionarySelector;
 using Medical.Entity.Common;
 using Medical.Resident.PatientPath;
 using Xunit;
@@ -386,8 +387,16 @@ namespace Medical.Resident.Tests.Patient
                 + " select 98730017,ZRZCID,ZYID00,BRZXJD,0,RCID00,LJID00,7300166,'甘草730016','1','0',98730016,KSRQ00,'08:00:00','0',6,'g' from LJ_YZMX00 where JHMXID=73001601");
             new Medical.Resident.LocalBL.PathHandler().CitePahtAdvise(730016, Day(0) + "08:00:00", "", ",73001601,", ",", 1001);
             FrmAdviceSortSelect form = Open(new FrmAdviceSortSelect(98730016));
-            Field<System.Collections.Hashtable>(form, "returnObject_selectBox1")["YPNM00"] = 7300165;
-            Field<System.Collections.Hashtable>(form, "returnObject_selectBox1")["YPMC00"] = "党参730016";
+            // the herb picked from the picker's list with the keys: Down opens it, Down moves on (the one row stays), Enter picks
+            Exec("insert into BM_YBSFDY (SFXMID,SFYP00,YXBZ00,YBZXLB,YBBRLB) values (7300165,'Y','1','C730016','1')");
+            SelectBox herbs = Field<SelectBox>(form, "selectBox1");
+            herbs.Text = "党参730016";
+            foreach (Keys key in new[] { Keys.Down, Keys.Down, Keys.Enter })
+            {
+                typeof(SelectBox).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(herbs, new object[] { new KeyEventArgs(key) });
+            }
+            Assert.Equal(7300165, Convert.ToInt32(Field<System.Collections.Hashtable>(form, "returnObject_selectBox1")["YPNM00"]));
             Field<System.Collections.Hashtable>(form, "returnObject_sltBoxtxtDtls")["YPYFMC"] = "先煎";
             Field<System.Collections.Hashtable>(form, "returnObject_sltBoxFull")["YFID00"] = "1";
             Field<System.Collections.Hashtable>(form, "returnObject_sltBoxFull")["YPYFMC"] = "水煎服";
