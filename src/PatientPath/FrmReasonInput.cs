@@ -138,6 +138,7 @@ namespace Medical.Resident.PatientPath
             this.buttonItem2.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
             this.buttonItem2.PopupType = DevComponents.DotNetBar.ePopupType.Menu;
             this.buttonItem2.Text = "刷新";
+            this.buttonItem2.Click += new EventHandler(this.buttonItem2_Click);
             this.buttonItem3.AccessibleRole = AccessibleRole.Default;
             this.buttonItem3.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.Default;
             this.buttonItem3.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
@@ -152,6 +153,7 @@ namespace Medical.Resident.PatientPath
             this.buttonItem3.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
             this.buttonItem3.PopupType = DevComponents.DotNetBar.ePopupType.Menu;
             this.buttonItem3.Text = "取消";
+            this.buttonItem3.Click += new EventHandler(this.buttonItem3_Click);
             this.dgvadvice.AllowUserToAddRows = false;
             this.dgvadvice.AllowUserToDeleteRows = false;
             this.dgvadvice.AllowUserToResizeColumns = false;
@@ -248,6 +250,16 @@ namespace Medical.Resident.PatientPath
         private void btnconfirm_Click(object sender, EventArgs e)
         {
             this.UpdateReason();
+        }
+
+        private void buttonItem2_Click(object sender, EventArgs e)
+        {
+            this.BindData();
+        }
+
+        private void buttonItem3_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }

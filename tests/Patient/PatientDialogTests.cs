@@ -391,5 +391,30 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal("2", orders.Rows[0]["YPLBBH"]);
             Assert.Equal(DialogResult.OK, form.DialogResult);
         }
+
+        [Fact]
+        public void VariantOrderReasons_AreReadAgainWithRefresh_AndTheDialogClosesWithCancel()
+        {
+            InpatientEntity ie = Patient(730170);
+            Template(730170);
+            Enter(ie, 730170);
+            Exec("update LJ_YZMX00 set SFBY00='1' where JHMXID=73017001");
+            string reason = null;
+            bool open = true;
+            On<FrmReasonInput>(f =>
+            {
+                ToolStrip bar = (ToolStrip)Field<System.Windows.Forms.Control>(f, "bar1").Controls[0];
+                Exec("update LJ_YZMX00 set BYYY00='检查延后' where JHMXID=73017001");
+                bar.Items[1].PerformClick(); // 刷新
+                reason = Convert.ToString(Field<DataGridView>(f, "dgvadvice").Rows[0].Cells["Column8"].Value);
+                bar.Items[2].PerformClick(); // 取消
+                open = f.Visible;
+            });
+
+            new FrmReasonInput(ie).ShowDialog();
+
+            Assert.Equal("检查延后", reason);
+            Assert.False(open);
+        }
     }
 }
