@@ -51,7 +51,6 @@ namespace Medical.Resident
             AddScreen(screens, "单病种科室定额比例维护", () => new FrmSingleDiseaseDeptRate());
             AddScreen(screens, "病种失效路径药品列表", () => new FrmFailureDrugQuery(SystemUtil.CurrentDeptRight.DeptId));
             AddScreen(screens, "临床路径模板查询", () => new PathTemplateQuery());
-            AddScreen(screens, "添加到路径", () => new FrmAddToPath());
             menu.Items.Add(screens);
 
             dgvPatient.Dock = DockStyle.Left;
