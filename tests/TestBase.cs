@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.OracleClient;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Medical.Common.Data;
@@ -118,6 +119,20 @@ namespace Medical.Resident.Tests
                 }
             }
             throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        /// <summary>The grid's rows as the cells show them, columns (by name, else DataPropertyName) joined by '|'.</summary>
+        protected static List<string> Lines(DataGridView grid, params string[] columns)
+        {
+            Application.DoEvents();
+            List<DataGridViewColumn> cols = columns.Select(c => Column(grid, c)).ToList();
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => string.Join("|", cols.Select(c => Convert.ToString(r.Cells[c.Index].FormattedValue)))).ToList();
+        }
+
+        protected static DataGridViewColumn Column(DataGridView grid, string name)
+        {
+            return grid.Columns[name] ?? grid.Columns.Cast<DataGridViewColumn>().First(g => string.Equals(g.DataPropertyName, name, StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>A left click at the middle of a part of a control (e.g. a grid's cell), delivered as the window system delivers it: the mouse moves there, its button goes down, then up.</summary>

@@ -33,7 +33,7 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal("路径720001", Field<System.Windows.Forms.Control>(ctrl, "lblLjmc").Text);
             Assert.Equal(3, Cp.Get_CtrlPathAdvice_listLjyz(ctrl).Count);
             DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
-            Assert.Equal(new[] { "药720001", "检查720001", "备用药720001" }, Cells(grid, "ZLXMJC"));
+            Assert.Equal(new[] { "药720001", "检查720001", "备用药720001" }, Lines(grid, "ZLXMJC"));
             Assert.Equal("重点医嘱(1/1)", Field<TabPage>(ctrl, "tabPage5").Text);
         }
 
@@ -59,8 +59,7 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal("检查720002", One("select ZLXMJC from BQ_YJYZ00 where ZYID00=720002"));
             DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
             // 领药量, 医生/护士, 用药日期, 执行科室 of the drug order and the examination
-            Assert.Equal(new[] { "1片|医生甲|" + Day(0) + "|", "|||检验科" }, Enumerable.Range(0, 2).Select(i =>
-                string.Join("|", Cells(grid, "dgvLjyz_Lylxx0")[i], Cells(grid, "Column3")[i], Cells(grid, "Column4")[i], Cells(grid, "Column5")[i])));
+            Assert.Equal(new[] { "1片|医生甲|" + Day(0) + "|", "|||检验科" }, Lines(grid, "dgvLjyz_Lylxx0", "Column3", "Column4", "Column5").Take(2));
         }
 
         [Fact]
@@ -218,7 +217,7 @@ namespace Medical.Resident.Tests.Patient
             {
                 DataGridView grid = Field<DataGridView>(f, "dataGridViewX1");
                 shown = (DataTable)grid.DataSource;
-                keyItem = Cells(grid, "zdyzmc")[0];
+                keyItem = Lines(grid, "zdyzmc")[0];
                 f.Close();
             });
 
@@ -487,7 +486,7 @@ namespace Medical.Resident.Tests.Patient
             Enter(ie, 720022);
             Form form = Open(Cp.GetForm_FrmPathAdvice(ie, ""));
             DataGridView grid = Field<DataGridView>(form, "DrvAdvice");
-            Assert.Equal(new[] { "药720022", "检查720022", "备用药720022" }, Cells(grid, "ZLXMJC"));
+            Assert.Equal(new[] { "药720022", "检查720022", "备用药720022" }, Lines(grid, "ZLXMJC"));
             Click(form, "btnconfirm_Click");
             On<FrmUpdateTZRQ>(f =>
             {
@@ -499,7 +498,7 @@ namespace Medical.Resident.Tests.Patient
             Click(form, "修改停止时间ToolStripMenuItem_Click");
 
             Assert.Equal(Day(1), One("select TZRQ00 from LJ_YZMX00 where JHMXID=72002201"));
-            Assert.Equal("药720022|" + Day(1), Cells(grid, "ZLXMJC")[0] + "|" + Cells(grid, "clmTZRQ00")[0]);
+            Assert.Equal("药720022|" + Day(1), Lines(grid, "ZLXMJC", "clmTZRQ00")[0]);
         }
     }
 }

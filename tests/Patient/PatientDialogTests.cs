@@ -49,7 +49,7 @@ namespace Medical.Resident.Tests.Patient
             On<FrmBYYZ>(f =>
             {
                 listed = f.dataGridViewX1.Rows.Count;
-                keyItems = Cells(f.dataGridViewX1, "clmzdyzmc");
+                keyItems = Lines(f.dataGridViewX1, "clmzdyzmc").ToArray();
                 Field<TextBox>(f, "textBoxX1").Text = "其他：患者拒绝";
                 Click(f, "buttonX1_Click");
                 Click(f, "btnOk_Click");
@@ -96,7 +96,7 @@ namespace Medical.Resident.Tests.Patient
             {
                 DataGridView grid = Field<DataGridView>(f, "dgvSingleDisease");
                 listed = grid.Rows.Count;
-                shown = string.Join("|", new[] { "clmBAE465", "clmBAEMC0", "clmBRLBMC", "clmZYCS00" }.Select(c => Cells(grid, c)[0]));
+                shown = Lines(grid, "clmBAE465", "clmBAEMC0", "clmBRLBMC", "clmZYCS00")[0];
                 grid.CurrentCell = grid.Rows[0].Cells["clmDBZMC0"];
                 Click(f, "btnSave_Click");
             });
@@ -228,7 +228,7 @@ namespace Medical.Resident.Tests.Patient
             Exec("insert into YF_YPKCXX (YFBMBH,YPNM00,KCSL00,ZTBZ00) values (301,7300103,100,'0')");
             FrmBeixuanTonglei form = Open(new FrmBeixuanTonglei("730010", "7300101", "0", zrzcid.ToString(), "73001001", -1, 1, ie.CurrentSickAreaId));
             DataGridView sameClass = Field<DataGridView>(form, "dgvTlyz");
-            Assert.Equal("同类药730010|20", Cells(sameClass, "clmYPMC00")[0] + "|" + Cells(sameClass, "clmMCSL00")[0]);
+            Assert.Equal("同类药730010|20", Lines(sameClass, "clmYPMC00", "clmMCSL00")[0]);
             Field<DataGridView>(form, "dgvBxyp").Rows[0].Cells["dgvBxyp_Select"].Value = true;
 
             Click(form, "btnOk_Click");

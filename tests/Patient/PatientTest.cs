@@ -125,18 +125,6 @@ namespace Medical.Resident.Tests.Patient
                 ":ZL", ypnm00 == 0 ? n : 0, ":Y", ypnm00, ":MC", name);
         }
 
-        /// <summary>The cells of a grid column (by name) as shown.</summary>
-        protected static string[] Cells(DataGridView grid, string column)
-        {
-            Application.DoEvents();
-            List<string> cells = new List<string>();
-            foreach (DataGridViewRow row in grid.Rows)
-            {
-                cells.Add(Convert.ToString(row.Cells[column].FormattedValue));
-            }
-            return cells.ToArray();
-        }
-
         /// <summary>Puts the patient on template ljid00 from today, as FrmPathEnter does; returns the ZRZCID.</summary>
         protected static int Enter(InpatientEntity ie, int ljid00)
         {

@@ -180,15 +180,6 @@ namespace Medical.Resident.Tests.Screens
             }
         }
 
-        /// <summary>The grid's rows as the cells show them, columns (by name, else DataPropertyName) joined by '|'.</summary>
-        protected static List<string> Lines(DataGridView grid, params string[] columns)
-        {
-            Application.DoEvents();
-            List<DataGridViewColumn> cols = columns.Select(c => Column(grid, c)).ToList();
-            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
-                .Select(r => string.Join("|", cols.Select(c => Convert.ToString(r.Cells[c.Index].FormattedValue)))).ToList();
-        }
-
         /// <summary>The grid as the user sees it: the headers of the visible columns, then each row's cells, joined by '|'.</summary>
         protected static List<string> Visible(DataGridView grid)
         {
@@ -229,11 +220,6 @@ namespace Medical.Resident.Tests.Screens
         protected static void Select(DataGridView grid, int row, string column)
         {
             grid.CurrentCell = grid.Rows[row].Cells[Column(grid, column).Index];
-        }
-
-        private static DataGridViewColumn Column(DataGridView grid, string name)
-        {
-            return grid.Columns[name] ?? grid.Columns.Cast<DataGridViewColumn>().First(g => string.Equals(g.DataPropertyName, name, StringComparison.OrdinalIgnoreCase));
         }
 
         protected static string Hospital
