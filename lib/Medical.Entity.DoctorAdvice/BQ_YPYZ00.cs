@@ -47,6 +47,10 @@ namespace Medical.Entity.DoctorAdvice
 
         public string QYSJ00 { get; set; }
 
+        public string YZZT00 { get; set; }
+
+        public string TQRQ00 { get; set; }
+
         public string PCMC00 { get; set; }
 
         public string YFID00 { get; set; }

@@ -45,8 +45,9 @@ namespace ModuleLib
             OracleDataAccess.BeginTransaction();
             try
             {
+                advice.YZZT00 = "1";
+                advice.TQRQ00 = advice.QYRQ00;
                 int yzid00 = SqlUtil.Insert(advice, "BQ_YPYZ00", "SQ_BQ_YPYZ00_YZID00", "YZID00");
-                OracleDataAccess.ExecuteNoneQuery("update BQ_YPYZ00 set YZZT00='1',TQRQ00=QYRQ00 where YZID00=:YZID00", new OracleParameter(":YZID00", yzid00));
                 foreach (BQ_YPYZMX item in advice.YPYZMX)
                 {
                     List<DbParameter> parameters = new List<DbParameter>
