@@ -104,10 +104,9 @@ namespace Medical.Resident
                 //行模式
                 if (dto.Lbbh00 == "2")
                 {
-                    // k2 follows Xzlxmc until it becomes "必选", and nothing in this method resets
-                    // it. After any row-mode row is "必选", later runs are no longer hidden as
-                    // optional.
-                    if (k2 != "必选")
+                    // Within one run, k2 follows Xzlxmc until it becomes "必选". It is set again
+                    // from the first row of each new run.
+                    if (k == dto.No0000.ToString() && k2 != "必选")
                     {
                         k2 = dto.Xzlxmc;
                     }
@@ -174,6 +173,7 @@ namespace Medical.Resident
 
 
                         k = dto.No0000.ToString();
+                        k2 = dto.Xzlxmc;
                         listNo.Clear();
                         listNo.Add(i);
 
