@@ -79,7 +79,7 @@ namespace Medical.Resident
                     // the first update would also demote the stage just made current.
                     str = "Update lj_jdzxqk set DQJDBZ = '2' where ZRZCID = '" + Convert.ToInt32(rs[0]["ZRZCID"].ToString().Trim()) + "' and DQJDBZ='1'";
                     OracleDataAccess.ExecuteNoneQuery(str);
-                    str = "Update lj_jdzxqk set DQJDBZ = '1' where BRZXJD = '" + idc + "'";
+                    str = "Update lj_jdzxqk set DQJDBZ = '1' where BRZXJD = '" + idc + "' and ZRZCID = '" + Convert.ToInt32(rs[0]["ZRZCID"].ToString().Trim()) + "' and zyid00 = " + Convert.ToInt32(rs[0]["zyid00"]);
                     OracleDataAccess.ExecuteNoneQuery(str);
 
                     // The default-orders dialog for the new stage is shown only when it has rows
@@ -101,6 +101,7 @@ namespace Medical.Resident
                     // the flag stays true.
                     if (!IsInNext)
                     {
+                        bool inTrans = false;
                         try
                         {
                             IsInNext = true;
@@ -115,6 +116,7 @@ namespace Medical.Resident
                             // The extension of the current stage and the shift of the later stages
                             // are written inside one transaction, committed after the loop.
                             OracleDataAccess.BeginTransaction();
+                            inTrans = true;
                             sqlstr = "update LJ_JDZXQK set ZLTS00=" + yts + ",ZXJSRQ='" + nDate1 + "' where  ZRZCID=" + Convert.ToInt32(rs[0]["ZRZCID"].ToString().Trim()) + " and zyid00=" + Convert.ToInt32(rs[0]["zyid00"].ToString().Trim()) + "and rcid00=" + rcid00;
                             OracleDataAccess.ExecuteNoneQuery(sqlstr);
 
@@ -137,10 +139,12 @@ namespace Medical.Resident
                                 OracleDataAccess.ExecuteNoneQuery(sqlstr);
                             }
                             OracleDataAccess.Commit();
+                            inTrans = false;
                             btnrefresh_Click(null, null);
                         }
                         catch (Exception ex)
                         {
+                            if (inTrans) OracleDataAccess.Rollback();
                             MessageBox.Show(ex.Message, "临床路径", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
