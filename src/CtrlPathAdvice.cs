@@ -477,12 +477,13 @@ namespace Medical.Resident
                     // receive the new value and not the previous one.
                     this.dgvLjyz.EndEdit();
 
-                    // After the toggle, every row with the same NO0000 gets the same tick value.
-                    // Rows that belong to one order are always selected or cleared together. This
-                    // requires NO0000 to be non-null on every row.
+                    // After the toggle, every row with the same non-empty NO0000 gets the same tick value.
+                    // Rows that belong to one order are always selected or cleared together; a row
+                    // without NO0000 is ticked alone.
                     for (int i = 0; i < this.dgvLjyz.Rows.Count; i++)
                     {
-                        if (this.dgvLjyz.Rows[i].Cells["NO0000"].Value.ToString() == this.dgvLjyz.CurrentRow.Cells["NO0000"].Value.ToString())
+                        if (Convert.ToString(this.dgvLjyz.CurrentRow.Cells["NO0000"].Value) != "" &&
+                            Convert.ToString(this.dgvLjyz.Rows[i].Cells["NO0000"].Value) == Convert.ToString(this.dgvLjyz.CurrentRow.Cells["NO0000"].Value))
                         {
                             this.dgvLjyz.Rows[i].Cells["selectall"].Value = this.dgvLjyz.CurrentRow.Cells["selectall"].Value;
                         }
