@@ -147,8 +147,8 @@ namespace Medical.Resident
 
                 if (this.selectBoxPath.Text.Trim() != "" && this.returnPath["LJID00"] != null)
                 {
-                    sql += " and LJID00 like :LJID00";
-                    lstParm.Add(new OracleParameter(":LJID00", this.returnPath["LJID00"].ToString().Trim() + "%"));
+                    sql += " and LJID00 = :LJID00";
+                    lstParm.Add(new OracleParameter(":LJID00", this.returnPath["LJID00"].ToString().Trim()));
                 }
                 if (this.txtZyh.Text.Trim() != "")
                 {
