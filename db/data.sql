@@ -1,4 +1,4 @@
--- Base data the start needs: the hospital's departments (hospital YYID00 220007, as in src/App.config and FrmFailureDrugQuery) and the system parameters with the defaults the code passes.
+-- Base data the start needs: the hospital's departments (hospital YYID00 220007, as in src/App.config) and the system parameters with the defaults the code passes.
 
 -- BMXZ00: 0 clinical department, 1 ward, 2 pharmacy, 3 medical technology, 4 operating theatre
 INSERT INTO BM_BMBM00 (BMBH00, BH0000, BMMC00, PYSM00, YYID00, BMXZ00, FLAG00) VALUES (101, '101', '心血管内科', 'XXGNK', 220007, '0', '1');

@@ -89,7 +89,7 @@ namespace Medical.Resident
                                and b.LJZT00<>'2'
                                and a.YPNM00>0
                                and( exists(select 1 from BM_YD0000 where YPNM00=a.YPNM00 and  not TZRQ00 is null and TZRQ00<=to_char(sysdate,'YYYYMMDD') )
-                                  or  not exists(select 1 from YF_YPKCXX d,BM_BMBM00 e  where d.YPNM00=a.YPNM00 and d.ZTBZ00='0' and d.YFBMBH=e.BMBH00 and e.YYID00=220007
+                                  or  not exists(select 1 from YF_YPKCXX d,BM_BMBM00 e  where d.YPNM00=a.YPNM00 and d.ZTBZ00='0' and d.YFBMBH=e.BMBH00 and e.YYID00=:YYID00
                                   and ( instr(','||(select trim(VALUE0) from XT_XTCS00 where NAME00='CP_LJJYTZYPYF')||',',','||e.BMBH00||',')>0)) 
                                )";
                 if (comDep.SelectedIndex != -1 && comDep.SelectedIndex != 0)
@@ -102,7 +102,7 @@ namespace Medical.Resident
                 }
                 strSql += " order by b.KSBH00,b.LJMC00";
                 DataSet ds = null;
-                ds = OracleDataAccess.ExecuteDataSet(strSql);
+                ds = OracleDataAccess.ExecuteDataSet(strSql, new OracleParameter(":YYID00", SystemUtil.HospitalInfo.Id));
                 // 创建数据进行绑定  
                 DataTable dt = ds.Tables[0];
                 dgvBind.AutoGenerateColumns = false;
