@@ -45,7 +45,7 @@ namespace Medical.Resident
                 // queries relies on that text sorting in date order.
                 searchOption.leaveHosDateFrom = dttFrom.Value.ToString("yyyyMMdd");
                 searchOption.leaveHosDateTo = dttTo.Value.ToString("yyyyMMdd");
-                searchOption.leaveWay = cmb_LeavePathWay.SelectedText;
+                searchOption.leaveWay = cmb_LeavePathWay.Text;
                 if (returnPath["LJID00"] != null && returnPath["LJID00"] != "")
                 {
                     searchOption.pathID = returnPath["LJID00"].ToString();
@@ -258,7 +258,7 @@ namespace Medical.Resident
             lv_varReasonStats.Items.Clear();
             this.selectBoxPath.Text = "";
             this.selectBoxKS.Text = "";
-            this.cmb_LeavePathWay.SelectedText = "";
+            this.cmb_LeavePathWay.Text = "";
                 
         }
 
