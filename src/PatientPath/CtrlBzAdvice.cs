@@ -515,16 +515,23 @@ namespace Medical.Resident.PatientPath
                     return;
                 }
                 string errorMessages = "";
+                string ss = "";
                 for (int i = 0; i < dataGridViewX1.Rows.Count; i++)
                 {
                     if (this.dataGridViewX1.Rows[i].Cells[0].Value != null && this.dataGridViewX1.Rows[i].Cells[0].Value.ToString() == "True")
                     {
                         if (type == "0")
-                            blnFinish = Bo.ExeFramAdvice(zrzcid, Convert.ToInt32(this.dataGridViewX1.Rows[i].Cells["KJMXID"].Value), "0", ref errorMessages);
+                        {
+                            blnFinish = Bo.ExeFramAdvice(zrzcid, Convert.ToInt32(this.dataGridViewX1.Rows[i].Cells["KJMXID"].Value), "0", ref ss);
+                            if (!blnFinish)
+                                errorMessages += ss + "\r\n\r\n";
+                        }
                         else if (type == "2")
                             blnFinish = Bo.ExePlanAdvice(zrzcid, Convert.ToInt32(this.dataGridViewX1.Rows[i].Cells["KJMXID"].Value), "0");
                     }
                 }
+                if (errorMessages != "")
+                    MessageBox.Show(errorMessages);
                 // blnFinish holds only the result of the last ticked row's call, so that call
                 // alone decides whether the grid is rebound.
                 if (blnFinish)
@@ -610,6 +617,7 @@ namespace Medical.Resident.PatientPath
                 {
 
                     string errorMessages = "";
+                    string ss = "";
                     for (int i = 0; i < dataGridViewX1.Rows.Count; i++)
                     {
                         if (this.dataGridViewX1.Rows[i].Cells[0].Value != null && this.dataGridViewX1.Rows[i].Cells[0].Value.ToString() == "True")
@@ -619,11 +627,17 @@ namespace Medical.Resident.PatientPath
                             // The status codes match the decode in the queries: "0" is 未执行, "1" is
                             // 已执行 and "2" is 放弃, so "2" here drops the item.
                             if (type == "0")
-                                blnFinish = Bo.ExeFramAdvice(zrzcid, kjmxid, "2", ref errorMessages);
+                            {
+                                blnFinish = Bo.ExeFramAdvice(zrzcid, kjmxid, "2", ref ss);
+                                if (!blnFinish)
+                                    errorMessages += ss + "\r\n\r\n";
+                            }
                             else if (type == "2")
                                 blnFinish = Bo.ExePlanAdvice(zrzcid, kjmxid, "2");
                         }
                     }
+                    if (errorMessages != "")
+                        MessageBox.Show(errorMessages);
                     if (blnFinish)
                     {
                         BindGrid();
