@@ -350,7 +350,14 @@ namespace Medical.Resident.PatientPath
                 // name, for example "[abc]drug".
                 dr["ZLXMJC"] = "[" + Convert.ToString(dr_LJ_YZMX00_Sort["ZLXMJC"]) + "]" + returnObject_sltBoxLeechdom["YPMC00"];
                 dr["YPGG00"] = returnObject_sltBoxLeechdom["YPGG00"];
-                dr["MCSL00"] = Convert.ToDecimal(txtDose.Text); 
+                decimal mcsl;
+                if (!decimal.TryParse(txtDose.Text.Trim(), out mcsl))
+                {
+                    MessageBox.Show("请输入剂量！");
+                    txtDose.Focus();
+                    return flag;
+                }
+                dr["MCSL00"] = mcsl; 
                 dr["JLDW00"] = label8.Text.Trim();
                 dr["YFID00"] = returnObject_sltBoxUsage["YFID00"];
                 dr["YFMC00"] = returnObject_sltBoxUsage["YPYFMC"];
@@ -396,7 +403,14 @@ namespace Medical.Resident.PatientPath
                 dr["YPNM00"] =returnObject_selectBox1["YPNM00"];
                 dr["ZLXMJC"]="[" + Convert.ToString(dr_LJ_YZMX00_Sort["ZLXMJC"]) + "]" + returnObject_selectBox1["YPMC00"];
                 dr["YPGG00"] = returnObject_selectBox1["YPGG00"];
-                dr["MCSL00"] = Convert.ToDecimal(textBox1.Text);
+                decimal mcsl;
+                if (!decimal.TryParse(textBox1.Text.Trim(), out mcsl))
+                {
+                    MessageBox.Show("请输入剂量！");
+                    textBox1.Focus();
+                    return flag;
+                }
+                dr["MCSL00"] = mcsl;
                 dr["JLDW00"] = label20.Text.Trim();
                 dr["YFID00"] = returnObject_sltBoxFull["YFID00"];
                 dr["YFMC00"] = returnObject_sltBoxFull["YPYFMC"];
@@ -423,7 +437,7 @@ namespace Medical.Resident.PatientPath
                 return flag;
             }
 
-            if (currentYfypsc.DMBZ00 == "1")
+            if (currentYfypsc != null && currentYfypsc.DMBZ00 == "1")
             {
                 // A controlled drug is refused if any of its anaesthetic, poison or psychotropic
                 // levels is above the user's matching level. The levels are compared as integers,
@@ -449,8 +463,9 @@ namespace Medical.Resident.PatientPath
                 else
                 {
                     // The length test runs first. A dose longer than 10 characters, such as
-                    // "12345678901", is rejected before it reaches decimal.Parse.
-                    if (txtDose.Text.Trim().Length > 10 || (decimal.Parse(txtDose.Text.Trim()) <= 0 || decimal.Parse(txtDose.Text.Trim()) > 9999999999))
+                    // "12345678901", is rejected before it is parsed.
+                    decimal dose;
+                    if (txtDose.Text.Trim().Length > 10 || !decimal.TryParse(txtDose.Text.Trim(), out dose) || (dose <= 0 || dose > 9999999999))
                     {
                         MessageBox.Show("剂量不能小于等于0或大于9999999999", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         txtDose.Focus();
