@@ -506,7 +506,7 @@ namespace Medical.Resident.PatientPath
             foreach (DataRow row in rowChild)
             {
                 string id = row["FLID00"].ToString();
-                if (!strALLChildID.Contains(id))
+                if (!("," + strALLChildID + ",").Contains("," + id + ","))
                 {
                     strALLChildID = strALLChildID + "," + id;
                     //继续查找儿子
