@@ -64,9 +64,11 @@ namespace Medical.Resident.PatientPath
                     MessageBox.Show("路径结束原因不能为空！", "路径结束原因", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
+            }
+            for (int i = 0; i < dataGridViewX1.Rows.Count; i++)
+            {
                 // The reasons are written back into the caller's own dictionary, keyed by the
-                // hidden rcid00 value. If a later row is empty, the rows before it have already
-                // been overwritten.
+                // hidden rcid00 value. All rows are checked before any of them is written.
                 ljDic[this.dataGridViewX1.Rows[i].Cells["rcid00"].Value.ToString()] = this.dataGridViewX1.Rows[i].Cells["JSYY00"].Value.ToString();
             }
 
