@@ -143,7 +143,7 @@ namespace Medical.Resident.PatientPath
             string zrzcids = "";
             // With no list, the grid is left unbound. This also applies to the refresh button on
             // forms built by the other constructors.
-            if (list == null)
+            if (list == null || list.Count == 0)
             {
                 return;
             }
@@ -219,7 +219,7 @@ namespace Medical.Resident.PatientPath
                 string ztmc00, wbmxly;
                 string zrzcid = "0";
                 int id, glmxid;
-                Dictionary<int, string> dic = new Dictionary<int, string>();
+                Dictionary<Tuple<int, string>, string> dic = new Dictionary<Tuple<int, string>, string>();
                 for (int i = 0; i < this.dataGridViewX1.Rows.Count; i++)
                 {
 
@@ -239,33 +239,34 @@ namespace Medical.Resident.PatientPath
                          // not part of a longer one. For example, "|A|" is not found in "|AB|".
                          // The pipes are removed again before the update.
                          byyy00 = "|" + byyy00 + "|";
-                         // Rows sharing one glmxid are merged into one text of distinct reasons
-                         // joined by ';'. For example, "|A|;|B|" becomes "A;B" after the pipes are
-                         // stripped.
-                         if (dic.ContainsKey(glmxid))
+                         // Rows sharing one glmxid within one zrzcid are merged into one text of
+                         // distinct reasons joined by ';'. For example, "|A|;|B|" becomes "A;B"
+                         // after the pipes are stripped.
+                         Tuple<int, string> key = Tuple.Create(glmxid, zrzcid);
+                         if (dic.ContainsKey(key))
                          {
-                             string str = dic[glmxid];
+                             string str = dic[key];
                              if (!str.Contains(byyy00))
                              {
                                  str += ";" + byyy00;
-                                 dic[glmxid] =str ;
+                                 dic[key] =str ;
                              }
                          }
                          else
                          {
-                             dic.Add(glmxid, byyy00);
+                             dic.Add(key, byyy00);
                          }
                      }
                 }
                 string sql;
                 foreach (var item in dic)
                 {
-                    // One update is run per distinct glmxid collected above, and every row in it
-                    // is marked with ZXBZ00='2'.
+                    // One update is run per distinct glmxid and zrzcid collected above, and every
+                    // row in it is marked with ZXBZ00='2'.
                     sql = "update LJ_KJMXFJ set BZ0000='{0}',ZXBZ00='2',ZXR000=" + SystemUtil.LoginUser.UserId.ToString() + ",ZXLB00=1,XGRQ00=to_char(sysdate,'YYYYMMDD') where KJMXID={1} and ZRZCID={2}";
                     // Single quotes are doubled because the merged reason is placed inside a SQL
                     // string literal.
-                    sql = String.Format(sql, item.Value.Replace("|", "").Replace("'", "''"), item.Key, long.Parse(zrzcid));
+                    sql = String.Format(sql, item.Value.Replace("|", "").Replace("'", "''"), item.Key.Item1, long.Parse(item.Key.Item2));
                     OracleDataAccess.ExecuteNoneQuery(sql);
                 }
                 // Setting DialogResult closes the modal dialog and reports success to the caller.
