@@ -99,11 +99,19 @@ namespace Medical.Resident.PatientPath
         {
             try
             {
-                // Uses the selected node's index within its parent as a row index into dt. This
-                // matches only for the first root, so stages under any later path name read the
-                // wrong row.
-                lblQsrq.Text = this.dt.Rows[trvpathnode.SelectedNode.Index]["ZXKSRQ"].ToString();
-                lblJsrq.Text = this.dt.Rows[trvpathnode.SelectedNode.Index]["ZXJSRQ"].ToString();
+                // Maps the selected stage node to its row in dt by adding the stage counts of the
+                // roots before its parent to its index within the parent. A root has no row.
+                if (trvpathnode.SelectedNode == null || trvpathnode.SelectedNode.Level == 0)
+                {
+                    return;
+                }
+                int rowIndex = trvpathnode.SelectedNode.Index;
+                for (int r = 0; r < trvpathnode.SelectedNode.Parent.Index; r++)
+                {
+                    rowIndex += trvpathnode.Nodes[r].Nodes.Count;
+                }
+                lblQsrq.Text = this.dt.Rows[rowIndex]["ZXKSRQ"].ToString();
+                lblJsrq.Text = this.dt.Rows[rowIndex]["ZXJSRQ"].ToString();
                 // Day number on the plan, counting the day in firstDay as day 1. The start date
                 // must be yyyyMMdd text; for example, 20240105 against a first day of 2024-01-03
                 // gives 2 + 1 = 3. Any time of day in firstDay shortens the difference, and a
