@@ -141,6 +141,10 @@ namespace Medical.Resident.PatientPath
                         newno0000 = DrvAdvice.Rows[i].Cells["NO0000"].Value.ToString();
                     }
                 }
+                if (newno0000 == "")
+                {
+                    return;
+                }
                 // Every row of this plan group gets MRXSBZ and MRBZ00 set: '1' for the picked
                 // NO0000 and '0' for all others, so the group keeps exactly one default.
                 string sql = @"Update LJ_YZMX00 set MRXSBZ=decode(NO0000,:NO0000,'1','0'),MRBZ00=decode(NO0000,:NO0000,'1','0') where ZRZCID=:ZRZCID and TLBZXH=:TLBZXH";
