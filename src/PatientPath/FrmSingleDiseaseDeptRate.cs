@@ -368,6 +368,7 @@ namespace Medical.Resident.PatientPath
                 if (currentCell.ColumnIndex == this.dgvList.Columns["KSMC00"].Index || currentCell.ColumnIndex == this.dgvList.Columns["WHBL00"].Index || currentCell.ColumnIndex == this.dgvList.Columns["WHJE00"].Index)
                 {
                     txtKSMC00 = (DataGridViewTextBoxEditingControl)e.Control;
+                    txtKSMC00.KeyPress -= new KeyPressEventHandler(TextBox_KeyPress);
                     txtKSMC00.KeyPress += new KeyPressEventHandler(TextBox_KeyPress);
                 }
                 else
