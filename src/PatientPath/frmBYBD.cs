@@ -205,6 +205,7 @@ namespace Medical.Resident.PatientPath
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             DialogResult = DialogResult.OK;
         }
