@@ -410,6 +410,8 @@ namespace Medical.Resident.PatientPath
 		{
 			// Double-clicking a row confirms it at once, with the same rules as the confirm
 			// button.
+			if (e.RowIndex < 0)
+				return;
 			this.btnOk_Click(null,null);
 		}
 	}
