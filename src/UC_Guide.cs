@@ -261,17 +261,19 @@ namespace Medical.Resident
             {
                 StringBuilder sbSql = new StringBuilder();
                 sbSql.AppendFormat("select ZNWJ00 from LJ_MBZNWJ where ID0000={0}", id0000);
-                IDataReader dr = OracleDataAccess.ExecuteReader(sbSql.ToString());
-                while (dr.Read())
+                using (IDataReader dr = OracleDataAccess.ExecuteReader(sbSql.ToString()))
                 {
-                    // The first row returns at once. A NULL column yields null here through "as",
-                    // not an empty array.
-                    byte[] data = dr["ZNWJ00"] as byte[];
-                    return data;
+                    while (dr.Read())
+                    {
+                        // The first row returns at once. A NULL column yields null here through "as",
+                        // not an empty array.
+                        byte[] data = dr["ZNWJ00"] as byte[];
+                        return data;
+                    }
+                    // No matching row gives an empty array, which CreateFile writes out as a
+                    // zero-length file.
+                    return new byte[0];
                 }
-                // No matching row gives an empty array, which CreateFile writes out as a
-                // zero-length file.
-                return new byte[0];
             }
             catch (Exception)
             {
