@@ -284,6 +284,22 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
+        public void SameClassReplacement_OkWithTheTickClearedKeepsTheDefault()
+        {
+            InpatientEntity ie = Patient(730612);
+            Template(730612);
+            int zrzcid = Enter(ie, 730612);
+            Exec("update LJ_YZMX00 set TLBZXH=5,MRBZ00=decode(JHMXID,73061201,'1','0') where JHMXID in (73061201,73061203)");
+            FrmReplace form = Open(new FrmReplace(zrzcid, 5, 1));
+            DataGridView grid = Field<DataGridView>(form, "DrvAdvice");
+
+            grid.Rows[0].Cells[0].Value = "False";
+            Click(form, "buttonX1_Click");
+
+            Assert.Equal("1", One("select MRBZ00 from LJ_YZMX00 where JHMXID=73061201"));
+        }
+
+        [Fact]
         public void FormItems_AreExecutedFromTheKeyItemTab()
         {
             InpatientEntity ie = Patient(730013);
