@@ -339,6 +339,26 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
+        public void FormItems_UndoRefusedForAPendingOrderSaysWhy()
+        {
+            InpatientEntity ie = Patient(730613);
+            Template(730613);
+            int zrzcid = Enter(ie, 730613);
+            Exec("update LJ_KJMXFJ set ZXBZ00='1' where ZRZCID=:Z and KJMXID=73061304", ":Z", zrzcid);
+            Exec("update LJ_YZMX00 set GLMXID=73061304,YZZT00='10' where JHMXID=73061301");
+            CtrlPathAdvice ctrl = Panel(ie);
+            CtrlBzAdvice items = Field<CtrlBzAdvice>(ctrl, "ctrlBzAdvice1");
+            DataGridView grid = Field<DataGridView>(items, "dataGridViewX1");
+            grid.CurrentCell = grid.Rows[0].Cells[1];
+            grid.Rows[0].Cells[0].Value = "True";
+
+            Click(items, "btnBack_Click");
+
+            Assert.Equal("1", One("select ZXBZ00 from LJ_KJMXFJ where ZRZCID=:Z and KJMXID=73061304", ":Z", zrzcid));
+            Assert.Contains(Shown, s => s.Contains("重点医嘱【重点730613】") && s.Contains("药730613"));
+        }
+
+        [Fact]
         public void GuideFiles_AreAddedOpenedAndDeleted()
         {
             string file = Path.Combine(Path.GetTempPath(), "guide730015.txt");
