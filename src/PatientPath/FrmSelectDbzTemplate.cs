@@ -235,6 +235,12 @@ namespace Medical.Resident.PatientPath
         
         private void dgvTemplate_DoubleClick(object sender, EventArgs e)
         {
+            // A double-click on a column header or below the rows picks no template.
+            MouseEventArgs me = e as MouseEventArgs;
+            if (me != null && this.dgvTemplate.HitTest(me.X, me.Y).RowIndex < 0)
+            {
+                return;
+            }
             //选中记录行
             if (this.dgvTemplate.SelectedRows.Count == 0)
             {
