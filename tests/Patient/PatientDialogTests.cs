@@ -471,6 +471,35 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
+        public void HerbalOrders_ThePickerListsTheHerbsOfASubcategoryWhoseIdIsPartOfTheCategorysId()
+        {
+            InpatientEntity ie = Patient(730161);
+            Template(730161);
+            Enter(ie, 730161);
+            Exec("insert into XT_YPFWFX (SLBMBH,YPLBBH,YFBMBH,MRBZ00) values (730161,'2',302,'Y')");
+            Exec("insert into BM_YD0000 (YPNM00,YPMC00,YPGG00,JLDW00,YPLBBH) values (7301615,'黄芪730161','g','g','2')");
+            Exec("insert into YF_YPKCXX (YFBMBH,YPNM00,KCSL00,ZTBZ00) values (302,7301615,100,'0')");
+            Exec("insert into BM_YBSFDY (SFXMID,SFYP00,YXBZ00,YBZXLB,YBBRLB) values (7301615,'Y','1','C730161','1')");
+            // the herb is in subcategory 730161 of the order's category 7301610
+            Exec("insert into LJ_YPFL00 (FLID00,FLMC00) values (7301610,'补益药')");
+            Exec("insert into LJ_YPFL00 (FLID00,FLMC00,FQID00) values (730161,'补气药',7301610)");
+            Exec("insert into LJ_YPFLMX (FLID00,WHLB00,YPNM00) values (730161,'0',7301615)");
+            Exec("insert into LJ_YZMX00 (LJYZMX,ZRZCID,ZYID00,BRZXJD,JHMXID,RCID00,LJID00,YPNM00,ZLXMJC,CYCFBZ,CLBZ00,FLID00,NO0000,KSRQ00,KSSJ00,YZZT00,TS0000)"
+                + " select 98730161,ZRZCID,ZYID00,BRZXJD,0,RCID00,LJID00,0,'中药饮片','1','0',7301610,98730161,KSRQ00,'08:00:00','0',7 from LJ_YZMX00 where JHMXID=73016101");
+            FrmAdviceSortSelect form = Open(new FrmAdviceSortSelect(98730161));
+            SelectBox herbs = Field<SelectBox>(form, "selectBox1");
+            herbs.Text = "黄芪730161";
+
+            foreach (Keys key in new[] { Keys.Down, Keys.Enter })
+            {
+                typeof(SelectBox).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(herbs, new object[] { new KeyEventArgs(key) });
+            }
+
+            Assert.Equal(7301615, Convert.ToInt32(Field<System.Collections.Hashtable>(form, "returnObject_selectBox1")["YPNM00"]));
+        }
+
+        [Fact]
         public void VariantOrderReasons_AreReadAgainWithRefresh_AndTheDialogClosesWithCancel()
         {
             InpatientEntity ie = Patient(730170);
