@@ -85,6 +85,32 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
+        public void VariationReasons_DropTheKeyItemOfEachPathwayEntry()
+        {
+            InpatientEntity ie = Patient(730031);
+            Template(730031);
+            int ended = Enter(ie, 730031);
+            Exec("update LJ_ZRZC00 set JSRQ00=:D where ZRZCID=:Z", ":D", Day(0), ":Z", ended);
+            int current = Enter(ie, 730031);
+            Exec("update LJ_YZMX00 set GLMXID=73003104 where JHMXID=73003105");
+            On<FrmBYYZ>(f =>
+            {
+                Field<TextBox>(f, "textBoxX1").Text = "其他：患者拒绝";
+                Click(f, "buttonX1_Click");
+                Click(f, "btnOk_Click");
+            });
+
+            Assert.Equal(DialogResult.OK, Cp.ShowDialog_FrmBYYZ("730031", 0));
+
+            foreach (int zrzcid in new[] { ended, current })
+            {
+                DataRow row = Query("select ZXBZ00,BZ0000 from LJ_KJMXFJ where ZRZCID=:Z and KJMXID=73003104", ":Z", zrzcid).Rows[0];
+                Assert.Equal("2", row["ZXBZ00"]);
+                Assert.Equal("其他：患者拒绝", row["BZ0000"]);
+            }
+        }
+
+        [Fact]
         public void SingleDisease_IncludesThePatientInTheChosenDisease()
         {
             InpatientEntity ie = Patient(730004);
