@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
+using Medical.Control.DictionarySelector;
 using Xunit;
 
 namespace Medical.Resident.Tests.Screens
@@ -70,6 +71,23 @@ namespace Medical.Resident.Tests.Screens
 
             Assert.Equal(Visible(Field<DataGridView>(frm, "dataGridViewX1")), Sheet());
             Assert.Contains("导出成功！", Shown.Last());
+        }
+
+        [Fact]
+        public void IndicatorDetails_ChosenPathway_LeavesOutAPathwayWhoseIdOnlyStartsWithIt()
+        {
+            Pathway(930911, "路径甲930900", 101);
+            Pathway(9309110, "路径丙930900", 101);
+            Patient(930901, "病人1", 101, "20041201", "20041221");
+            Patient(930902, "病人2", 101, "20041201", "20041222");
+            OnPath(930921, 930901, 930911, "20041202", "20041221", "完成");
+            OnPath(930922, 930902, 9309110, "20041202", "20041222", "完成");
+            FrmBianZhongView frm = Query<FrmBianZhongView>(12);
+            Pick(Field<SelectBox>(frm, "selectBoxPath"), "路径甲930900", "LJID00", 930911);
+
+            Click(frm, "buttonItem1_Click");
+
+            Assert.Equal(new[] { "Z930901|路径甲930900", "合计|" }, Lines(Field<DataGridView>(frm, "dataGridViewX1"), "ZYH000", "LJMC00"));
         }
 
         [Fact]
