@@ -130,6 +130,24 @@ namespace Medical.Resident.Tests.Screens
         }
 
         [Fact]
+        public void VariationReasons_TheChosenWayOfLeavingStillFiltersAfterTheUserMovesOn()
+        {
+            Patients(952600, "200610");
+            Order(952901, 952801, "头孢", "1", "病情需要", "20061005");
+            Order(952902, 952802, "补液", "1", "患者拒绝", "20061005");
+            FrmvarReasonStats frm = Query<FrmvarReasonStats>(10);
+            ComboBox way = Field<ComboBox>(frm, "cmb_LeavePathWay");
+            way.Focus();
+            way.SelectedIndex = 2;
+            Field<SelectBox>(frm, "selectBoxPath").Focus();
+            Pick(Field<SelectBox>(frm, "selectBoxPath"), "P医嘱952600", "LJID00", 952611);
+
+            Click(frm, "buttonItem1_Click");
+
+            Assert.Equal(new[] { "P医嘱952600|患者拒绝|1|" + 1.0.ToString("0%") }, Lines(Field<ListView>(frm, "lv_varReasonStats")));
+        }
+
+        [Fact]
         public void VariationReasons_Export_WritesTheList()
         {
             Patients(952300, "200607");
