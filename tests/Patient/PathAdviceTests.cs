@@ -38,6 +38,26 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
+        public void HideOptional_HidesEachOptionalHerbalPrescription_BesideARequiredOne()
+        {
+            InpatientEntity ie = Patient(720181);
+            Template(720181);
+            Exec("insert into BM_YD0000 (YPNM00,YPMC00,YPGG00,JLDW00,ZYFYDW,Z2J000,YPLBBH,YPCZFL,SJDJ00) values (7201812,'草药','10g','g','g',1,'2','F',1)");
+            Order(720181, 1, 7, 7201812, "可选草药甲", "1", "0", 7);
+            Order(720181, 1, 8, 7201812, "必选草药", "0", "0", 8);
+            Order(720181, 1, 9, 7201812, "可选草药乙", "1", "0", 9);
+            Order(720181, 1, 10, 7201812, "可选草药丙", "1", "0", 9);
+            Enter(ie, 720181);
+            CtrlPathAdvice ctrl = Panel(ie);
+
+            Field<CheckBox>(ctrl, "cbKxyz").Checked = true;
+
+            DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
+            Assert.Equal(new[] { "药720181", "检查720181", "必选草药" },
+                grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => Convert.ToString(r.Cells["ZLXMJC"].Value)));
+        }
+
+        [Fact]
         public void GenerateOrders_MakesWardOrdersOfTheTickedPathwayOrders()
         {
             InpatientEntity ie = Patient(720002);
