@@ -176,6 +176,36 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
+        public void DeclinedNextStage_ThatCantMoveTheLaterStages_LeavesTheStagesAsTheyWere()
+        {
+            InpatientEntity ie = Patient(720182);
+            Template(720182);
+            Enter(ie, 720182);
+            // the first stage ended yesterday, the second is today's; the last has no end date yet
+            Exec("update LJ_JDZXQK set ZXKSRQ=:D,ZXJSRQ=:D where ZYID00=720182 and RCID00=7201821", ":D", Day(-1));
+            Exec("update LJ_JDZXQK set ZXKSRQ=:D,ZXJSRQ=:D where ZYID00=720182 and RCID00=7201822", ":D", Day(0));
+            Exec("update LJ_JDZXQK set ZXJSRQ=null where ZYID00=720182 and RCID00=7201823");
+            Func<Form, bool> others = AnswerDialog;
+            AnswerDialog = f =>
+            {
+                if (!Shown[Shown.Count - 1].Contains("是否确定进入下一阶段"))
+                {
+                    return others(f);
+                }
+                Field<Button[]>(f, "buttons")[1].PerformClick();
+                return true;
+            };
+
+            Panel(ie);
+
+            Assert.Contains(Shown, s => s.Contains("传入参数格式不正确"));
+            DataTable stages = Query("select ZXJSRQ,ZLTS00 from LJ_JDZXQK where ZYID00=720182 order by RCID00");
+            Assert.Equal(Day(-1), stages.Rows[0]["ZXJSRQ"]);
+            Assert.Equal(1m, Convert.ToDecimal(stages.Rows[0]["ZLTS00"]));
+            Assert.Equal(Day(0), stages.Rows[1]["ZXJSRQ"]);
+        }
+
+        [Fact]
         public void SubPathway_IsEnteredWithItsStagesAndReason()
         {
             InpatientEntity ie = Patient(720007);
