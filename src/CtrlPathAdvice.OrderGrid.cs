@@ -121,9 +121,8 @@ namespace Medical.Resident
                         {
                             if (!string.IsNullOrEmpty(k) && k2 == "可选")
                             {
-                                foreach (int row0 in listNo)
+                                foreach (int rowIndex in listNo)
                                 {
-                                    int row1 = row0;
                                     if (cbKxyz.Checked)
                                     {
                                         CurrencyManager cm1 = (CurrencyManager)this.BindingContext[dgvLjyz.DataSource];
@@ -132,7 +131,7 @@ namespace Medical.Resident
                                         // A DataGridView will not hide the row at the
                                         // CurrencyManager's current position and throws instead.
                                         // Suspending binding around Visible = false avoids that.
-                                        dgvLjyz.Rows[row1].Visible = false;
+                                        dgvLjyz.Rows[rowIndex].Visible = false;
                                         cm1.ResumeBinding();
                                     }
                                 }
@@ -145,28 +144,26 @@ namespace Medical.Resident
                         // are reset for the new row.
                         if (!string.IsNullOrEmpty(k) && k2 == "可选")
                         {
-                            foreach (int row0 in listNo)
+                            foreach (int rowIndex in listNo)
                             {
-                                int row1 = row0;
                                 if (cbKxyz.Checked)
                                 {
                                     CurrencyManager cm1 = (CurrencyManager)this.BindingContext[dgvLjyz.DataSource];
                                     cm1.SuspendBinding();
 
-                                    dgvLjyz.Rows[row1].Visible = false;
+                                    dgvLjyz.Rows[rowIndex].Visible = false;
                                     cm1.ResumeBinding();
                                 }
                             }
                         }
                         else
                         {
-                            foreach (int row0 in listNo)
+                            foreach (int rowIndex in listNo)
                             {
-                                int row1 = row0;
 
-                                if (dgvLjyz.Rows[row1].Cells["XZLXMC"].Value.ToString() == "必选")
+                                if (dgvLjyz.Rows[rowIndex].Cells["XZLXMC"].Value.ToString() == "必选")
                                 {
-                                    dgvLjyz.Rows[row1].Cells["XZLXMC"].Style.ForeColor = Color.Red;
+                                    dgvLjyz.Rows[rowIndex].Cells["XZLXMC"].Style.ForeColor = Color.Red;
                                 }
                             }
                         }
@@ -207,28 +204,26 @@ namespace Medical.Resident
                     {
                         if (!string.IsNullOrEmpty(k) && k2 == "可选")
                         {
-                            foreach (int row0 in listNo)
+                            foreach (int rowIndex in listNo)
                             {
-                                int row1 = row0;
                                 if (cbKxyz.Checked)
                                 {
                                     CurrencyManager cm1 = (CurrencyManager)this.BindingContext[dgvLjyz.DataSource];
                                     cm1.SuspendBinding();
 
-                                    dgvLjyz.Rows[row1].Visible = false;
+                                    dgvLjyz.Rows[rowIndex].Visible = false;
                                     cm1.ResumeBinding();
                                 }
                             }
                         }
                         else
                         {
-                            foreach (int row0 in listNo)
+                            foreach (int rowIndex in listNo)
                             {
-                                int row1 = row0;
 
-                                if (dgvLjyz.Rows[row1].Cells["XZLXMC"].Value.ToString() == "必选")
+                                if (dgvLjyz.Rows[rowIndex].Cells["XZLXMC"].Value.ToString() == "必选")
                                 {
-                                    dgvLjyz.Rows[row1].Cells["XZLXMC"].Style.ForeColor = Color.Red;
+                                    dgvLjyz.Rows[rowIndex].Cells["XZLXMC"].Style.ForeColor = Color.Red;
                                 }
                             }
                         }
