@@ -566,8 +566,6 @@ namespace Medical.Resident
                     byte[] za00 = (byte[])dt3.Rows[0]["ZNFA00"];
                     try
                     {
-                        Stream mStream = new MemoryStream();
-                        mStream.Write(za00, 0, za00.Length);
                         // The guide blob is written to Temp.rtf in the current working directory.
                         // Any earlier file is overwritten, and the file is then loaded as RTF.
                         FileStream mFileStream = new FileStream("Temp.rtf", FileMode.Create, FileAccess.Write);
@@ -579,10 +577,7 @@ namespace Medical.Resident
                     {
                         // If the blob cannot be loaded as RTF, the same bytes are shown as plain
                         // text in the system default code page.
-                        String zzz = "";
-                        byte[] bt2 = (byte[])dt3.Rows[0]["ZNFA00"];
-                        zzz = Encoding.Default.GetString(bt2);
-                        txtZnzl.Text = zzz;
+                        txtZnzl.Text = Encoding.Default.GetString(za00);
                     }
                 }
             }
