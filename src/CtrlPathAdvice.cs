@@ -231,10 +231,10 @@ namespace Medical.Resident
 
 
             //默认路径说明分类显示
-            String tt = SystemUtil.GetSystemParameter("ZS_SFMRANFLXS");
+            String categoryDisplayDefault = SystemUtil.GetSystemParameter("ZS_SFMRANFLXS");
             // The parameter is either "Y" for every department or a slash-separated list of
             // department ids, for example "12/40". Category display is then on by default.
-            if (tt != null && (tt.ToUpper().Equals("Y") || Array.IndexOf(tt.Split('/'), SystemUtil.CurrentDeptRight.DeptId.ToString()) >= 0))
+            if (categoryDisplayDefault != null && (categoryDisplayDefault.ToUpper().Equals("Y") || Array.IndexOf(categoryDisplayDefault.Split('/'), SystemUtil.CurrentDeptRight.DeptId.ToString()) >= 0))
             {
                 this.cbXsfl.Checked = true;
             }

@@ -273,8 +273,8 @@ namespace Medical.Resident
                 CtrlPathAdvice.LoadGuide(tabPage4, txtZnzl, Convert.ToInt32(dt.Rows[0]["LJID00"]));
 
                 //默认路径说明分类显示：Y 或科室编号列表，如 12/40
-                string tt = SystemUtil.GetSystemParameter("ZS_SFMRANFLXS");
-                if (tt != null && (tt.ToUpper() == "Y" || Array.IndexOf(tt.Split('/'), SystemUtil.CurrentDeptRight.DeptId.ToString()) >= 0))
+                string categoryDisplayDefault = SystemUtil.GetSystemParameter("ZS_SFMRANFLXS");
+                if (categoryDisplayDefault != null && (categoryDisplayDefault.ToUpper() == "Y" || Array.IndexOf(categoryDisplayDefault.Split('/'), SystemUtil.CurrentDeptRight.DeptId.ToString()) >= 0))
                 {
                     cbXsfl.Checked = true;
                 }
