@@ -390,7 +390,7 @@ namespace Medical.Resident.PatientPath
                     return;
                 }
                 string errorMessages = "";
-                string ss = "";
+                string message = "";
                 for (int i = 0; i < dataGridViewX1.Rows.Count; i++)
                 {
                     // Ticks are compared as text because BindGrid stores "True" as a string, while
@@ -401,9 +401,9 @@ namespace Medical.Resident.PatientPath
                         {
                             // A failure on one item does not stop the loop; each failure message
                             // is collected and all of them are shown together at the end.
-                            blnFinish = Bo.ExeFramAdvice(zrzcid, Convert.ToInt32(this.dataGridViewX1.Rows[i].Cells["KJMXID"].Value), "1", ref ss);
+                            blnFinish = Bo.ExeFramAdvice(zrzcid, Convert.ToInt32(this.dataGridViewX1.Rows[i].Cells["KJMXID"].Value), "1", ref message);
                             if (!blnFinish)
-                                errorMessages += ss + "\r\n\r\n";
+                                errorMessages += message + "\r\n\r\n";
                         }
                         else if (type == "2")
                             blnFinish = Bo.ExePlanAdvice(zrzcid, Convert.ToInt32(this.dataGridViewX1.Rows[i].Cells["KJMXID"].Value), "1");
@@ -515,16 +515,16 @@ namespace Medical.Resident.PatientPath
                     return;
                 }
                 string errorMessages = "";
-                string ss = "";
+                string message = "";
                 for (int i = 0; i < dataGridViewX1.Rows.Count; i++)
                 {
                     if (this.dataGridViewX1.Rows[i].Cells[0].Value != null && this.dataGridViewX1.Rows[i].Cells[0].Value.ToString() == "True")
                     {
                         if (type == "0")
                         {
-                            blnFinish = Bo.ExeFramAdvice(zrzcid, Convert.ToInt32(this.dataGridViewX1.Rows[i].Cells["KJMXID"].Value), "0", ref ss);
+                            blnFinish = Bo.ExeFramAdvice(zrzcid, Convert.ToInt32(this.dataGridViewX1.Rows[i].Cells["KJMXID"].Value), "0", ref message);
                             if (!blnFinish)
-                                errorMessages += ss + "\r\n\r\n";
+                                errorMessages += message + "\r\n\r\n";
                         }
                         else if (type == "2")
                             blnFinish = Bo.ExePlanAdvice(zrzcid, Convert.ToInt32(this.dataGridViewX1.Rows[i].Cells["KJMXID"].Value), "0");
@@ -617,7 +617,7 @@ namespace Medical.Resident.PatientPath
                 {
 
                     string errorMessages = "";
-                    string ss = "";
+                    string message = "";
                     for (int i = 0; i < dataGridViewX1.Rows.Count; i++)
                     {
                         if (this.dataGridViewX1.Rows[i].Cells[0].Value != null && this.dataGridViewX1.Rows[i].Cells[0].Value.ToString() == "True")
@@ -628,9 +628,9 @@ namespace Medical.Resident.PatientPath
                             // 已执行 and "2" is 放弃, so "2" here drops the item.
                             if (type == "0")
                             {
-                                blnFinish = Bo.ExeFramAdvice(zrzcid, kjmxid, "2", ref ss);
+                                blnFinish = Bo.ExeFramAdvice(zrzcid, kjmxid, "2", ref message);
                                 if (!blnFinish)
-                                    errorMessages += ss + "\r\n\r\n";
+                                    errorMessages += message + "\r\n\r\n";
                             }
                             else if (type == "2")
                                 blnFinish = Bo.ExePlanAdvice(zrzcid, kjmxid, "2");
