@@ -545,6 +545,8 @@ namespace Medical.Resident
 		{
 			try
 			{
+				if (e.RowIndex < 0)
+					return;
 				if (dgvLjyz.Columns[e.ColumnIndex].Name == "ZLXMJC")
 				{
 					备选医嘱ToolStripMenuItem_Click(null, null);
