@@ -267,8 +267,7 @@ namespace Medical.Resident
                     {
                         // The first row returns at once. A NULL column yields null here through "as",
                         // not an empty array.
-                        byte[] data = dr["ZNWJ00"] as byte[];
-                        return data;
+                        return dr["ZNWJ00"] as byte[];
                     }
                     // No matching row gives an empty array, which CreateFile writes out as a
                     // zero-length file.
