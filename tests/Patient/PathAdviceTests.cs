@@ -372,8 +372,7 @@ namespace Medical.Resident.Tests.Patient
         [Fact]
         public void SubPathway_ChosenInTheCombo_ShowsTheOrdersOfItsStages()
         {
-            int zrzcid;
-            CtrlPathAdvice ctrl = SubPathwayPanel(721501, out zrzcid);
+            CtrlPathAdvice ctrl = SubPathwayPanel(721501, out _);
             Field<ExpandableSplitter>(ctrl, "expandableSplitter1").Expanded = true;
             TreeView tree = Field<TreeView>(ctrl, "trvpathnode");
 
