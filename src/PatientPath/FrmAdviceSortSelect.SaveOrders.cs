@@ -26,32 +26,32 @@ namespace Medical.Resident.PatientPath
         /// </summary>
         private void SetDwCombox(DataRow dr)
         {
-            string str = Convert.ToString(dr["JLDW00"]).Trim();
-            string str2 = Convert.ToString(dr["ZJJLDW"]).Trim();
-            string str3 = Convert.ToString(dr["KCDW00"]).Trim();
-            string str4 = Convert.ToString(dr["ZYFYDW"]).Trim();
+            string jldw00 = Convert.ToString(dr["JLDW00"]).Trim();
+            string zjjldw = Convert.ToString(dr["ZJJLDW"]).Trim();
+            string kcdw00 = Convert.ToString(dr["KCDW00"]).Trim();
+            string zyfydw = Convert.ToString(dr["ZYFYDW"]).Trim();
             List<NameValueEntity> list = new List<NameValueEntity>();
             NameValueEntity item = null;
-            if (str != "")
+            if (jldw00 != "")
             {
-                item = new NameValueEntity(str, Convert.ToDecimal(1));
+                item = new NameValueEntity(jldw00, 1M);
                 list.Add(item);
             }
             NameValueEntity entity2;
-            if ((str4 != "") && (str4 != str))
+            if ((zyfydw != "") && (zyfydw != jldw00))
             {
                 // A null factor in the row makes Convert.ToDecimal return 0 instead of throwing.
-                entity2 = new NameValueEntity(str4, Convert.ToDecimal(dr["Z2j000"]));
+                entity2 = new NameValueEntity(zyfydw, Convert.ToDecimal(dr["Z2j000"]));
                 list.Add(entity2);
             }
-            if (((str2 != "") && (str2 != str)) && (str2 != str4))
+            if (((zjjldw != "") && (zjjldw != jldw00)) && (zjjldw != zyfydw))
             {
-                entity2 = new NameValueEntity(str2, Convert.ToDecimal(dr["ZJJL2J"]));
+                entity2 = new NameValueEntity(zjjldw, Convert.ToDecimal(dr["ZJJL2J"]));
                 list.Add(entity2);
             }
-            if ((((str3 != "") && (str3 != str)) && (str3 != str4)) && (str3 != str2))
+            if ((((kcdw00 != "") && (kcdw00 != jldw00)) && (kcdw00 != zyfydw)) && (kcdw00 != zjjldw))
             {
-                entity2 = new NameValueEntity(str3, Convert.ToDecimal(dr["K2J000"]));
+                entity2 = new NameValueEntity(kcdw00, Convert.ToDecimal(dr["K2J000"]));
                 list.Add(entity2);
             }
             this.cmbJldw.DisplayMember = "Name";
@@ -65,14 +65,14 @@ namespace Medical.Resident.PatientPath
             // otherwise on the stock unit.
             List<NameValueEntity> list2 = new List<NameValueEntity>();
             NameValueEntity entity3 = null;
-            if (str4 != "")
+            if (zyfydw != "")
             {
-                entity3 = new NameValueEntity(str4, Convert.ToDecimal(dr["Z2j000"]));
+                entity3 = new NameValueEntity(zyfydw, Convert.ToDecimal(dr["Z2j000"]));
                 list2.Add(entity3);
             }
-            if ((str3 != "") && (str3 != str4))
+            if ((kcdw00 != "") && (kcdw00 != zyfydw))
             {
-                entity2 = new NameValueEntity(str3, Convert.ToDecimal(dr["K2J000"]));
+                entity2 = new NameValueEntity(kcdw00, Convert.ToDecimal(dr["K2J000"]));
                 list2.Add(entity2);
             }
             this.cmbZldw.DisplayMember = "Name";
@@ -93,8 +93,7 @@ namespace Medical.Resident.PatientPath
             double num;
             try
             {
-                DbParameter[] paraArray1 = new OracleParameter[] { new OracleParameter("p_ypnm00", OracleType.Number), new OracleParameter("p_mcsl00", OracleType.Number), new OracleParameter("p_f2j000", OracleType.Number), new OracleParameter("p_cfdwzh", OracleType.Number), new OracleParameter("p_cfdw00", OracleType.VarChar, 20), new OracleParameter("p_pcid00", OracleType.Number), new OracleParameter("p_zqs000", OracleType.Number), new OracleParameter("p_zsl000", OracleType.Number), new OracleParameter("p_zldw00", OracleType.VarChar, 20), new OracleParameter("p_zlzhl0", OracleType.Number) };
-                DbParameter[] parameterValues = paraArray1;
+                DbParameter[] parameterValues = new OracleParameter[] { new OracleParameter("p_ypnm00", OracleType.Number), new OracleParameter("p_mcsl00", OracleType.Number), new OracleParameter("p_f2j000", OracleType.Number), new OracleParameter("p_cfdwzh", OracleType.Number), new OracleParameter("p_cfdw00", OracleType.VarChar, 20), new OracleParameter("p_pcid00", OracleType.Number), new OracleParameter("p_zqs000", OracleType.Number), new OracleParameter("p_zsl000", OracleType.Number), new OracleParameter("p_zldw00", OracleType.VarChar, 20), new OracleParameter("p_zlzhl0", OracleType.Number) };
                 parameterValues[7].Direction = ParameterDirection.Output;
                 parameterValues[8].Direction = ParameterDirection.Output;
                 parameterValues[9].Direction = ParameterDirection.Output;
@@ -124,8 +123,7 @@ namespace Medical.Resident.PatientPath
             double num;
             try
             {
-                DbParameter[] paraArray1 = new OracleParameter[] { new OracleParameter("p_ypnm00", OracleType.Number), new OracleParameter("p_mcsl00", OracleType.Number), new OracleParameter("p_f2j000", OracleType.Number), new OracleParameter("p_cfdwzh", OracleType.Number), new OracleParameter("p_cfdw00", OracleType.VarChar, 20), new OracleParameter("p_pcid00", OracleType.Number), new OracleParameter("p_zqs000", OracleType.Number), new OracleParameter("p_zsl000", OracleType.Number), new OracleParameter("p_zldw00", OracleType.VarChar, 20), new OracleParameter("p_zlzhl0", OracleType.Number) };
-                DbParameter[] parameterValues = paraArray1;
+                DbParameter[] parameterValues = new OracleParameter[] { new OracleParameter("p_ypnm00", OracleType.Number), new OracleParameter("p_mcsl00", OracleType.Number), new OracleParameter("p_f2j000", OracleType.Number), new OracleParameter("p_cfdwzh", OracleType.Number), new OracleParameter("p_cfdw00", OracleType.VarChar, 20), new OracleParameter("p_pcid00", OracleType.Number), new OracleParameter("p_zqs000", OracleType.Number), new OracleParameter("p_zsl000", OracleType.Number), new OracleParameter("p_zldw00", OracleType.VarChar, 20), new OracleParameter("p_zlzhl0", OracleType.Number) };
                 parameterValues[7].Direction = ParameterDirection.Output;
                 parameterValues[8].Direction = ParameterDirection.Output;
                 parameterValues[9].Direction = ParameterDirection.Output;
@@ -201,13 +199,13 @@ namespace Medical.Resident.PatientPath
                     DMBZ00 = this.currentYfypsc.DMBZ00,
                     CLBZ00 = Convert.ToString(this.dt_AdviceSort.Rows[0]["CLBZ00"]),
                     PXSJ00 = SystemUtil.Now.ToString("HH:mm:ss"),
-                    KZYS00 = new int?(this.loginUser.UserId),
+                    KZYS00 = this.loginUser.UserId,
                     LRRXM0 = this.loginUser.UserName,
                     QYRQ00 = this.dtpGDateTimeZCY.Value.ToString("yyyyMMdd"),
                     QYSJ00 = this.dtpGDateTimeZCY.Value.ToString("HH:mm:ss"),
                     ZQS000 = 1,
                     ZQCYTS = Convert.ToInt32(this.dt_AdviceSort.Rows[0]["TS0000"]),
-                    JYCS00 = new int?(Convert.ToInt32(this.dt_AdviceSort.Rows[0]["TS0000"])),
+                    JYCS00 = Convert.ToInt32(this.dt_AdviceSort.Rows[0]["TS0000"]),
                     PCID00 = 0,
                     PCMC00 = "",
                     YFID00 = Convert.ToString(this.dt_AdviceSort.Rows[0]["YFID00"]),
@@ -232,20 +230,20 @@ namespace Medical.Resident.PatientPath
                 }
                 bq_ypyz.Jyfs00 = "";
                 bq_ypyz.TSYS00 = null;
-                bq_ypyz.LJID00 = new int?(Convert.ToInt32(this.dr_LJ_YZMX00_Sort["LJID00"]));
-                bq_ypyz.RCID00 = new int?(Convert.ToInt32(this.dr_LJ_YZMX00_Sort["RCID00"]));
-                bq_ypyz.ZXJDID = new int?(Convert.ToInt32(this.dr_LJ_YZMX00_Sort["BRZXJD"]));
+                bq_ypyz.LJID00 = Convert.ToInt32(this.dr_LJ_YZMX00_Sort["LJID00"]);
+                bq_ypyz.RCID00 = Convert.ToInt32(this.dr_LJ_YZMX00_Sort["RCID00"]);
+                bq_ypyz.ZXJDID = Convert.ToInt32(this.dr_LJ_YZMX00_Sort["BRZXJD"]);
                 foreach (DataRow row2 in this.dt_AdviceSort.Rows)
                 {
                     // Each row becomes one detail line; dose units and conversion factors are left
                     // at 0 or empty here.
                     BQ_YPYZMX item = new BQ_YPYZMX {
-                        XGLYID = new int?(Convert.ToInt32(this.dr_LJ_YZMX00_Sort["LJYZMX"])),
-                        YPNM00 = (long) Convert.ToInt32(row2["YPNM00"]),
+                        XGLYID = Convert.ToInt32(this.dr_LJ_YZMX00_Sort["LJYZMX"]),
+                        YPNM00 = Convert.ToInt32(row2["YPNM00"]),
                         YPMC00 = Convert.ToString(row2["ZLXMJC"]).Substring(Convert.ToString(row2["ZLXMJC"]).IndexOf("]") + 1),
                         SFDZGG = "1",
                         PSID00 = "",
-                        MCSL00 = new decimal?(Convert.ToDecimal(row2["MCSL00"])),
+                        MCSL00 = Convert.ToDecimal(row2["MCSL00"]),
                         LYL000 = 0M,
                         XMYFMC = Convert.ToString(row2["MXYF00"]),
                         TQFS00 = "0",
@@ -254,9 +252,9 @@ namespace Medical.Resident.PatientPath
                         YJYYLB = "",
                         YJYYLY = "",
                         JLDW00 = Convert.ToString(row2["JLDW00"]),
-                        J2J000 = new decimal?(0M),
+                        J2J000 = 0M,
                         ZYFYDW = "",
-                        Z2J000 = new decimal?(0M)
+                        Z2J000 = 0M
                     };
                     ((List<BQ_YPYZMX>) bq_ypyz.YPYZMX).Add(item);
                 }
@@ -269,10 +267,10 @@ namespace Medical.Resident.PatientPath
                 {
                     // Finds the order already linked to the group's placeholder entry, the one
                     // with drug code 0, which is the order the extra rows are attached to.
-                    string str2 = " select * from BQ_YPYZMX a,LJ_YZMX00 b where a.xglyid=b.ljyzmx  and  b.zrzcid=" + Convert.ToInt32(this.dr_LJ_YZMX00_Sort["ZRZCID"]) + " and b.NO0000='" + SqlText(Convert.ToString(this.dr_LJ_YZMX00_Sort["NO0000"])) + "' and a.BRZXJD=" + Convert.ToString(this.dr_LJ_YZMX00_Sort["BRZXJD"]) + " and b.YPNM00='0' ";
+                    string linkedOrderSql = " select * from BQ_YPYZMX a,LJ_YZMX00 b where a.xglyid=b.ljyzmx  and  b.zrzcid=" + Convert.ToInt32(this.dr_LJ_YZMX00_Sort["ZRZCID"]) + " and b.NO0000='" + SqlText(Convert.ToString(this.dr_LJ_YZMX00_Sort["NO0000"])) + "' and a.BRZXJD=" + Convert.ToString(this.dr_LJ_YZMX00_Sort["BRZXJD"]) + " and b.YPNM00='0' ";
                     // The order lookup is limited to orders of the current inpatient, so a
                     // matching pathway entry of another admission is not picked up.
-                    sql = str2 + " and YZID00 in(select YZID00 from bq_ypyz00 where zyid00=" + this.inp.InHospitalId + ")  ";
+                    sql = linkedOrderSql + " and YZID00 in(select YZID00 from bq_ypyz00 where zyid00=" + this.inp.InHospitalId + ")  ";
                     DataTable table3 = OracleDataAccess.ExecuteDataSet(sql).Tables[0];
                     foreach (DataRow row3 in table2.Rows)
                     {
