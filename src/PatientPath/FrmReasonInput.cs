@@ -229,22 +229,22 @@ namespace Medical.Resident.PatientPath
             this.dgvadvice.EndEdit();
             Dictionary<string, string> dic = new Dictionary<string, string> ();
             string key = string.Empty;
-            string str2 = string.Empty;
+            string reason = string.Empty;
             // AllowUserToAddRows is false, so no blank new-row entry is collected here.
-            foreach (DataGridViewRow row in (IEnumerable) this.dgvadvice.Rows)
+            foreach (DataGridViewRow row in this.dgvadvice.Rows)
             {
                 key = Convert.ToString(row.Cells["ljmxid"].Value);
                 // Cells are found by column Name, not by the bound field "reason", so renaming
                 // Column8 or ljmxid breaks this lookup.
-                str2 = Convert.ToString(row.Cells["Column8"].Value);
+                reason = Convert.ToString(row.Cells["Column8"].Value);
                 // Rows sharing an ljmxid keep the first such row's reason; later rows with that id
                 // are dropped.
                 if (!dic.ContainsKey(key))
                 {
-                    dic.Add(key, str2);
+                    dic.Add(key, reason);
                 }
             }
-            bool flag = Bo.UpdateReason(dic);
+            Bo.UpdateReason(dic);
         }
 
         private void btnconfirm_Click(object sender, EventArgs e)
