@@ -5,7 +5,6 @@ namespace Medical.Resident.PatientPath
     using Medical.Entity.Common;
     using Medical.Resident.LocalBL;
     using System;
-    using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
