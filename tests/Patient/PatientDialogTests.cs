@@ -291,7 +291,7 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
-        public void SameClassReplacement_MakesTheChosenGroupTheDefault()
+        public void SameClassReplacement_MakesTheChosenGroupTheDefault_AndKeepsTheOldOneWhenTheTickIsCleared()
         {
             InpatientEntity ie = Patient(730012);
             Template(730012);
@@ -301,28 +301,16 @@ namespace Medical.Resident.Tests.Patient
             DataGridView grid = Field<DataGridView>(form, "DrvAdvice");
 
             Assert.Equal(1, grid.Rows.Count);
+            grid.Rows[0].Cells[0].Value = "False";
+            Click(form, "buttonX1_Click");
+            Assert.Equal("1", One("select MRBZ00 from LJ_YZMX00 where JHMXID=73001201"));
+
             grid.Rows[0].Cells[0].Value = "True";
             Click(form, "buttonX1_Click");
 
             Assert.Equal("0", One("select MRBZ00 from LJ_YZMX00 where JHMXID=73001201"));
             Assert.Equal("1", One("select MRBZ00 from LJ_YZMX00 where JHMXID=73001203"));
             Assert.Equal("1", One("select MRXSBZ from LJ_YZMX00 where JHMXID=73001203"));
-        }
-
-        [Fact]
-        public void SameClassReplacement_OkWithTheTickClearedKeepsTheDefault()
-        {
-            InpatientEntity ie = Patient(730612);
-            Template(730612);
-            int zrzcid = Enter(ie, 730612);
-            Exec("update LJ_YZMX00 set TLBZXH=5,MRBZ00=decode(JHMXID,73061201,'1','0') where JHMXID in (73061201,73061203)");
-            FrmReplace form = Open(new FrmReplace(zrzcid, 5, 1));
-            DataGridView grid = Field<DataGridView>(form, "DrvAdvice");
-
-            grid.Rows[0].Cells[0].Value = "False";
-            Click(form, "buttonX1_Click");
-
-            Assert.Equal("1", One("select MRBZ00 from LJ_YZMX00 where JHMXID=73061201"));
         }
 
         [Fact]
