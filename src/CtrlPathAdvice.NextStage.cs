@@ -101,7 +101,6 @@ namespace Medical.Resident
                     // the flag stays true.
                     if (!IsInNext)
                     {
-                        bool inTrans = false;
                         try
                         {
                             IsInNext = true;
@@ -116,7 +115,6 @@ namespace Medical.Resident
                             // The extension of the current stage and the shift of the later stages
                             // are written inside one transaction, committed after the loop.
                             OracleDataAccess.BeginTransaction();
-                            inTrans = true;
                             sqlstr = "update LJ_JDZXQK set ZLTS00=" + yts + ",ZXJSRQ='" + nDate1 + "' where  ZRZCID=" + Convert.ToInt32(rs[0]["ZRZCID"].ToString().Trim()) + " and zyid00=" + Convert.ToInt32(rs[0]["zyid00"].ToString().Trim()) + "and rcid00=" + rcid00;
                             OracleDataAccess.ExecuteNoneQuery(sqlstr);
 
@@ -139,12 +137,11 @@ namespace Medical.Resident
                                 OracleDataAccess.ExecuteNoneQuery(sqlstr);
                             }
                             OracleDataAccess.Commit();
-                            inTrans = false;
                             btnrefresh_Click(null, null);
                         }
                         catch (Exception ex)
                         {
-                            if (inTrans) OracleDataAccess.Rollback();
+                            OracleDataAccess.Rollback();
                             MessageBox.Show(ex.Message, "临床路径", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
