@@ -420,7 +420,7 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
-        public void HerbalOrders_AreSavedAsOneWardDrugOrderOfThePathwayOrder()
+        public void HerbalOrders_AreSavedAsOneWardDrugOrderOfThePathwayOrder_AndAnEmptyDoseIsAskedFor()
         {
             InpatientEntity ie = Patient(730016);
             Template(730016);
@@ -451,10 +451,15 @@ namespace Medical.Resident.Tests.Patient
             Field<System.Collections.Hashtable>(form, "returnObject_sltBoxFull")["YFID00"] = "1";
             Field<System.Collections.Hashtable>(form, "returnObject_sltBoxFull")["YPYFMC"] = "水煎服";
             Field<System.Collections.Hashtable>(form, "returnObject_sltBoxPrescr")["YFSMMC"] = "每日一剂";
-            Field<TextBox>(form, "textBox1").Text = "10";
             ComboBox disposal = Field<ComboBox>(form, "comboBox1");
-            typeof(FrmAdviceSortSelect).GetMethod("Control_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(form, new object[] { disposal, new KeyPressEventArgs('\r') });
+            System.Reflection.MethodInfo keyPress = typeof(FrmAdviceSortSelect).GetMethod("Control_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            // an empty dose is asked for, and no row is added
+            Field<TextBox>(form, "textBox1").Text = "";
+            keyPress.Invoke(form, new object[] { disposal, new KeyPressEventArgs('\r') });
+            Assert.Equal(": 请输入剂量！", Shown.Last());
+            Assert.Equal(0, Field<DataGridView>(form, "DrvAdvice").Rows.Count);
+            Field<TextBox>(form, "textBox1").Text = "10";
+            keyPress.Invoke(form, new object[] { disposal, new KeyPressEventArgs('\r') });
             Assert.Equal(1, Field<DataGridView>(form, "DrvAdvice").Rows.Count);
 
             Click(form, "btnSave_Click");
@@ -511,27 +516,6 @@ namespace Medical.Resident.Tests.Patient
             }
 
             Assert.Equal(7301615, Convert.ToInt32(Field<System.Collections.Hashtable>(form, "returnObject_selectBox1")["YPNM00"]));
-        }
-
-        [Fact]
-        public void HerbalOrders_AnEmptyDoseIsAskedFor()
-        {
-            InpatientEntity ie = Patient(730162);
-            Template(730162);
-            Enter(ie, 730162);
-            Exec("insert into LJ_YZMX00 (LJYZMX,ZRZCID,ZYID00,BRZXJD,JHMXID,RCID00,LJID00,YPNM00,ZLXMJC,CYCFBZ,CLBZ00,FLID00,NO0000,KSRQ00,KSSJ00,YZZT00,TS0000)"
-                + " select 98730162,ZRZCID,ZYID00,BRZXJD,0,RCID00,LJID00,0,'中药饮片','1','0',730162,98730162,KSRQ00,'08:00:00','0',7 from LJ_YZMX00 where JHMXID=73016201");
-            FrmAdviceSortSelect form = Open(new FrmAdviceSortSelect(98730162));
-            Field<System.Collections.Hashtable>(form, "returnObject_selectBox1")["YPNM00"] = 7301621;
-            Field<System.Collections.Hashtable>(form, "returnObject_sltBoxtxtDtls")["YPYFMC"] = "先煎";
-            Field<System.Collections.Hashtable>(form, "returnObject_sltBoxFull")["YFID00"] = "1";
-            Field<TextBox>(form, "textBox1").Text = "";
-
-            typeof(FrmAdviceSortSelect).GetMethod("Control_KeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(form, new object[] { Field<ComboBox>(form, "comboBox1"), new KeyPressEventArgs('\r') });
-
-            Assert.Equal(new[] { ": 请输入剂量！" }, Shown);
-            Assert.Equal(0, Field<DataGridView>(form, "DrvAdvice").Rows.Count);
         }
 
         [Fact]
