@@ -96,9 +96,8 @@ namespace Medical.Resident
                 }
                 else
                 {
-                    // Declining the move extends the current stage by one day instead. IsInNext is
-                    // only ever set in the shown code, so this runs at most once for as long as
-                    // the flag stays true.
+                    // Declining the automatic move from Init extends the current stage by one day
+                    // instead. A declined user click (IsInNext true) changes nothing.
                     if (!IsInNext)
                     {
                         try

@@ -202,10 +202,11 @@ namespace Medical.Resident
                 if (Convert.ToInt32(rows[0]["ZXJSRQ"].ToString().Trim()) < Convert.ToInt32(SystemUtil.Now.ToString("yyyyMMdd"))
                     && rowEnd.Length >= 1 && rowEnd[0]["ZDZXJD"].ToString().Trim() == "0")
                 {
-                    // IsInNext is cleared before the handler runs, so the handler can tell that it
-                    // was called from here and not from a user click.
+                    // IsInNext is cleared only while the handler runs from here, so the handler can
+                    // tell this call from a user click.
                     IsInNext = false;
                     this.btn_GoToNext_Click(null, null);
+                    IsInNext = true;
                 }
             }
 

@@ -185,6 +185,43 @@ namespace Medical.Resident.Tests.Patient
             Exec("update LJ_JDZXQK set ZXKSRQ=:D,ZXJSRQ=:D where ZYID00=720182 and RCID00=7201821", ":D", Day(-1));
             Exec("update LJ_JDZXQK set ZXKSRQ=:D,ZXJSRQ=:D where ZYID00=720182 and RCID00=7201822", ":D", Day(0));
             Exec("update LJ_JDZXQK set ZXJSRQ=null where ZYID00=720182 and RCID00=7201823");
+            DeclineNextStage();
+
+            Panel(ie);
+
+            Assert.Contains(Shown, s => s.Contains("传入参数格式不正确"));
+            DataTable stages = Query("select ZXJSRQ,ZLTS00 from LJ_JDZXQK where ZYID00=720182 order by RCID00");
+            Assert.Equal(Day(-1), stages.Rows[0]["ZXJSRQ"]);
+            Assert.Equal(1m, Convert.ToDecimal(stages.Rows[0]["ZLTS00"]));
+            Assert.Equal(Day(0), stages.Rows[1]["ZXJSRQ"]);
+        }
+
+        [Fact]
+        public void AutomaticAdvance_ThenADeclinedNextStage_ChangesNoStage()
+        {
+            InpatientEntity ie = Patient(724001);
+            Template(724001);
+            Enter(ie, 724001);
+            // the first stage ended yesterday, the second is today's, the third tomorrow's
+            for (int i = 1; i <= 3; i++)
+            {
+                Exec("update LJ_JDZXQK set ZXKSRQ=:D,ZXJSRQ=:D where ZYID00=724001 and RCID00=:R", ":D", Day(i - 2), ":R", 7240010 + i);
+            }
+            CtrlPathAdvice ctrl = Panel(ie);
+            Assert.Contains(Shown, s => s.Contains("成功进入下一阶段！"));
+            DeclineNextStage();
+
+            Click(ctrl, "btn_GoToNext_Click");
+
+            DataTable stages = Query("select ZXKSRQ,ZXJSRQ,ZLTS00 from LJ_JDZXQK where ZYID00=724001 order by RCID00");
+            Assert.Equal(Day(0), stages.Rows[1]["ZXJSRQ"]);
+            Assert.Equal(1m, Convert.ToDecimal(stages.Rows[1]["ZLTS00"]));
+            Assert.Equal(Day(1), stages.Rows[2]["ZXKSRQ"]);
+        }
+
+        /// <summary>Answers 否 to "是否确定进入下一阶段？"; other dialogs as before.</summary>
+        private void DeclineNextStage()
+        {
             Func<Form, bool> others = AnswerDialog;
             AnswerDialog = f =>
             {
@@ -195,14 +232,6 @@ namespace Medical.Resident.Tests.Patient
                 Field<Button[]>(f, "buttons")[1].PerformClick();
                 return true;
             };
-
-            Panel(ie);
-
-            Assert.Contains(Shown, s => s.Contains("传入参数格式不正确"));
-            DataTable stages = Query("select ZXJSRQ,ZLTS00 from LJ_JDZXQK where ZYID00=720182 order by RCID00");
-            Assert.Equal(Day(-1), stages.Rows[0]["ZXJSRQ"]);
-            Assert.Equal(1m, Convert.ToDecimal(stages.Rows[0]["ZLTS00"]));
-            Assert.Equal(Day(0), stages.Rows[1]["ZXJSRQ"]);
         }
 
         [Fact]
