@@ -210,19 +210,7 @@ namespace Medical.Resident
                 }
             }
 
-            lblRjrq.Text = dt.Rows[0]["ZXKSRQ"].ToString();
             lblLjmc.Text = dt.Rows[0]["LJMC00"].ToString();
-
-            String sql = @"select min(zxksrq) from lj_jdzxqk where zrzcid = :zrzcid";
-            OracleParameter[] parms = new OracleParameter[]{
-                new OracleParameter(":zrzcid",dt.Rows[0]["ZRZCID"].ToString()),
-            };
-            // A null MIN comes back as an empty string, and Substring then throws. At least one
-            // lj_jdzxqk row must exist for this ZRZCID.
-            string strDate = OracleDataAccess.ExecuteDataSet(sql, parms).Tables[0].Rows[0][0].ToString();
-            // The first execution date is stored as yyyyMMdd and rebuilt here as yyyy-MM-dd so
-            // that it can be parsed. BindTreeNode uses it to pick a default node.
-            firstDay = Convert.ToDateTime(strDate.Substring(0, 4) + "-" + strDate.Substring(4, 2) + "-" + strDate.Substring(6, 2));
 
             #region 临床路径指南
             //临床路径指南
@@ -520,6 +508,17 @@ namespace Medical.Resident
                 if (comboBoxEx1.SelectedIndex == 0)
                 {
                     dt = Bo.GetMainPathNode(currentS.InHospitalId, zrzcid);
+                    lblRjrq.Text = dt.Rows[0]["ZXKSRQ"].ToString();
+                    String sql = @"select min(zxksrq) from lj_jdzxqk where zrzcid = :zrzcid";
+                    OracleParameter[] parms = new OracleParameter[]{
+                        new OracleParameter(":zrzcid",dt.Rows[0]["ZRZCID"].ToString()),
+                    };
+                    // A null MIN comes back as an empty string, and Substring then throws. At least one
+                    // lj_jdzxqk row must exist for this ZRZCID.
+                    string strDate = OracleDataAccess.ExecuteDataSet(sql, parms).Tables[0].Rows[0][0].ToString();
+                    // The first execution date is stored as yyyyMMdd and rebuilt here as yyyy-MM-dd so
+                    // that it can be parsed. FillPathNodes uses it to pick a default node.
+                    firstDay = Convert.ToDateTime(strDate.Substring(0, 4) + "-" + strDate.Substring(4, 2) + "-" + strDate.Substring(6, 2));
                 }
                 else
                 {

@@ -208,7 +208,7 @@ namespace Medical.Resident.Tests.Patient
                 Exec("update LJ_JDZXQK set ZXKSRQ=:D,ZXJSRQ=:D where ZYID00=724001 and RCID00=:R", ":D", Day(i - 2), ":R", 7240010 + i);
             }
             CtrlPathAdvice ctrl = Panel(ie);
-            Assert.Contains(Shown, s => s.Contains("成功进入下一阶段！"));
+            Assert.Equal(": 成功进入下一阶段！", Shown.Last());
             DeclineNextStage();
 
             Click(ctrl, "btn_GoToNext_Click");
@@ -232,6 +232,22 @@ namespace Medical.Resident.Tests.Patient
                 Field<Button[]>(f, "buttons")[1].PerformClick();
                 return true;
             };
+        }
+
+        [Fact]
+        public void Init_APathwayStartingTomorrow_OpensOnItsFirstStage()
+        {
+            InpatientEntity ie = Patient(724002);
+            Template(724002);
+            Enter(ie, 724002);
+            for (int i = 1; i <= 3; i++)
+            {
+                Exec("update LJ_JDZXQK set ZXKSRQ=:D,ZXJSRQ=:D where ZYID00=724002 and RCID00=:R", ":D", Day(i), ":R", 7240020 + i);
+            }
+
+            CtrlPathAdvice ctrl = Panel(ie);
+
+            Assert.Equal("第1阶段", Field<TreeView>(ctrl, "trvpathnode").SelectedNode.Text);
         }
 
         [Fact]
