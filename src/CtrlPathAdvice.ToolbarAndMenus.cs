@@ -351,6 +351,7 @@ namespace Medical.Resident
             try
             {
                 BindTreeNode();
+                trvpathnode_AfterSelect(null, null);
                 // Sub-pathway entry and exit are allowed only while the first combo item is
                 // selected.
                 if (comboBoxEx1.SelectedIndex != 0)

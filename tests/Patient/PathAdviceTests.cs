@@ -420,11 +420,12 @@ namespace Medical.Resident.Tests.Patient
             CtrlPathAdvice ctrl = SubPathwayPanel(721501, out _);
             Field<ExpandableSplitter>(ctrl, "expandableSplitter1").Expanded = true;
             TreeView tree = Field<TreeView>(ctrl, "trvpathnode");
+            DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
 
             Field<ComboBox>(ctrl, "comboBoxEx1").SelectedIndex = 1;
+            Assert.Equal(new[] { "药721502", "检查721502", "备用药721502" }, Lines(grid, "ZLXMJC"));
             tree.SelectedNode = tree.Nodes[1];
 
-            DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
             Assert.Single(grid.Rows);
             Assert.Equal("次日药721502", grid.Rows[0].Cells["ZLXMJC"].Value);
             Assert.Empty(Shown);
