@@ -559,8 +559,9 @@ namespace Medical.Resident
                 new OracleParameter(":LJID00",ljid00),
             };
                 DataTable dt3 = OracleDataAccess.ExecuteDataSet(sql3, parms2).Tables[0];
-                // An empty ZNFA00 is treated as no guide, so the text box keeps its previous
-                // content.
+                // The text box is emptied first. An empty ZNFA00 is treated as no guide and leaves
+                // it empty.
+                txtZnzl.Clear();
                 if (dt3.Rows.Count > 0 && dt3.Rows[0]["ZNFA00"].ToString() != "")
                 {
                     byte[] za00 = (byte[])dt3.Rows[0]["ZNFA00"];

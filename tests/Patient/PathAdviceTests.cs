@@ -251,6 +251,25 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
+        public void Guide_OfTheNextPatientsPathwayWithoutOne_IsEmpty()
+        {
+            InpatientEntity withGuide = Patient(724003);
+            Template(724003);
+            Enter(withGuide, 724003);
+            Exec("insert into LJ_MBZNFA (LJID00,ZNFA00) values (724003,:B)", ":B", System.Text.Encoding.ASCII.GetBytes(@"{\rtf1\ansi Guide 724003\par}"));
+            InpatientEntity ie = Patient(724004);
+            Template(724004);
+            Enter(ie, 724004);
+            CtrlPathAdvice ctrl = Panel(withGuide);
+            RichTextBox guide = Field<RichTextBox>(ctrl, "txtZnzl");
+            Assert.Contains("Guide 724003", guide.Text);
+
+            Cp.Invoke_CtrlPathAdvice_Init(ctrl, ie);
+
+            Assert.Equal("", guide.Text);
+        }
+
+        [Fact]
         public void SubPathway_IsEnteredWithItsStagesAndReason()
         {
             InpatientEntity ie = Patient(720007);
