@@ -1331,7 +1331,7 @@ SELECT BRZXJD, ZRZCID, ZYID00, BRID00, LJID00, LJMC00, RCID00, JDMC00, JDLXMC, Z
 -- nursing tab's views); BRYZZT = state of the ward order made from it (else the order's own), JHTZRQ = planned stop date,
 -- SJTZRQ = the stop date (the one set on the generated order while it has no actual one),
 -- SJKSRQ = the day it was made into a ward order, YPZT00 '1' = the drug is stopped,
--- LBBH00 = drug class (2 herbal), PXH000 = position of the order category, byyymc/XSBZKS/XSBZTZ = variation reason, planned start and stop as shown
+-- LBBH00 = drug class (2 herbal; '0' for a non-drug order too), PXH000 = position of the order category, byyymc/XSBZKS/XSBZTZ = variation reason, planned start and stop as shown
 CREATE VIEW VW_ZS_LJJHYZXX_ZYDZBL AS
 SELECT y.LJYZMX, y.ZRZCID, y.ZYID00, y.BRZXJD, y.JHMXID, y.RCID00, y.LJID00, y.YZLB00, y.CLBZ00, y.ZLXMID,
        y.YPNM00, y.ZLXMJC, y.NO0000, y.YPGG00, y.YFID00, y.YFMC00, y.YYZF00, y.PSID00, y.PSMC00, y.KSRQ00,
@@ -1354,7 +1354,7 @@ SELECT y.LJYZMX, y.ZRZCID, y.ZYID00, y.BRZXJD, y.JHMXID, y.RCID00, y.LJID00, y.Y
        decode(y.YZZT00, '0', '未引用', '1', '已引用', '2', '已执行', '3', '已停止', '4', '已作废', '5', '暂停',
               '6', '已确认', '7', '已弃选', '8', '已停止', '9', '已完成', '10', '未引用', y.YZZT00) ZTMC00,
        (SELECT f.FLMC00 FROM LJ_YPFL00 f WHERE f.FLID00 = y.FLID00) FLMC00,
-       (SELECT d.YPLBBH FROM BM_YD0000 d WHERE d.YPNM00 = y.YPNM00) LBBH00,
+       nvl((SELECT d.YPLBBH FROM BM_YD0000 d WHERE d.YPNM00 = y.YPNM00), '0') LBBH00,
        (SELECT min(l.PXH000) FROM LJ_YZLBZD l WHERE l.LBID00 = y.LBID00) PXH000,
        CASE WHEN nvl(y.TLBZXH, 0) > 0 THEN '1' ELSE '0' END THBZ00,
        y.BYYY00 byyymc, y.BZKSRQ XSBZKS, nvl(y.SJTZRQ, y.TZRQ00) XSBZTZ

@@ -586,6 +586,24 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal("True,True,False 全弃", Ticks(panel));
         }
 
+        [Fact]
+        public void DragOverTheTickColumn_TicksAnExaminationAndADrug()
+        {
+            InpatientEntity ie = Patient(724005);
+            Template(724005);
+            Enter(ie, 724005);
+            CtrlPathAdvice ctrl = Panel(ie);
+            DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
+            grid.Rows[1].Cells["selectall"].Value = "False";
+            grid.ClearSelection();
+            grid.Rows[1].Selected = true;
+            grid.Rows[2].Selected = true;
+
+            Click(ctrl, "DrvAdvice_CellMouseUp", new DataGridViewCellMouseEventArgs(grid.Columns["selectall"].Index, 2, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+
+            Assert.Equal("True,True,True 全弃", Ticks(grid));
+        }
+
         /// <summary>The tick column's values, row by row, and its header.</summary>
         private static string Ticks(DataGridView grid)
         {
