@@ -331,12 +331,12 @@ namespace Medical.Resident.PatientPath
         /// </summary>
         private void dgvBxyp_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvBxyp.Columns[e.ColumnIndex].Name == dgvBxyp_Select.Name)
+            if (e.RowIndex >= 0 && dgvBxyp.Columns[e.ColumnIndex].Name == dgvBxyp_Select.Name)
             {
                 // Commits the click so the cell Value is the new bool state before the cast below.
                 dgvBxyp.EndEdit();
-                // CurrentCell is the clicked checkbox, because the column-name test above limits
-                // this to the select column.
+                // CurrentCell is the clicked checkbox, because the tests above limit this to a
+                // row's cell of the select column; a header click (row -1) does nothing.
                 DataGridViewCheckBoxCell ck = (DataGridViewCheckBoxCell)dgvBxyp.CurrentCell;
                 bool ischk = (bool)ck.Value;
                 if (ischk == true)
@@ -361,7 +361,7 @@ namespace Medical.Resident.PatientPath
         /// </summary>
         private void dgvTlyz_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvTlyz.Columns[e.ColumnIndex].Name == dgvTlyz_Select.Name)
+            if (e.RowIndex >= 0 && dgvTlyz.Columns[e.ColumnIndex].Name == dgvTlyz_Select.Name)
             {
                 dgvTlyz.EndEdit();
                 DataGridViewCheckBoxCell ck = (DataGridViewCheckBoxCell)dgvTlyz.CurrentCell;

@@ -255,6 +255,12 @@ namespace Medical.Resident.Tests.Patient
             FrmBeixuanTonglei form = Open(new FrmBeixuanTonglei("730010", "7300101", "0", zrzcid.ToString(), "73001001", -1, 1, ie.CurrentSickAreaId));
             DataGridView sameClass = Field<DataGridView>(form, "dgvTlyz");
             Assert.Equal("同类药730010|20", Lines(sameClass, "clmYPMC00", "clmMCSL00")[0]);
+            // a click on either grid's 选择 header, raised with row -1 as .NET's grid raises it (Mono's raises none), ticks nothing
+            foreach (DataGridView grid in new[] { Field<DataGridView>(form, "dgvBxyp"), sameClass })
+            {
+                Click(form, grid.Name + "_CellContentClick", new DataGridViewCellEventArgs(0, -1));
+                Assert.Null(grid.Rows[0].Cells[0].Value);
+            }
             Field<DataGridView>(form, "dgvBxyp").Rows[0].Cells["dgvBxyp_Select"].Value = true;
 
             Click(form, "btnOk_Click");
