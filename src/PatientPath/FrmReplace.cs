@@ -136,7 +136,7 @@ namespace Medical.Resident.PatientPath
                 // Rows of one order share a NO0000, so any checked row gives the same value.
                 for (int i = 0; i < DrvAdvice.Rows.Count; i++)
                 {
-                    if (DrvAdvice.Rows[i].Cells[0].Value.ToString() == "True")
+                    if (Convert.ToString(DrvAdvice.Rows[i].Cells[0].Value) == "True")
                     {
                         newno0000 = DrvAdvice.Rows[i].Cells["NO0000"].Value.ToString();
                     }

@@ -297,7 +297,7 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
-        public void SameClassReplacement_MakesTheChosenGroupTheDefault_AndKeepsTheOldOneWhenTheTickIsCleared()
+        public void SameClassReplacement_MakesTheChosenGroupTheDefault_AndKeepsTheOldOneWithNoTickOrTheTickCleared()
         {
             InpatientEntity ie = Patient(730012);
             Template(730012);
@@ -307,6 +307,8 @@ namespace Medical.Resident.Tests.Patient
             DataGridView grid = Field<DataGridView>(form, "DrvAdvice");
 
             Assert.Equal(1, grid.Rows.Count);
+            Click(form, "buttonX1_Click");
+            Assert.Empty(Shown);
             grid.Rows[0].Cells[0].Value = "False";
             Click(form, "buttonX1_Click");
             Assert.Equal("1", One("select MRBZ00 from LJ_YZMX00 where JHMXID=73001201"));
