@@ -532,9 +532,8 @@ namespace Medical.Resident.PatientPath
                 }
                 if (errorMessages != "")
                     MessageBox.Show(errorMessages);
-                // blnFinish holds only the result of the last ticked row's call, so that call
-                // alone decides whether the grid is rebound.
-                if (blnFinish)
+                // The grid is rebound whether or not any call failed, so the rows show the states
+                // actually stored, as after 执行.
                 {
                     BindGrid();
                     // The selected index is taken before rebinding and reapplied afterwards. This
@@ -638,7 +637,6 @@ namespace Medical.Resident.PatientPath
                     }
                     if (errorMessages != "")
                         MessageBox.Show(errorMessages);
-                    if (blnFinish)
                     {
                         BindGrid();
                         this.dataGridViewX1.Rows[selectedRowIndex].Selected = true;

@@ -381,6 +381,39 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
+        public void FormItems_ShowTheStoredStatesAfterADropOrUndoWhoseLastItemIsRefused()
+        {
+            InpatientEntity ie = Patient(725003);
+            Template(725003);
+            Order(725003, 1, 7, 0, "重点乙725003", "0", "1", 7);
+            int zrzcid = Enter(ie, 725003);
+            Exec("update LJ_YZMX00 set GLMXID=72500307,YZZT00='10' where JHMXID=72500301");
+            CtrlPathAdvice ctrl = Panel(ie);
+            CtrlBzAdvice items = Field<CtrlBzAdvice>(ctrl, "ctrlBzAdvice1");
+            DataGridView grid = Field<DataGridView>(items, "dataGridViewX1");
+            grid.CurrentCell = grid.Rows[0].Cells[1];
+            On<FrmBYBD>(f =>
+            {
+                Field<System.Windows.Forms.Control>(f, "txtReason").Text = "设备故障";
+                Click(f, "btnInput_Click");
+                Click(f, "btnOk_Click");
+            });
+
+            // both required items come ticked; the second one's order is still pending, so it is refused
+            Click(items, "btnNotExec_Click");
+            Assert.Equal(new[] { "放弃", "未执行" }, Lines(grid, "ZTMC00"));
+            Assert.Equal("(1/2)", items.GetNumbetTip());
+
+            Exec("update LJ_KJMXFJ set ZXBZ00='1' where ZRZCID=:Z and KJMXID=72500307", ":Z", zrzcid);
+            items.RefreshData();
+            grid.Rows[0].Cells[0].Value = "True";
+            grid.Rows[1].Cells[0].Value = "True";
+            Click(items, "btnBack_Click");
+
+            Assert.Equal(new[] { "未执行", "已执行" }, Lines(grid, "ZTMC00"));
+        }
+
+        [Fact]
         public void GuideFiles_AreAddedOpenedAndDeleted()
         {
             string file = Path.Combine(Path.GetTempPath(), "guide730015.txt");
