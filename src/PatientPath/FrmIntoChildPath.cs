@@ -93,11 +93,11 @@ namespace Medical.Resident.PatientPath
                 PathHandler pathHandler = new PathHandler(); 
                 int dqczy = SystemUtil.LoginUser.UserId;//当前操作员
                 string date =DateTime.Now.ToString("yyyyMMdd");
-                // Branch mode acts on the highlighted row, because its checkbox column is hidden.
-                int tbljid00 = Convert.ToInt32(dataGridViewX1.CurrentRow.Cells["LJID00"].Value);//当前行对象的临床路径ID
                                   
                 if (strType == "2")//转入分支路径
                 {
+                    // Branch mode acts on the highlighted row, because its checkbox column is hidden.
+                    int tbljid00 = Convert.ToInt32(dataGridViewX1.CurrentRow.Cells["LJID00"].Value);//当前行对象的临床路径ID
                     // Choosing the current pathway closes the dialog without DialogResult.OK.
                     if (DQljid00.Equals(tbljid00.ToString()))//相同路径判断处理
                     {

@@ -549,5 +549,23 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal(Day(1), One("select TZRQ00 from LJ_YZMX00 where JHMXID=72002201"));
             Assert.Equal("药720022|" + Day(1), Lines(grid, "ZLXMJC", "clmTZRQ00")[0]);
         }
+
+        [Fact]
+        public void SubPathway_WithNoneToOfferAsksForAChoice()
+        {
+            InpatientEntity ie = Patient(725004);
+            Template(725004);
+            Enter(ie, 725004);
+            CtrlPathAdvice ctrl = Panel(ie);
+            On<FrmIntoChildPath>(f =>
+            {
+                Field<System.Windows.Forms.Control>(f, "textBoxX1").Text = "合并感染";
+                Click(f, "buttonX1_Click");
+            });
+
+            Click(ctrl, "btnChildPath_Click");
+
+            Assert.Contains(Shown, s => s.EndsWith(": 请选择！"));
+        }
     }
 }
