@@ -255,6 +255,12 @@ namespace Medical.Resident.Tests.Patient
             FrmBeixuanTonglei form = Open(new FrmBeixuanTonglei("730010", "7300101", "0", zrzcid.ToString(), "73001001", -1, 1, ie.CurrentSickAreaId));
             DataGridView sameClass = Field<DataGridView>(form, "dgvTlyz");
             Assert.Equal("同类药730010|20", Lines(sameClass, "clmYPMC00", "clmMCSL00")[0]);
+            // a click on either grid's 选择 header, raised with row -1 as .NET's grid raises it (Mono's raises none), ticks nothing
+            foreach (DataGridView grid in new[] { Field<DataGridView>(form, "dgvBxyp"), sameClass })
+            {
+                Click(form, grid.Name + "_CellContentClick", new DataGridViewCellEventArgs(0, -1));
+                Assert.Null(grid.Rows[0].Cells[0].Value);
+            }
             Field<DataGridView>(form, "dgvBxyp").Rows[0].Cells["dgvBxyp_Select"].Value = true;
 
             Click(form, "btnOk_Click");
@@ -291,7 +297,7 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
-        public void SameClassReplacement_MakesTheChosenGroupTheDefault_AndKeepsTheOldOneWhenTheTickIsCleared()
+        public void SameClassReplacement_MakesTheChosenGroupTheDefault_AndKeepsTheOldOneWithNoTickOrTheTickCleared()
         {
             InpatientEntity ie = Patient(730012);
             Template(730012);
@@ -301,6 +307,8 @@ namespace Medical.Resident.Tests.Patient
             DataGridView grid = Field<DataGridView>(form, "DrvAdvice");
 
             Assert.Equal(1, grid.Rows.Count);
+            Click(form, "buttonX1_Click");
+            Assert.Empty(Shown);
             grid.Rows[0].Cells[0].Value = "False";
             Click(form, "buttonX1_Click");
             Assert.Equal("1", One("select MRBZ00 from LJ_YZMX00 where JHMXID=73001201"));
@@ -370,6 +378,39 @@ namespace Medical.Resident.Tests.Patient
 
             Assert.Equal("1", One("select ZXBZ00 from LJ_KJMXFJ where ZRZCID=:Z and KJMXID=73061304", ":Z", zrzcid));
             Assert.Contains(Shown, s => s.Contains("重点医嘱【重点730613】") && s.Contains("药730613"));
+        }
+
+        [Fact]
+        public void FormItems_ShowTheStoredStatesAfterADropOrUndoWhoseLastItemIsRefused()
+        {
+            InpatientEntity ie = Patient(725003);
+            Template(725003);
+            Order(725003, 1, 7, 0, "重点乙725003", "0", "1", 7);
+            int zrzcid = Enter(ie, 725003);
+            Exec("update LJ_YZMX00 set GLMXID=72500307,YZZT00='10' where JHMXID=72500301");
+            CtrlPathAdvice ctrl = Panel(ie);
+            CtrlBzAdvice items = Field<CtrlBzAdvice>(ctrl, "ctrlBzAdvice1");
+            DataGridView grid = Field<DataGridView>(items, "dataGridViewX1");
+            grid.CurrentCell = grid.Rows[0].Cells[1];
+            On<FrmBYBD>(f =>
+            {
+                Field<System.Windows.Forms.Control>(f, "txtReason").Text = "设备故障";
+                Click(f, "btnInput_Click");
+                Click(f, "btnOk_Click");
+            });
+
+            // both required items come ticked; the second one's order is still pending, so it is refused
+            Click(items, "btnNotExec_Click");
+            Assert.Equal(new[] { "放弃", "未执行" }, Lines(grid, "ZTMC00"));
+            Assert.Equal("(1/2)", items.GetNumbetTip());
+
+            Exec("update LJ_KJMXFJ set ZXBZ00='1' where ZRZCID=:Z and KJMXID=72500307", ":Z", zrzcid);
+            items.RefreshData();
+            grid.Rows[0].Cells[0].Value = "True";
+            grid.Rows[1].Cells[0].Value = "True";
+            Click(items, "btnBack_Click");
+
+            Assert.Equal(new[] { "未执行", "已执行" }, Lines(grid, "ZTMC00"));
         }
 
         [Fact]
