@@ -314,15 +314,15 @@ namespace Medical.Resident.PatientPath
                     }
                         return;
                 }
-                // The typed text is lowercased but the stored pinyin and name are not, so the
-                // match is case-sensitive against the lowered input. A row is added once, even if
-                // both fields match.
+                // The stored pinyin is lowercased like the typed text, so it matches in either
+                // case; the name is matched against the lowered input. A row is added once, even
+                // if both fields match.
                 List<MedicalRecordTemplateEntity> SearchModelList = new List<MedicalRecordTemplateEntity>();
                 foreach (MedicalRecordTemplateEntity mdl in TemplateListSelect)
                 {
                     string colName = mdl.PinYin.ToString();
                     string colName2 = mdl.Name.ToString();
-                    if (colName.IndexOf(this.txtname.Text.ToLower()) >= 0)
+                    if (colName.ToLower().IndexOf(this.txtname.Text.ToLower()) >= 0)
                     {
                         SearchModelList.Add(mdl);
 
@@ -399,10 +399,10 @@ namespace Medical.Resident.PatientPath
                 List<MedicalRecordTemplateEntity> SearchModelList = new List<MedicalRecordTemplateEntity>();
                 foreach (MedicalRecordTemplateEntity mdl in TemplateListSelect)
                 {
-                    // Only the disease pinyin is searched; a disease name typed in Chinese
-                    // characters matches only if it appears in that pinyin.
+                    // Only the disease pinyin is searched, in either case; a disease name typed in
+                    // Chinese characters matches only if it appears in that pinyin.
                     string colName = mdl.DiseasePinYin.ToString();
-                    if (colName.IndexOf(this.txtDisease.Text.ToLower()) >= 0)
+                    if (colName.ToLower().IndexOf(this.txtDisease.Text.ToLower()) >= 0)
                     {
                         SearchModelList.Add(mdl);
 

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
+using Medical.Common.Util;
 using Medical.Control.DictionarySelector;
 using Medical.Resident.PatientPath;
 using Xunit;
@@ -10,8 +11,9 @@ using Xunit;
 namespace Medical.Resident.Tests.Screens
 {
     /// <summary>
-    /// Single diseases: enrolment and completion rates by department (FrmDbzStatistics) and each department's share of a
-    /// disease's quota (FrmSingleDiseaseDeptRate). Ids 970xxx-971xxx, year 2008.
+    /// Single diseases: enrolment and completion rates by department (FrmDbzStatistics), each department's share of a
+    /// disease's quota (FrmSingleDiseaseDeptRate) and the single-disease record templates (FrmSelectDbzTemplate). Ids 970xxx-971xxx
+    /// and 975xxx, year 2008.
     /// </summary>
     public class SingleDiseaseTests : ScreenTest
     {
@@ -188,6 +190,30 @@ namespace Medical.Resident.Tests.Screens
 
             Assert.Equal(new[] { "101|25%|2000", "102|12.500%|1000" },
                 Query("select KSBH00,WHBL00,WHJE00 from ZS_BZKSBL where DBZBH0='D975' order by KSBH00").Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+        }
+
+        [Fact]
+        public void Template_Search_FindsByDiseasePinyinInEitherCase_AndByTemplatePinyin()
+        {
+            Row("ZS_BLMBLB01", "MBLBID", 975001, "MBLBMC", "单病种病历", "MBGS00", "2");
+            Row("ZS_BLMB01", "MBID00", 975001, "MBMC00", "N", "MBLBID", 975001, "MBNR01", "x", "SYJBMC", "急性心肌梗死", "XMBH00", "975001", "PYSM00", "XJGSBL", "SFYX00", "1");
+            Row("ZS_BLMB01", "MBID00", 975002, "MBMC00", "N", "MBLBID", 975001, "MBNR01", "x", "SYJBMC", "肺炎", "XMBH00", "975002", "PYSM00", "FYBL", "SFYX00", "1");
+            FrmSelectDbzTemplate frm = Open(new FrmSelectDbzTemplate(SystemUtil.GetSystemParameter("ZS_DBZNRWS", "N")));
+            DataGridView grid = Field<DataGridView>(frm, "dgvTemplate");
+            Func<string, string, string[]> found = (box, typed) =>
+            {
+                TextBox text = Field<TextBox>(frm, box);
+                text.Text = "";
+                foreach (char c in typed)
+                {
+                    Type(text, c);
+                }
+                return Lines(grid, "clmId").Where(id => id.StartsWith("975")).ToArray();
+            };
+
+            Assert.Equal(new[] { "975001" }, found("txtDisease", "jx"));
+            Assert.Equal(new[] { "975001" }, found("txtDisease", "JX"));
+            Assert.Equal(new[] { "975002" }, found("txtname", "fy"));
         }
 
         /// <summary>Picks the new row's department as the user does: a letter typed in its 费用科室 cell opens the picker, then a click on the department.</summary>
