@@ -715,10 +715,10 @@ namespace Medical.Resident.PatientPath
             //遍历树
             foreach (TreeNode n in nodes)
             {
-                // A node matches when its tag text or its display text contains the trimmed search
-                // text. The root is skipped. The search is depth-first and returns the first
-                // match, or null when nothing matches.
-                if (n.Tag != null && n.Tag.ToString() != "0" && (((!string.IsNullOrEmpty(searchText) && n.Tag.ToString().Contains(searchText.Trim()))) || (searchText!=null && n.Text.ToString().Contains(searchText.Trim()))))
+                // A node matches when its disease's code (DBZBH0 of the tag) or its display text
+                // contains the trimmed search text. The root is skipped. The search is depth-first
+                // and returns the first match, or null when nothing matches.
+                if (n.Tag != null && n.Tag.ToString() != "0" && (((!string.IsNullOrEmpty(searchText) && ((Zs_bzksblDTO)n.Tag).DBZBH0.Contains(searchText.Trim()))) || (searchText!=null && n.Text.ToString().Contains(searchText.Trim()))))
                 {
                     result = n;
                     break;

@@ -172,6 +172,22 @@ namespace Medical.Resident.Tests.Screens
         }
 
         [Fact]
+        public void Quota_Search_FindsADiseaseByItsCode_AndNothingByALetterNoCodeOrNameHolds()
+        {
+            Row("BM_DBZDEB", "DBZBM0", "DBZ975", "DBZMC0", "急性心肌梗死", "YBZXLB", "C", "YBHDJE", 9750);
+            FrmSingleDiseaseDeptRate frm = Screen<FrmSingleDiseaseDeptRate>();
+            TreeView tree = Field<TreeView>(frm, "treeSingleDisease");
+            Field<TextBox>(frm, "txtSearch").Text = "DBZ975";
+            Click(frm, "btnSearch_Click");
+            Assert.Equal("急性心肌梗死", tree.SelectedNode?.Text);
+
+            Field<TextBox>(frm, "txtSearch").Text = "s";
+            Click(frm, "btnSearch_Click");
+
+            Assert.Null(tree.SelectedNode);
+        }
+
+        [Fact]
         public void Quota_NewRow_TakesTheDepartmentPickedInItsCell_AlsoAfterACancel()
         {
             Disease("D975", "I975", 8000);
