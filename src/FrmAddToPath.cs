@@ -201,11 +201,16 @@ namespace Medical.Resident
         {
             try
             {
+                if (trvpath.Nodes.Count == 0) return;
                 TreeNode tnroot = trvpath.Nodes[0];
                 StringBuilder sb = new StringBuilder();
                 ArrayList al = new ArrayList();
 
                 if (tnroot.Nodes.Count == 0) return;
+                // This local ljid hides the field of the same name; it is the tree root's Tag: the
+                // chosen path id, or in multi-path mode the ticked path ids, empty when none is.
+                string ljid = Convert.ToString(tnroot.Tag);
+                if (ljid == "") return;
 
                 string rcid = "";
                 string maxid = "";
@@ -215,11 +220,6 @@ namespace Medical.Resident
                 if (this.ckbSingle.Checked)
                 {
                     #region 单个路径
-                    // This local ljid hides the field of the same name; the path id comes from the
-                    // tree root's Tag, set by BindTreeNode, not from the grid selection.
-                    string ljid = Convert.ToString(tnroot.Tag);
-                    if (ljid == "") return;
-
                     foreach (TreeNode node in tnroot.Nodes)
                     {
                         if (node.Checked)

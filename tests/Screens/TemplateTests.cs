@@ -112,6 +112,8 @@ namespace Medical.Resident.Tests.Screens
             Stage(980141, 980041, "入院日", "1", 1);
             Stage(980142, 980041, "第二天", "0", 2);
             FrmAddToPath frm = Open(new FrmAddToPath(WardOrder(980600)));
+            Click(frm, "btnOk_Click");
+            Assert.Empty(Shown);
             DataGridView paths = Field<DataGridView>(frm, "dgvLJ");
             Click(frm, "dgvLJ_CellClick", new DataGridViewCellEventArgs(0, Lines(paths, "clmLJMC00").IndexOf("P添加980041")));
 
@@ -133,6 +135,8 @@ namespace Medical.Resident.Tests.Screens
             Stage(980153, 980052, "入院当天", "1", 2);
             FrmAddToPath frm = Open(new FrmAddToPath(WardOrder(980700)));
             Field<CheckBoxX>(frm, "ckbSingle").Checked = false;
+            Click(frm, "btnOk_Click");
+            Assert.Empty(Shown);
             DataGridView paths = Field<DataGridView>(frm, "dgvLJ");
             Click(frm, "dgvLJ_CellClick", new DataGridViewCellEventArgs(0, Lines(paths, "clmLJMC00").IndexOf("P添加980051")));
             Click(frm, "dgvLJ_CellClick", new DataGridViewCellEventArgs(0, Lines(paths, "clmLJMC00").IndexOf("P添加980052")));
