@@ -288,7 +288,6 @@ namespace Medical.Resident
                             if (node.Checked)
                             {
                                 maxid = "";
-                                yzid = "";
                                 yzmxid = "";
 
 
@@ -302,6 +301,7 @@ namespace Medical.Resident
                                 {
                                     foreach (DataRow ljDr in ljDt.Rows)
                                     {
+                                        yzid = "";
                                         foreach (Medical.Entity.DoctorAdvice.VW_ZS_YZLL00 yz in yzList)
                                         {
                                             yzmxid = yz.YZMXID.ToString();

@@ -148,6 +148,25 @@ namespace Medical.Resident.Tests.Screens
         }
 
         [Fact]
+        public void AddToPath_SeveralPathways_GroupEachStagesOrdersUnderANumberOfItsOwn()
+        {
+            Pathway(985051, "P添加985051", 101);
+            Stage(985151, 985051, "第一天", "0", 1);
+            Stage(985152, 985051, "第二天", "0", 2);
+            FrmAddToPath frm = Open(new FrmAddToPath(WardOrder(985700)));
+            Field<CheckBoxX>(frm, "ckbSingle").Checked = false;
+            DataGridView paths = Field<DataGridView>(frm, "dgvLJ");
+            Click(frm, "dgvLJ_CellClick", new DataGridViewCellEventArgs(0, Lines(paths, "clmLJMC00").IndexOf("P添加985051")));
+            Field<TreeView>(frm, "trvpath").Nodes[0].Nodes[1].Checked = true;
+
+            Click(frm, "btnOk_Click");
+
+            DataTable added = Query("select RCID00,NO0000,JHMXID from LJ_JDYZMX where LJID00=985051 order by RCID00,JHMXID");
+            Assert.Equal(new[] { "985151|" + added.Rows[0]["JHMXID"], "985151|" + added.Rows[0]["JHMXID"], "985152|" + added.Rows[2]["JHMXID"], "985152|" + added.Rows[2]["JHMXID"] },
+                added.Rows.Cast<DataRow>().Select(r => r["RCID00"] + "|" + r["NO0000"]));
+        }
+
+        [Fact]
         public void TemplateQuery_ShowsTheEntryAndExclusionCriteria()
         {
             Pathway(980061, "P准则980061", 101);
