@@ -112,6 +112,8 @@ namespace Medical.Resident.Tests.Screens
             Stage(980141, 980041, "入院日", "1", 1);
             Stage(980142, 980041, "第二天", "0", 2);
             FrmAddToPath frm = Open(new FrmAddToPath(WardOrder(980600)));
+            Click(frm, "btnOk_Click");
+            Assert.Empty(Shown);
             DataGridView paths = Field<DataGridView>(frm, "dgvLJ");
             Click(frm, "dgvLJ_CellClick", new DataGridViewCellEventArgs(0, Lines(paths, "clmLJMC00").IndexOf("P添加980041")));
 
@@ -133,6 +135,8 @@ namespace Medical.Resident.Tests.Screens
             Stage(980153, 980052, "入院当天", "1", 2);
             FrmAddToPath frm = Open(new FrmAddToPath(WardOrder(980700)));
             Field<CheckBoxX>(frm, "ckbSingle").Checked = false;
+            Click(frm, "btnOk_Click");
+            Assert.Empty(Shown);
             DataGridView paths = Field<DataGridView>(frm, "dgvLJ");
             Click(frm, "dgvLJ_CellClick", new DataGridViewCellEventArgs(0, Lines(paths, "clmLJMC00").IndexOf("P添加980051")));
             Click(frm, "dgvLJ_CellClick", new DataGridViewCellEventArgs(0, Lines(paths, "clmLJMC00").IndexOf("P添加980052")));
@@ -141,6 +145,25 @@ namespace Medical.Resident.Tests.Screens
 
             Assert.Equal(new[] { "980151|阿莫西林", "980151|克拉维酸", "980153|阿莫西林", "980153|克拉维酸" },
                 Query("select RCID00,ZLXMJC from LJ_JDYZMX where LJID00 in (980051,980052) order by RCID00,JHMXID").Rows.Cast<DataRow>().Select(r => r["RCID00"] + "|" + r["ZLXMJC"]));
+        }
+
+        [Fact]
+        public void AddToPath_SeveralPathways_GroupEachStagesOrdersUnderANumberOfItsOwn()
+        {
+            Pathway(985051, "P添加985051", 101);
+            Stage(985151, 985051, "第一天", "0", 1);
+            Stage(985152, 985051, "第二天", "0", 2);
+            FrmAddToPath frm = Open(new FrmAddToPath(WardOrder(985700)));
+            Field<CheckBoxX>(frm, "ckbSingle").Checked = false;
+            DataGridView paths = Field<DataGridView>(frm, "dgvLJ");
+            Click(frm, "dgvLJ_CellClick", new DataGridViewCellEventArgs(0, Lines(paths, "clmLJMC00").IndexOf("P添加985051")));
+            Field<TreeView>(frm, "trvpath").Nodes[0].Nodes[1].Checked = true;
+
+            Click(frm, "btnOk_Click");
+
+            DataTable added = Query("select RCID00,NO0000,JHMXID from LJ_JDYZMX where LJID00=985051 order by RCID00,JHMXID");
+            Assert.Equal(new[] { "985151|" + added.Rows[0]["JHMXID"], "985151|" + added.Rows[0]["JHMXID"], "985152|" + added.Rows[2]["JHMXID"], "985152|" + added.Rows[2]["JHMXID"] },
+                added.Rows.Cast<DataRow>().Select(r => r["RCID00"] + "|" + r["NO0000"]));
         }
 
         [Fact]
