@@ -117,9 +117,9 @@ namespace Medical.Resident
                     }
                     else if (cboZxfl.Text == "执行中")
                     {
-                        // A stage is in progress when it started on or before today and ends after
-                        // today.
-                        sql = sql + " and a.ZXKSRQ<= to_char(sysdate,'YYYYMMDD') and ZXJSRQ> to_char(sysdate,'YYYYMMDD')";
+                        // A stage is in progress when it started on or before today and ends on or
+                        // after today (ZXJSRQ is the stage's last day).
+                        sql = sql + " and a.ZXKSRQ<= to_char(sysdate,'YYYYMMDD') and ZXJSRQ>= to_char(sysdate,'YYYYMMDD')";
                     }
                 }
                 if (cboRclx.Text != "全部")

@@ -70,6 +70,23 @@ namespace Medical.Resident.Tests.Screens
         }
 
         [Fact]
+        public void StageExecution_InProgress_IncludesAStageEndingToday()
+        {
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            Pathway(945011, "P执行中945000", 101);
+            Patient(945101, "病人1", 101, today, "20991231");
+            OnPath(945201, 945101, 945011, today, null, null);
+            Stage(945301, 945201, "手术日", "2", today, null);
+            FrmPathImplementation frm = Screen<FrmPathImplementation>();
+            Pick(Field<SelectBox>(frm, "selectBoxPath"), "P执行中945000", "LJID00", 945011);
+            Field<ComboBoxEx>(frm, "cboZxfl").Text = "执行中";
+
+            Click(frm, "buttonItem1_Click");
+
+            Assert.Equal(new[] { "病人1|手术日" }, Lines(Field<DataGridView>(frm, "dataGridViewX1"), "BRXM00", "JDMC00"));
+        }
+
+        [Fact]
         public void VariantNodes_RateAndFrequencyOverCompletedPathways()
         {
             Nodes(941000, "200503");
