@@ -134,6 +134,11 @@ namespace Medical.Resident
                     sql = sql + " and a.BGLXMC=:BGLXMC";
                     oraList.Add(new OracleParameter(":BGLXMC", cboBglx.Text));
                 }
+                if (cboZyqk.Text != "全部")
+                {
+                    // 在院 keeps the stays not yet discharged (SJCYRQ empty or 20991231), 出院 the others.
+                    sql = sql + " and a.ZYID00 in (select ZYID00 from ZY_BRXXB0 where nvl(SJCYRQ,'20991231')" + (cboZyqk.Text == "在院" ? "=" : "<>") + "'20991231')";
+                }
                 if (columnKeyStr != "")
                 {
                     // The filter column is the data property of the first selected cell's column,

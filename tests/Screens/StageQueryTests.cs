@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using Medical.Control.DictionarySelector;
@@ -84,6 +85,24 @@ namespace Medical.Resident.Tests.Screens
             Click(frm, "buttonItem1_Click");
 
             Assert.Equal(new[] { "病人1|手术日" }, Lines(Field<DataGridView>(frm, "dataGridViewX1"), "BRXM00", "JDMC00"));
+        }
+
+        [Fact]
+        public void StageExecution_InHospitalAndDischarged_SplitThePatients()
+        {
+            Nodes(945300, "200507");
+            Exec("update ZY_BRXXB0 set SJCYRQ='20991231' where ZYID00=:Z", ":Z", 945401);
+            FrmPathImplementation frm = Query<FrmPathImplementation>(7);
+            Pick(Field<SelectBox>(frm, "selectBoxPath"), "P节点945300", "LJID00", 945311);
+            DataGridView grid = Field<DataGridView>(frm, "dataGridViewX1");
+
+            Field<ComboBoxEx>(frm, "cboZyqk").Text = "在院";
+            Click(frm, "buttonItem1_Click");
+            Assert.Equal(new[] { "病人1" }, Lines(grid, "BRXM00").Distinct());
+
+            Field<ComboBoxEx>(frm, "cboZyqk").Text = "出院";
+            Click(frm, "buttonItem1_Click");
+            Assert.Equal(new[] { "病人2", "病人3" }, Lines(grid, "BRXM00").Distinct());
         }
 
         [Fact]
