@@ -322,6 +322,12 @@ namespace Medical.Resident
         {
             try
             {
+                // A double-click on a column header or below the rows opens nothing.
+                MouseEventArgs me = e as MouseEventArgs;
+                if (me != null && dataGridViewX1.HitTest(me.X, me.Y).RowIndex < 0)
+                {
+                    return;
+                }
                 // SelectedRows only fills because the grid uses FullRowSelect. The toolbar button
                 // reaches here through a null sender.
                 if (dataGridViewX1.SelectedRows.Count == 0)

@@ -163,6 +163,9 @@ namespace Medical.Resident.Tests.Screens
             Click(frm, "buttonItem1_Click");
             DataGridView grid = Field<DataGridView>(frm, "dataGridViewX1");
             grid.Rows[Lines(grid, "ZYH000").IndexOf("Z932402")].Selected = true;
+            System.Drawing.Rectangle header = grid.GetCellDisplayRectangle(Column(grid, "ZYH000").Index, -1, false);
+            Click(frm, "dataGridViewX1_DoubleClick", new MouseEventArgs(MouseButtons.Left, 2, header.X + header.Width / 2, header.Y + header.Height / 2, 0));
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Text == "病历浏览");
 
             Click(frm, "tsbFilter_Click");
 
