@@ -117,9 +117,9 @@ namespace Medical.Resident
                     }
                     else if (cboZxfl.Text == "执行中")
                     {
-                        // A stage is in progress when it started on or before today and ends after
-                        // today.
-                        sql = sql + " and a.ZXKSRQ<= to_char(sysdate,'YYYYMMDD') and ZXJSRQ> to_char(sysdate,'YYYYMMDD')";
+                        // A stage is in progress when it started on or before today and ends on or
+                        // after today (ZXJSRQ is the stage's last day).
+                        sql = sql + " and a.ZXKSRQ<= to_char(sysdate,'YYYYMMDD') and ZXJSRQ>= to_char(sysdate,'YYYYMMDD')";
                     }
                 }
                 if (cboRclx.Text != "全部")
@@ -133,6 +133,11 @@ namespace Medical.Resident
                 {
                     sql = sql + " and a.BGLXMC=:BGLXMC";
                     oraList.Add(new OracleParameter(":BGLXMC", cboBglx.Text));
+                }
+                if (cboZyqk.Text != "全部")
+                {
+                    // 在院 keeps the stays not yet discharged (SJCYRQ empty or 20991231), 出院 the others.
+                    sql = sql + " and a.ZYID00 in (select ZYID00 from ZY_BRXXB0 where nvl(SJCYRQ,'20991231')" + (cboZyqk.Text == "在院" ? "=" : "<>") + "'20991231')";
                 }
                 if (columnKeyStr != "")
                 {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using Medical.Control.DictionarySelector;
@@ -67,6 +68,41 @@ namespace Medical.Resident.Tests.Screens
             Click(frm, "buttonItem1_Click");
 
             Assert.Equal(new[] { "病人2|路径乙940300|住院日|住院第一天|2" }, Lines(Field<DataGridView>(frm, "dataGridViewX1"), "BRXM00", "LJMC00", "JDLXMC", "JDMC00", "ZLTS00"));
+        }
+
+        [Fact]
+        public void StageExecution_InProgress_IncludesAStageEndingToday()
+        {
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            Pathway(945011, "P执行中945000", 101);
+            Patient(945101, "病人1", 101, today, "20991231");
+            OnPath(945201, 945101, 945011, today, null, null);
+            Stage(945301, 945201, "手术日", "2", today, null);
+            FrmPathImplementation frm = Screen<FrmPathImplementation>();
+            Pick(Field<SelectBox>(frm, "selectBoxPath"), "P执行中945000", "LJID00", 945011);
+            Field<ComboBoxEx>(frm, "cboZxfl").Text = "执行中";
+
+            Click(frm, "buttonItem1_Click");
+
+            Assert.Equal(new[] { "病人1|手术日" }, Lines(Field<DataGridView>(frm, "dataGridViewX1"), "BRXM00", "JDMC00"));
+        }
+
+        [Fact]
+        public void StageExecution_InHospitalAndDischarged_SplitThePatients()
+        {
+            Nodes(945300, "200507");
+            Exec("update ZY_BRXXB0 set SJCYRQ='20991231' where ZYID00=:Z", ":Z", 945401);
+            FrmPathImplementation frm = Query<FrmPathImplementation>(7);
+            Pick(Field<SelectBox>(frm, "selectBoxPath"), "P节点945300", "LJID00", 945311);
+            DataGridView grid = Field<DataGridView>(frm, "dataGridViewX1");
+
+            Field<ComboBoxEx>(frm, "cboZyqk").Text = "在院";
+            Click(frm, "buttonItem1_Click");
+            Assert.Equal(new[] { "病人1" }, Lines(grid, "BRXM00").Distinct());
+
+            Field<ComboBoxEx>(frm, "cboZyqk").Text = "出院";
+            Click(frm, "buttonItem1_Click");
+            Assert.Equal(new[] { "病人2", "病人3" }, Lines(grid, "BRXM00").Distinct());
         }
 
         [Fact]
