@@ -9,7 +9,7 @@ namespace Medical.Resident.Tests.Screens
 {
     /// <summary>
     /// Queries of the patients' pathway stages: flow changes (FrmPathChangeView), stage execution (FrmPathImplementation),
-    /// variant-node statistics (FrmVarNodeStats) and details (FrmVarNoteDetailSearch). Ids 940xxx-942xxx, year 2005.
+    /// variant-node statistics (FrmVarNodeStats) and details (FrmVarNoteDetailSearch). Ids 940xxx-942xxx and 945xxx, year 2005.
     /// </summary>
     public class StageQueryTests : ScreenTest
     {

@@ -12,7 +12,7 @@ namespace Medical.Resident.Tests.Screens
 {
     /// <summary>
     /// Pathway templates: drugs no longer valid (FrmFailureDrugQuery), browsing a template (PathTemplateQuery) and adding
-    /// ward orders to templates (FrmAddToPath). Ids 980xxx.
+    /// ward orders to templates (FrmAddToPath). Ids 980xxx and 985xxx.
     /// </summary>
     public class TemplateTests : ScreenTest
     {
