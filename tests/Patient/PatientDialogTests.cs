@@ -337,11 +337,14 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
-        public void FormItems_AbandonedWithAVariationReason()
+        public void FormItems_AbandonedWithAVariationReason_AndTheGridShowsTheStoredStatesWhenTheLastItemIsRefused()
         {
             InpatientEntity ie = Patient(730014);
             Template(730014);
+            Order(730014, 1, 7, 0, "重点乙730014", "0", "1", 7);
             int zrzcid = Enter(ie, 730014);
+            // the second key item's order is still pending, so dropping or undoing it is refused
+            Exec("update LJ_YZMX00 set GLMXID=73001407,YZZT00='10' where JHMXID=73001401");
             CtrlPathAdvice ctrl = Panel(ie);
             CtrlBzAdvice items = Field<CtrlBzAdvice>(ctrl, "ctrlBzAdvice1");
             DataGridView grid = Field<DataGridView>(items, "dataGridViewX1");
@@ -358,6 +361,16 @@ namespace Medical.Resident.Tests.Patient
             DataRow row = Query("select ZXBZ00,BZ0000 from LJ_KJMXFJ where ZRZCID=:Z and KJMXID=73001404", ":Z", zrzcid).Rows[0];
             Assert.Equal("2", row["ZXBZ00"]);
             Assert.Equal("设备故障", row["BZ0000"]);
+            Assert.Equal(new[] { "放弃", "未执行" }, Lines(grid, "ZTMC00"));
+            Assert.Equal("(1/2)", items.GetNumbetTip());
+
+            Exec("update LJ_KJMXFJ set ZXBZ00='1' where ZRZCID=:Z and KJMXID=73001407", ":Z", zrzcid);
+            items.RefreshData();
+            grid.Rows[0].Cells[0].Value = "True";
+            grid.Rows[1].Cells[0].Value = "True";
+            Click(items, "btnBack_Click");
+
+            Assert.Equal(new[] { "未执行", "已执行" }, Lines(grid, "ZTMC00"));
         }
 
         [Fact]
@@ -378,39 +391,6 @@ namespace Medical.Resident.Tests.Patient
 
             Assert.Equal("1", One("select ZXBZ00 from LJ_KJMXFJ where ZRZCID=:Z and KJMXID=73061304", ":Z", zrzcid));
             Assert.Contains(Shown, s => s.Contains("重点医嘱【重点730613】") && s.Contains("药730613"));
-        }
-
-        [Fact]
-        public void FormItems_ShowTheStoredStatesAfterADropOrUndoWhoseLastItemIsRefused()
-        {
-            InpatientEntity ie = Patient(725003);
-            Template(725003);
-            Order(725003, 1, 7, 0, "重点乙725003", "0", "1", 7);
-            int zrzcid = Enter(ie, 725003);
-            Exec("update LJ_YZMX00 set GLMXID=72500307,YZZT00='10' where JHMXID=72500301");
-            CtrlPathAdvice ctrl = Panel(ie);
-            CtrlBzAdvice items = Field<CtrlBzAdvice>(ctrl, "ctrlBzAdvice1");
-            DataGridView grid = Field<DataGridView>(items, "dataGridViewX1");
-            grid.CurrentCell = grid.Rows[0].Cells[1];
-            On<FrmBYBD>(f =>
-            {
-                Field<System.Windows.Forms.Control>(f, "txtReason").Text = "设备故障";
-                Click(f, "btnInput_Click");
-                Click(f, "btnOk_Click");
-            });
-
-            // both required items come ticked; the second one's order is still pending, so it is refused
-            Click(items, "btnNotExec_Click");
-            Assert.Equal(new[] { "放弃", "未执行" }, Lines(grid, "ZTMC00"));
-            Assert.Equal("(1/2)", items.GetNumbetTip());
-
-            Exec("update LJ_KJMXFJ set ZXBZ00='1' where ZRZCID=:Z and KJMXID=72500307", ":Z", zrzcid);
-            items.RefreshData();
-            grid.Rows[0].Cells[0].Value = "True";
-            grid.Rows[1].Cells[0].Value = "True";
-            Click(items, "btnBack_Click");
-
-            Assert.Equal(new[] { "未执行", "已执行" }, Lines(grid, "ZTMC00"));
         }
 
         [Fact]
