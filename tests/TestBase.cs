@@ -138,10 +138,25 @@ namespace Medical.Resident.Tests
         /// <summary>A left click at the middle of a part of a control (e.g. a grid's cell), delivered as the window system delivers it: the mouse moves there, its button goes down, then up.</summary>
         protected static void ClickAt(System.Windows.Forms.Control control, System.Drawing.Rectangle part)
         {
-            IntPtr at = (IntPtr)(((part.Top + part.Height / 2) << 16) | (part.Left + part.Width / 2));
+            IntPtr at = Middle(part);
             Deliver(control, 0x0200, IntPtr.Zero, at);
             Deliver(control, 0x0201, (IntPtr)1, at);
             Deliver(control, 0x0202, IntPtr.Zero, at);
+        }
+
+        /// <summary>A left-button drag from the middle of one part of a control to the middle of another: the button goes down on the first, the mouse moves to the second with it held, and it goes up there.</summary>
+        protected static void DragAt(System.Windows.Forms.Control control, System.Drawing.Rectangle from, System.Drawing.Rectangle to)
+        {
+            Deliver(control, 0x0200, IntPtr.Zero, Middle(from));
+            Deliver(control, 0x0201, (IntPtr)1, Middle(from));
+            Deliver(control, 0x0200, (IntPtr)1, Middle(to));
+            Deliver(control, 0x0202, IntPtr.Zero, Middle(to));
+        }
+
+        /// <summary>The middle of a part of a control, as a mouse message carries it.</summary>
+        private static IntPtr Middle(System.Drawing.Rectangle part)
+        {
+            return (IntPtr)(((part.Top + part.Height / 2) << 16) | (part.Left + part.Width / 2));
         }
 
         /// <summary>A letter typed into a control as the window system delivers it: key down, the character, key up.</summary>

@@ -9,6 +9,10 @@ namespace Medical.Common
     {
         private DataGridViewCellEventHandler cellClick;
         private bool headerCellClicked;
+        private System.Drawing.Point mouseDownCell = new System.Drawing.Point(-1, -1);
+        private System.Drawing.Point dragCell = new System.Drawing.Point(-1, -1);
+        private bool inMouseDown;
+        private DataGridViewCellEventArgs mouseDownCellClick;
 
         public bool HighlightSelectedColumnHeaders { get; set; }
 
@@ -69,7 +73,70 @@ namespace Medical.Common
         protected override void OnMouseDown(MouseEventArgs e)
         {
             headerCellClicked = false;
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            mouseDownCell = dragCell = new System.Drawing.Point(hit.ColumnIndex, hit.RowIndex);
+            inMouseDown = true;
             base.OnMouseDown(e);
+            inMouseDown = false;
+        }
+
+        /// <summary>
+        /// 按住左键拖到别的单元格时选中从按下处到这里的各行（整行选择时）或各单元格，如 .NET 的表格（Mono 的表格拖动时不扩展选择）
+        /// </summary>
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            System.Drawing.Point cell = new System.Drawing.Point(hit.ColumnIndex, hit.RowIndex);
+            if (e.Button != MouseButtons.Left || mouseDownCell.X < 0 || mouseDownCell.Y < 0 || cell.X < 0 || cell.Y < 0 || cell == dragCell)
+            {
+                return;
+            }
+            dragCell = cell;
+            if (!MultiSelect)
+            {
+                return;
+            }
+            foreach (DataGridViewRow row in Rows)
+            {
+                bool inRows = row.Index >= System.Math.Min(mouseDownCell.Y, cell.Y) && row.Index <= System.Math.Max(mouseDownCell.Y, cell.Y);
+                if (SelectionMode == DataGridViewSelectionMode.FullRowSelect)
+                {
+                    row.Selected = inRows;
+                    continue;
+                }
+                foreach (DataGridViewCell c in row.Cells)
+                {
+                    c.Selected = inRows && c.ColumnIndex >= System.Math.Min(mouseDownCell.X, cell.X) && c.ColumnIndex <= System.Math.Max(mouseDownCell.X, cell.X);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 鼠标在一个单元格按下、在另一个单元格松开时不引发 CellContentClick（勾选框不变），如 .NET 的表格（Mono 的表格松开处的勾选框也变）
+        /// </summary>
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            if (dragCell != mouseDownCell)
+            {
+                return;
+            }
+            base.OnCellContentClick(e);
+        }
+
+        /// <summary>
+        /// 单元格的 CellClick 在松开鼠标时引发，且只在按下处松开时，如 .NET 的表格（Mono 的表格在按下时就引发，拖到别处松开也引发）
+        /// </summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            DataGridViewCellEventArgs click = mouseDownCellClick;
+            mouseDownCellClick = null;
+            if (click != null && dragCell == mouseDownCell)
+            {
+                base.OnCellClick(click);
+            }
+            dragCell = mouseDownCell;
         }
 
         /// <summary>
@@ -84,6 +151,11 @@ namespace Medical.Common
                     return;
                 }
                 headerCellClicked = true;
+            }
+            else if (inMouseDown)
+            {
+                mouseDownCellClick = e;
+                return;
             }
             base.OnCellClick(e);
         }

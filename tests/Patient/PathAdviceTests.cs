@@ -595,11 +595,9 @@ namespace Medical.Resident.Tests.Patient
             CtrlPathAdvice ctrl = Panel(ie);
             DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
             grid.Rows[1].Cells["selectall"].Value = "False";
-            grid.ClearSelection();
-            grid.Rows[1].Selected = true;
-            grid.Rows[2].Selected = true;
+            int tick = grid.Columns["selectall"].Index;
 
-            Click(ctrl, "DrvAdvice_CellMouseUp", new DataGridViewCellMouseEventArgs(grid.Columns["selectall"].Index, 2, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            DragAt(grid, grid.GetCellDisplayRectangle(tick, 1, false), grid.GetCellDisplayRectangle(tick, 2, false));
 
             Assert.Equal("True,True,True 全弃", Ticks(grid));
         }
