@@ -97,9 +97,11 @@ namespace Medical.Common
             {
                 return;
             }
+            System.Drawing.Rectangle range = System.Drawing.Rectangle.FromLTRB(System.Math.Min(mouseDownCell.X, cell.X), System.Math.Min(mouseDownCell.Y, cell.Y),
+                System.Math.Max(mouseDownCell.X, cell.X), System.Math.Max(mouseDownCell.Y, cell.Y));
             foreach (DataGridViewRow row in Rows)
             {
-                bool inRows = row.Index >= System.Math.Min(mouseDownCell.Y, cell.Y) && row.Index <= System.Math.Max(mouseDownCell.Y, cell.Y);
+                bool inRows = row.Index >= range.Top && row.Index <= range.Bottom;
                 if (SelectionMode == DataGridViewSelectionMode.FullRowSelect)
                 {
                     row.Selected = inRows;
@@ -107,7 +109,7 @@ namespace Medical.Common
                 }
                 foreach (DataGridViewCell c in row.Cells)
                 {
-                    c.Selected = inRows && c.ColumnIndex >= System.Math.Min(mouseDownCell.X, cell.X) && c.ColumnIndex <= System.Math.Max(mouseDownCell.X, cell.X);
+                    c.Selected = inRows && c.ColumnIndex >= range.Left && c.ColumnIndex <= range.Right;
                 }
             }
         }
