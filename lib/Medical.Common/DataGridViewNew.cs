@@ -23,7 +23,7 @@ namespace Medical.Common
                 e.CellStyle.BackColor = DefaultCellStyle.SelectionBackColor;
                 e.CellStyle.ForeColor = DefaultCellStyle.SelectionForeColor;
             }
-            base.OnCellPainting(e);
+            DevComponents.DotNetBar.Controls.DataGridViewX.PaintCell(this, e, base.OnCellPainting);
         }
 
         /// <summary>

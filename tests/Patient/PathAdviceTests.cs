@@ -602,6 +602,38 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal("True,True,True 全弃", Ticks(grid));
         }
 
+        [Fact]
+        public void TicksSetAsText_ShowTickedBoxes_OnThePanelAndTheKeyItemTab()
+        {
+            InpatientEntity ie = Patient(741001);
+            Template(741001);
+            Enter(ie, 741001);
+            CtrlPathAdvice ctrl = Panel(ie);
+            DataGridView panel = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
+            int tick = panel.Columns["selectall"].Index;
+            panel.Rows[2].Cells[tick].Value = true;
+            string ticked = Box(panel, 2, tick);
+            Field<TabControl>(ctrl, "tabControl1").SelectedTab = Field<TabPage>(ctrl, "tabPage5");
+            DataGridView items = Field<DataGridView>(Field<CtrlBzAdvice>(ctrl, "ctrlBzAdvice1"), "dataGridViewX1");
+
+            Assert.Equal(new object[] { "True", "True" }, new[] { panel.Rows[0].Cells[tick].Value, items.Rows[0].Cells[0].Value });
+            Assert.Equal(ticked, Box(panel, 0, tick));
+            Assert.Equal(ticked, Box(items, 0, 0));
+        }
+
+        /// <summary>The pixels of a cell's check box as the grid paints it.</summary>
+        private static string Box(DataGridView grid, int row, int column)
+        {
+            Application.DoEvents();
+            System.Drawing.Rectangle box = grid.Rows[row].Cells[column].ContentBounds;
+            box.Offset(grid.GetCellDisplayRectangle(column, row, false).Location);
+            using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                return string.Join(",", Enumerable.Range(0, box.Width * box.Height).Select(i => shot.GetPixel(box.X + i % box.Width, box.Y + i / box.Width).ToArgb()));
+            }
+        }
+
         /// <summary>The tick column's values, row by row, and its header.</summary>
         private static string Ticks(DataGridView grid)
         {

@@ -8,6 +8,15 @@ namespace DevComponents.DotNetBar.Controls
         public bool HighlightSelectedColumnHeaders { get; set; }
 
         /// <summary>
+        /// 勾选框单元格的值是否算勾选，如 .NET：等于列的 TrueValue，或是能转成 true 的文字（Mono 的勾选框只认 bool 和 CheckState）
+        /// </summary>
+        public static bool IsTicked(DataGridViewCheckBoxCell cell, object value)
+        {
+            bool ticked;
+            return value != null && (value.Equals(cell.TrueValue) || bool.TryParse(System.Convert.ToString(value), out ticked) && ticked);
+        }
+
+        /// <summary>
         /// 结束编辑，当前单元格留在原处（Mono 结束新行的编辑后把当前单元格移到下面新添的新行上，.NET 的不移）
         /// </summary>
         public new bool EndEdit()
@@ -19,6 +28,42 @@ namespace DevComponents.DotNetBar.Controls
                 CurrentCell = cell;
             }
             return ended;
+        }
+
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            PaintCell(this, e, base.OnCellPainting);
+        }
+
+        /// <summary>
+        /// 引发 CellPainting 并画单元格：值算勾选（IsTicked）的勾选框单元格画成勾选，处理程序里的 PaintContent 也是，如 .NET。
+        /// Mono 的勾选框只把 bool 和 CheckState 画成勾，文字 "True" 画成不勾，而编辑中改过的值照画，所以这时借编辑值 true 来画，画完还原
+        /// </summary>
+        public static void PaintCell(DataGridView grid, DataGridViewCellPaintingEventArgs e, System.Action<DataGridViewCellPaintingEventArgs> raise)
+        {
+            DataGridViewCheckBoxCell cell = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? grid.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewCheckBoxCell : null;
+            if (cell == null || cell.ThreeState || cell.EditingCellValueChanged || !IsTicked(cell, e.Value))
+            {
+                raise(e);
+                return;
+            }
+            object editing = cell.EditingCellFormattedValue;
+            cell.EditingCellFormattedValue = true;
+            cell.EditingCellValueChanged = true;
+            try
+            {
+                raise(e);
+                if (!e.Handled)
+                {
+                    e.Paint(e.ClipBounds, e.PaintParts);
+                    e.Handled = true;
+                }
+            }
+            finally
+            {
+                cell.EditingCellFormattedValue = editing;
+                cell.EditingCellValueChanged = false;
+            }
         }
     }
 
