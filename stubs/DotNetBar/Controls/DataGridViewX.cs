@@ -36,8 +36,8 @@ namespace DevComponents.DotNetBar.Controls
         }
 
         /// <summary>
-        /// 引发 CellPainting 并画单元格：值算勾选（IsTicked）的勾选框单元格画成勾选，处理程序里的 PaintContent 也是，如 .NET。
-        /// Mono 的勾选框只把 bool 和 CheckState 画成勾，文字 "True" 画成不勾，而编辑中改过的值照画，所以这时借编辑值 true 来画，画完还原
+        /// 引发 CellPainting 并画单元格：值算勾选（IsTicked）的勾选框单元格画成勾选，处理程序用 e.PaintContent 画的也是，如 .NET。
+        /// Mono 的勾选框只把 bool 和 CheckState 画成勾，文字 "True" 画成不勾，而编辑中改过的值照画，所以画这种单元格时暂借编辑值 true，画完还原
         /// </summary>
         public static void PaintCell(DataGridView grid, DataGridViewCellPaintingEventArgs e, System.Action<DataGridViewCellPaintingEventArgs> raise)
         {
