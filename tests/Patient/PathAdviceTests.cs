@@ -602,6 +602,12 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal("True,True,True 全弃", Ticks(grid));
         }
 
+        /// <summary>The tick column's values, row by row, and its header.</summary>
+        private static string Ticks(DataGridView grid)
+        {
+            return string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["selectall"].Value))) + " " + grid.Columns["selectall"].HeaderText;
+        }
+
         [Fact]
         public void TicksSetAsText_ShowTickedBoxes_OnThePanelAndTheKeyItemTab()
         {
@@ -632,12 +638,6 @@ namespace Medical.Resident.Tests.Patient
                 grid.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
                 return string.Join(",", Enumerable.Range(0, box.Width * box.Height).Select(i => shot.GetPixel(box.X + i % box.Width, box.Y + i / box.Width).ToArgb()));
             }
-        }
-
-        /// <summary>The tick column's values, row by row, and its header.</summary>
-        private static string Ticks(DataGridView grid)
-        {
-            return string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["selectall"].Value))) + " " + grid.Columns["selectall"].HeaderText;
         }
 
         [Fact]

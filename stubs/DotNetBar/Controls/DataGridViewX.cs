@@ -5,31 +5,6 @@ namespace DevComponents.DotNetBar.Controls
 {
     public class DataGridViewX : DataGridView
     {
-        public bool HighlightSelectedColumnHeaders { get; set; }
-
-        /// <summary>
-        /// 勾选框单元格的值是否算勾选，如 .NET：等于列的 TrueValue，或是能转成 true 的文字（Mono 的勾选框只认 bool 和 CheckState）
-        /// </summary>
-        public static bool IsTicked(DataGridViewCheckBoxCell cell, object value)
-        {
-            bool ticked;
-            return value != null && (value.Equals(cell.TrueValue) || bool.TryParse(System.Convert.ToString(value), out ticked) && ticked);
-        }
-
-        /// <summary>
-        /// 结束编辑，当前单元格留在原处（Mono 结束新行的编辑后把当前单元格移到下面新添的新行上，.NET 的不移）
-        /// </summary>
-        public new bool EndEdit()
-        {
-            DataGridViewCell cell = CurrentCell;
-            bool ended = base.EndEdit();
-            if (cell != null && cell.RowIndex >= 0 && CurrentCell != cell)
-            {
-                CurrentCell = cell;
-            }
-            return ended;
-        }
-
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
             PaintCell(this, e, base.OnCellPainting);
@@ -64,6 +39,31 @@ namespace DevComponents.DotNetBar.Controls
                 cell.EditingCellFormattedValue = editing;
                 cell.EditingCellValueChanged = false;
             }
+        }
+
+        public bool HighlightSelectedColumnHeaders { get; set; }
+
+        /// <summary>
+        /// 勾选框单元格的值是否算勾选，如 .NET：等于列的 TrueValue，或是能转成 true 的文字（Mono 的勾选框只认 bool 和 CheckState）
+        /// </summary>
+        public static bool IsTicked(DataGridViewCheckBoxCell cell, object value)
+        {
+            bool ticked;
+            return value != null && (value.Equals(cell.TrueValue) || bool.TryParse(System.Convert.ToString(value), out ticked) && ticked);
+        }
+
+        /// <summary>
+        /// 结束编辑，当前单元格留在原处（Mono 结束新行的编辑后把当前单元格移到下面新添的新行上，.NET 的不移）
+        /// </summary>
+        public new bool EndEdit()
+        {
+            DataGridViewCell cell = CurrentCell;
+            bool ended = base.EndEdit();
+            if (cell != null && cell.RowIndex >= 0 && CurrentCell != cell)
+            {
+                CurrentCell = cell;
+            }
+            return ended;
         }
     }
 
