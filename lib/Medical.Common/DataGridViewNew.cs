@@ -115,7 +115,8 @@ namespace Medical.Common
         }
 
         /// <summary>
-        /// 鼠标在一个单元格按下、在另一个单元格松开时不引发 CellContentClick（勾选框不变），如 .NET 的表格（Mono 的表格松开处的勾选框也变）
+        /// 鼠标在一个单元格按下、在另一个单元格松开时不引发 CellContentClick（勾选框不变），如 .NET 的表格（Mono 的表格松开处的勾选框也变）；
+        /// 单击勾选框时从它的值切换，值算不算勾选如 .NET（DataGridViewX.ReadTick）
         /// </summary>
         protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
@@ -123,6 +124,7 @@ namespace Medical.Common
             {
                 return;
             }
+            DevComponents.DotNetBar.Controls.DataGridViewX.ReadTick(this[e.ColumnIndex, e.RowIndex]);
             base.OnCellContentClick(e);
         }
 

@@ -602,6 +602,31 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal("True,True,True 全弃", Ticks(grid));
         }
 
+        [Fact]
+        public void ClickOnATickBox_TogglesItOnce()
+        {
+            Template(743001);
+            InpatientEntity ie = Patient(743001);
+            Enter(ie, 743001);
+            CtrlPathAdvice ctrl = Panel(ie);
+            DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
+            int tick = grid.Columns["selectall"].Index;
+
+            ClickAt(grid, grid.GetCellDisplayRectangle(tick, 0, false));
+            Assert.Equal("False,True, 全弃", Ticks(grid));
+            ClickAt(grid, grid.GetCellDisplayRectangle(tick, 0, false));
+            ClickAt(grid, grid.GetCellDisplayRectangle(tick, 2, false));
+            Assert.Equal("True,True,True 全弃", Ticks(grid));
+
+            // the key-item tab's grid (a DataGridViewX): one click unticks the required item, and 执行 leaves it
+            Field<TabControl>(ctrl, "tabControl1").SelectedTab = Field<TabPage>(ctrl, "tabPage5");
+            CtrlBzAdvice items = Field<CtrlBzAdvice>(ctrl, "ctrlBzAdvice1");
+            DataGridView keyItems = Field<DataGridView>(items, "dataGridViewX1");
+            ClickAt(keyItems, keyItems.GetCellDisplayRectangle(0, 0, false));
+            Click(items, "btnExec_Click");
+            Assert.Equal(new[] { "未执行" }, Lines(keyItems, "ZTMC00"));
+        }
+
         /// <summary>The tick column's values, row by row, and its header.</summary>
         private static string Ticks(DataGridView grid)
         {

@@ -8,6 +8,15 @@ namespace DevComponents.DotNetBar.Controls
         public bool HighlightSelectedColumnHeaders { get; set; }
 
         /// <summary>
+        /// 勾选框单元格的值是否算勾选，如 .NET：等于列的 TrueValue，或是能转成 true 的文字（Mono 的勾选框只认 bool 和 CheckState）
+        /// </summary>
+        public static bool IsTicked(DataGridViewCheckBoxCell cell, object value)
+        {
+            bool ticked;
+            return value != null && (value.Equals(cell.TrueValue) || bool.TryParse(System.Convert.ToString(value), out ticked) && ticked);
+        }
+
+        /// <summary>
         /// 结束编辑，当前单元格留在原处（Mono 结束新行的编辑后把当前单元格移到下面新添的新行上，.NET 的不移）
         /// </summary>
         public new bool EndEdit()
@@ -19,6 +28,28 @@ namespace DevComponents.DotNetBar.Controls
                 CurrentCell = cell;
             }
             return ended;
+        }
+
+        /// <summary>
+        /// 单击勾选框时从它的值切换，值算不算勾选如 .NET（Mono 的勾选框把文字 "True" 当未勾选，一次单击后仍勾选）
+        /// </summary>
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            ReadTick(this[e.ColumnIndex, e.RowIndex]);
+            base.OnCellContentClick(e);
+        }
+
+        /// <summary>
+        /// 可勾的勾选框单元格还没有自己的编辑值时，以它的值算不算勾选（IsTicked）作编辑值，Mono 的勾选框就从这里切换
+        /// </summary>
+        public static void ReadTick(DataGridViewCell cell)
+        {
+            DataGridViewCheckBoxCell box = cell as DataGridViewCheckBoxCell;
+            if (box != null && !box.ReadOnly && !box.EditingCellValueChanged)
+            {
+                box.EditingCellFormattedValue = IsTicked(box, box.Value);
+                box.EditingCellValueChanged = true;
+            }
         }
     }
 
