@@ -65,6 +65,28 @@ namespace DevComponents.DotNetBar.Controls
             }
             return ended;
         }
+
+        /// <summary>
+        /// 单击勾选框时从它的值切换，值算不算勾选如 .NET（Mono 的勾选框把文字 "True" 当未勾选，一次单击后仍勾选）
+        /// </summary>
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            ReadTick(this[e.ColumnIndex, e.RowIndex]);
+            base.OnCellContentClick(e);
+        }
+
+        /// <summary>
+        /// 可勾的勾选框单元格还没有自己的编辑值时，以它的值算不算勾选（IsTicked）作编辑值，Mono 的勾选框就从这里切换
+        /// </summary>
+        public static void ReadTick(DataGridViewCell cell)
+        {
+            DataGridViewCheckBoxCell box = cell as DataGridViewCheckBoxCell;
+            if (box != null && !box.ReadOnly && !box.EditingCellValueChanged)
+            {
+                box.EditingCellFormattedValue = IsTicked(box, box.Value);
+                box.EditingCellValueChanged = true;
+            }
+        }
     }
 
     public class DataGridViewTextBoxXColumn : DataGridViewTextBoxColumn
