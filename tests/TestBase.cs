@@ -159,10 +159,10 @@ namespace Medical.Resident.Tests
             return (IntPtr)(((part.Top + part.Height / 2) << 16) | (part.Left + part.Width / 2));
         }
 
-        /// <summary>A letter typed into a control as the window system delivers it: key down, the character, key up.</summary>
+        /// <summary>A letter or a space typed into a control as the window system delivers it: key down, the character, key up.</summary>
         protected static void Type(System.Windows.Forms.Control control, char letter)
         {
-            IntPtr key = (IntPtr)(int)(Keys.A + (char.ToUpper(letter) - 'A'));
+            IntPtr key = (IntPtr)(int)(letter == ' ' ? Keys.Space : Keys.A + (char.ToUpper(letter) - 'A'));
             Deliver(control, 0x0100, key, IntPtr.Zero);
             Deliver(control, 0x0102, (IntPtr)letter, IntPtr.Zero);
             Deliver(control, 0x0101, key, IntPtr.Zero);

@@ -53,6 +53,15 @@ namespace Medical.Common
         }
 
         /// <summary>
+        /// KeyDown 的处理程序标记已处理的键，表格不再处理，如 .NET 的表格（Mono 的表格照样处理：勾选框列上的空格再引发 CellClick 和
+        /// CellContentClick，处理程序刚切换的勾选又被切换回去）；没有处理的空格照旧切换勾选
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            return e.Handled || base.ProcessDataGridViewKey(e);
+        }
+
+        /// <summary>
         /// 单击单元格时发生，单击列头时也发生（行号 -1），如 .NET 的表格。Mono 的表格单击列头只引发 ColumnHeaderMouseClick，
         /// 它的 OnCellClick 也不收行号 -1，所以这里留下处理程序，由 OnColumnHeaderMouseClick 补发
         /// </summary>

@@ -562,10 +562,7 @@ namespace Medical.Resident.Tests.Patient
         [Fact]
         public void HeaderClickOnTheTickColumn_ClearsAndTicksAllOnce_OnTheFormAndThePanel()
         {
-            InpatientEntity ie = Patient(721602);
-            Template(721602);
-            Enter(ie, 721602);
-            DataGridView form = Field<DataGridView>(Open(Cp.GetForm_FrmPathAdvice(ie, "")), "DrvAdvice");
+            DataGridView form = OrderSelection(721602, out InpatientEntity ie);
             DataGridView panel = Cp.Get_CtrlPathAdvice_dgvLjyz(Panel(ie));
             Action clickHeaders = () =>
             {
@@ -600,6 +597,27 @@ namespace Medical.Resident.Tests.Patient
             DragAt(grid, grid.GetCellDisplayRectangle(tick, 1, false), grid.GetCellDisplayRectangle(tick, 2, false));
 
             Assert.Equal("True,True,True 全弃", Ticks(grid));
+        }
+
+        [Fact]
+        public void SpaceOnTheTickColumn_TogglesTheCurrentRowOnce()
+        {
+            DataGridView grid = OrderSelection(742001, out _);
+            grid.CurrentCell = grid.Rows[2].Cells["selectall"];
+
+            Type(grid, ' ');
+            Assert.Equal("True,True,True 全弃", Ticks(grid));
+            Type(grid, ' ');
+            Assert.Equal("True,True,False 全弃", Ticks(grid));
+        }
+
+        /// <summary>The order grid of 路径医嘱选择 (FrmPathAdvice) as the program opens it for patient n (ie), entered today on pathway n.</summary>
+        private DataGridView OrderSelection(int n, out InpatientEntity ie)
+        {
+            ie = Patient(n);
+            Template(n);
+            Enter(ie, n);
+            return Field<DataGridView>(Open(Cp.GetForm_FrmPathAdvice(ie, "")), "DrvAdvice");
         }
 
         /// <summary>The tick column's values, row by row, and its header.</summary>
