@@ -602,11 +602,7 @@ namespace Medical.Resident.Tests.Patient
         [Fact]
         public void ClickOnATickBox_TogglesItOnce()
         {
-            InpatientEntity ie = Patient(743001);
-            Template(743001);
-            Enter(ie, 743001);
-            CtrlPathAdvice ctrl = Panel(ie);
-            DataGridView grid = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
+            DataGridView grid = PanelOrders(743001, out CtrlPathAdvice ctrl);
             int tick = grid.Columns["selectall"].Index;
 
             ClickAt(grid, grid.GetCellDisplayRectangle(tick, 0, false));
@@ -645,6 +641,16 @@ namespace Medical.Resident.Tests.Patient
             return Field<DataGridView>(Open(Cp.GetForm_FrmPathAdvice(ie, "")), "DrvAdvice");
         }
 
+        /// <summary>The order grid of the pathway-orders panel (ctrl) as the program opens it for patient n, entered today on pathway n.</summary>
+        private DataGridView PanelOrders(int n, out CtrlPathAdvice ctrl)
+        {
+            InpatientEntity ie = Patient(n);
+            Template(n);
+            Enter(ie, n);
+            ctrl = Panel(ie);
+            return Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
+        }
+
         /// <summary>The tick column's values, row by row, and its header.</summary>
         private static string Ticks(DataGridView grid)
         {
@@ -654,11 +660,7 @@ namespace Medical.Resident.Tests.Patient
         [Fact]
         public void TicksSetAsText_ShowTickedBoxes_OnThePanelAndTheKeyItemTab()
         {
-            InpatientEntity ie = Patient(741001);
-            Template(741001);
-            Enter(ie, 741001);
-            CtrlPathAdvice ctrl = Panel(ie);
-            DataGridView panel = Cp.Get_CtrlPathAdvice_dgvLjyz(ctrl);
+            DataGridView panel = PanelOrders(741001, out CtrlPathAdvice ctrl);
             int tick = panel.Columns["selectall"].Index;
             panel.Rows[2].Cells[tick].Value = true;
             string ticked = Box(panel, 2, tick);
