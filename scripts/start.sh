@@ -6,6 +6,6 @@ cd "$(dirname "$0")/.."
 bash scripts/db.sh medical
 dotnet build src/Medical.Resident.csproj -nologo -v q
 export MONO_IOMAP=all
-XVFB=; [ -n "$DISPLAY" ] || XVFB="xvfb-run -a -s '-screen 0 1280x1024x24'"
+XVFB=; [ -n "$DISPLAY" ] || XVFB="xvfb-run -a -s '-screen 0 1920x1200x24'"
 cd src/bin/Debug/net48
 eval $XVFB mono Medical.Resident.exe '"$@"'
