@@ -672,7 +672,7 @@ namespace Medical.Resident.LocalBL
             try
             {
                 OracleDataAccess.ExecuteNoneQueryByProcedure("SP_ZS_LJ_BRLCTZ_NEW_ZYDZBL", parameters);
-                bResult = true;
+                bResult = string.IsNullOrEmpty(Convert.ToString(parameters[7].Value));
             }
             catch (Exception ex)
             {

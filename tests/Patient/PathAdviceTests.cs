@@ -158,6 +158,17 @@ namespace Medical.Resident.Tests.Patient
             Assert.Equal("1", stages.Rows[0]["LCBGLX"]);
             Assert.Equal("病情需要", stages.Rows[0]["BYYY00"]);
             Assert.Equal(Day(2), stages.Rows[1]["ZXKSRQ"]);
+
+            // a new end date before the current stage's start is refused, and the refusal isn't shown as done
+            Exec("update LJ_JDZXQK set ZXKSRQ=:D,ZXJSRQ=:D where RCID00=7200051", ":D", Day(2));
+            On<FrmSetPathProcess>(f =>
+            {
+                Field<System.Windows.Forms.Control>(f, "txtTzyy").Text = "病情需要";
+                Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(f, "dtiXjsrq").Value = SystemUtil.Now.Date.AddDays(1);
+                Click(f, "btnSave_Click");
+            });
+            Click(ctrl, "btnSet_Click");
+            Assert.Contains(Shown, s => s.Contains("路径流程调整失败！"));
         }
 
         [Fact]
