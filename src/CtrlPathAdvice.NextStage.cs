@@ -292,7 +292,7 @@ namespace Medical.Resident
             DataRow row = (DataRow)trvpathnode.SelectedNode.Tag;
             long ljid = Convert.ToInt64(row["LJID00"]);
             string rqs = lblQsrq.Text;
-            string rqe = lblQsrq.Text;
+            string rqe = lblJsrq.Text;
             long brzxjd = Convert.ToInt64(row["BRZXJD"]);
             long Rcid = Convert.ToInt64(row["RCID00"]);
             FrmZybz frmdetail = new FrmZybz(ljid, zrzcid, brzxjd, Rcid, currentS.InHospitalId, rqs, rqe);

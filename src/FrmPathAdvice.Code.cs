@@ -1193,7 +1193,7 @@ namespace Medical.Resident
         {
             if (trvpathnode.SelectedNode == null) return;
             DataRow row = (DataRow)trvpathnode.SelectedNode.Tag;
-            FrmZybz frmdetail = new FrmZybz(Convert.ToInt64(row["LJID00"]), zrzcid, Convert.ToInt64(row["BRZXJD"]), Convert.ToInt64(row["RCID00"]), currentS.InHospitalId, lblQsrq.Text, lblQsrq.Text);
+            FrmZybz frmdetail = new FrmZybz(Convert.ToInt64(row["LJID00"]), zrzcid, Convert.ToInt64(row["BRZXJD"]), Convert.ToInt64(row["RCID00"]), currentS.InHospitalId, lblQsrq.Text, lblJsrq.Text);
             if (frmdetail.ShowDialog() == DialogResult.OK)
             {
                 BindAdvice();

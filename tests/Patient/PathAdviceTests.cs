@@ -353,16 +353,21 @@ namespace Medical.Resident.Tests.Patient
                 Exec("insert into LJ_JDYZMX (JHMXID,RCID00,LJID00,XH0000,NO0000,CLBZ00,YZXZLX,YZZT00,SYFW00,YPNM00,ZLXMID,ZLXMJC,CYCFBZ,CFMC00,MCSL00,TS0000)"
                     + " values (:J,0,720012,:K,99,'0','0','0','0',:K,0,:MC,'1','四君子汤',10,7)", ":J", 72001200 + k, ":K", k, ":MC", "草药" + k);
             }
+            Exec("update LJ_MBZLJD set ZLTS00=2 where RCID00=7200121");
             int zrzcid = Enter(ie, 720012);
             CtrlPathAdvice ctrl = Panel(ie);
+            Field<ExpandableSplitter>(ctrl, "expandableSplitter1").Expanded = true;
+            TreeView tree = Field<TreeView>(ctrl, "trvpathnode");
+            tree.SelectedNode = tree.Nodes[0];
             On<FrmZybz>(f => Click(f, "btnQuote_Click"));
 
             Click(ctrl, "btnZybz_Click");
 
-            DataTable herbs = Query("select y.ZLXMJC,y.KSRQ00,y.YZZT00,y.BRZXJD,q.RCID00 from LJ_YZMX00 y,LJ_JDZXQK q where q.BRZXJD=y.BRZXJD and y.ZRZCID=:Z and y.CFMC00='四君子汤' order by y.ZLXMJC", ":Z", zrzcid);
+            DataTable herbs = Query("select y.ZLXMJC,y.KSRQ00,y.TZRQ00,y.YZZT00,y.BRZXJD,q.RCID00 from LJ_YZMX00 y,LJ_JDZXQK q where q.BRZXJD=y.BRZXJD and y.ZRZCID=:Z and y.CFMC00='四君子汤' order by y.ZLXMJC", ":Z", zrzcid);
             Assert.Equal(2, herbs.Rows.Count);
             Assert.Equal("草药7", herbs.Rows[0]["ZLXMJC"]);
             Assert.Equal(Day(0), herbs.Rows[0]["KSRQ00"]);
+            Assert.Equal(Day(1), herbs.Rows[0]["TZRQ00"]);
             Assert.Equal("10", herbs.Rows[0]["YZZT00"]);
             Assert.Equal(7200121m, Convert.ToDecimal(herbs.Rows[0]["RCID00"]));
         }
