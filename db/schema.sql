@@ -1137,11 +1137,11 @@ SELECT d.YPNM00, d.YPMC00, d.YPMC02, d.YPGG00, d.JLDW00, d.PYSM00, d.WBSM00, d.K
   JOIN YF_YPKCXX k ON k.YPNM00 = d.YPNM00 AND k.ZTBZ00 = '0'
  WHERE d.TZRQ00 IS NULL;
 
--- a drug in a pharmacy with its usual dose, usage and frequency
+-- a drug in a pharmacy with its usual dose, usage, frequency, dispensing unit and dose per dispensing unit
 CREATE VIEW VW_BQ_YFYPSC_ZYDZBL AS
 SELECT d.YPNM00, d.YPMC00, d.YPGG00, d.JLDW00, d.CYJL00, d.SFPSYY, d.DMBZ00, d.DPDJ00, d.MZDJ00, d.SJDJ00,
        k.YFBMBH, d.YPLBBH LBBH00, d.YFID00, f.YPYFMC, f.YFLBID, f.MRQSSJ, f.YPYFMC MRYYZF,
-       d.PCID00, p.PCMC00, p.ZQCS00, p.ZQDW00, d.QZFS00
+       d.PCID00, p.PCMC00, p.ZQCS00, p.ZQDW00, d.QZFS00, d.ZYFYDW, d.Z2J000
   FROM BM_YD0000 d
   JOIN YF_YPKCXX k ON k.YPNM00 = d.YPNM00
   LEFT JOIN BM_YPYF00 f ON f.YFID00 = d.YFID00

@@ -70,6 +70,15 @@ namespace Medical.Control.DictionarySelector
         /// <summary>回车时打开下拉列表</summary>
         public bool IsEnterShow { get; set; } = true;
 
+        /// <summary>
+        /// 程序设的内容只显示：不查询，也不清空 ReturnObject（只有输入的内容才查询）
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { settingText = true; base.Text = value; settingText = false; }
+        }
+
         public Color BoxBackColor
         {
             get { return BackColor; }

@@ -385,22 +385,20 @@ namespace Medical.Resident.PatientPath
 
                     ChkPs();
                  
+                    txtDose.Text = currentYfypsc.CYJL00 == null ? "0" : currentYfypsc.CYJL00.ToString();
+                    // A usual dose of 0 shows as an empty box rather than "0".
+                    if (currentYfypsc.CYJL00 == 0 && !string.IsNullOrEmpty(currentYfypsc.CYJL00.ToString()))
+                    {
+                        txtDose.Text = "";
+                    }
+                    if (!string.IsNullOrEmpty(currentYfypsc.CYJL00.ToString()))
+                    {
+                        // ypjl keeps the last non-empty usual dose, so an empty value leaves the
+                        // previous drug's value in place.
+                        ypjl = double.Parse(currentYfypsc.CYJL00.ToString());
+                    }
+                    label8.Text = currentYfypsc.JLDW00;
                 }
-                // Everything from here on dereferences currentYfypsc outside the null check above,
-                // so a failed lookup ends in the catch and none of the defaults are filled.
-                txtDose.Text = currentYfypsc.CYJL00 == null ? "0" : currentYfypsc.CYJL00.ToString();
-                // A usual dose of 0 shows as an empty box rather than "0".
-                if (currentYfypsc.CYJL00 == 0 && !string.IsNullOrEmpty(currentYfypsc.CYJL00.ToString()))
-                {
-                    txtDose.Text = "";
-                }
-                if (!string.IsNullOrEmpty(currentYfypsc.CYJL00.ToString()))
-                {
-                    // ypjl keeps the last non-empty usual dose, so an empty value leaves the
-                    // previous drug's value in place.
-                    ypjl = double.Parse(currentYfypsc.CYJL00.ToString());
-                }
-                label8.Text = currentYfypsc.JLDW00;
 
                 DataTable dt = GetDefault(returnObject_sltBoxLeechdom["YPNM00"].ToString());
 
@@ -410,7 +408,7 @@ namespace Medical.Resident.PatientPath
                 if (!ChkBoxTZ.Checked)
                 {
 
-                    if (dt != null)
+                    if (dt != null && dt.Rows.Count > 0)
                     {
                         returnObject_sltBoxFrequence["PCID00"] = dt.Rows[0]["pcid00"].ToString();
                         returnObject_sltBoxFrequence["PCMC00"] = dt.Rows[0]["PCMC00"].ToString();
@@ -440,12 +438,11 @@ namespace Medical.Resident.PatientPath
                     }
                 }
 
-                if (dt != null)
+                if (dt != null && dt.Rows.Count > 0)
                 {
-                    // This reads Rows[0] without checking Rows.Count, so an empty table with no
-                    // rows throws here and also at the frequency block above. A DBNull z2j000 is
-                    // not null and fails double.Parse.
-                    if (dt.Rows[0]["z2j000"] != null) TransformDose = double.Parse(dt.Rows[0]["z2j000"].ToString());
+                    // A drug without a conversion factor (z2j000 null) keeps the previous
+                    // TransformDose.
+                    if (dt.Rows[0]["z2j000"] != DBNull.Value) TransformDose = double.Parse(dt.Rows[0]["z2j000"].ToString());
                     lblunit.Text = dt.Rows[0]["zyfydw"].ToString().Trim();
                 }
                 // CountZL runs after Pc, ypjl and TransformDose are set, because it uses them to

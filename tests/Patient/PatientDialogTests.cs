@@ -540,6 +540,45 @@ namespace Medical.Resident.Tests.Patient
         }
 
         [Fact]
+        public void WesternOrders_APickedDrugFillsFrequencyUsageAndUnit_WithoutAConversionFactor_AndWithoutAnErrorWhenItsPharmacyRowIsGone()
+        {
+            InpatientEntity ie = Patient(750001);
+            Template(750001);
+            Enter(ie, 750001);
+            Exec("insert into XT_YPFWFX (SLBMBH,YPLBBH,YFBMBH,MRBZ00) values (750001,'0',750301,'Y')");
+            Exec("insert into BM_PC0000 (PCID00,PCMC00,ZQCS00,ZQDW00) values (750001,'tid750001',3,'日')");
+            Exec("insert into BM_YPYF00 (YFID00,YPYFMC,YFLBID) values (750001,'口服750001',1)");
+            Exec("insert into LJ_YPFL00 (FLID00,FLMC00) values (750001,'解热镇痛药')");
+            foreach (int ypnm00 in new[] { 7500015, 7500016 })
+            {
+                // no conversion factor (Z2J000 null)
+                Exec("insert into BM_YD0000 (YPNM00,YPMC00,YPGG00,JLDW00,ZYFYDW,YPLBBH,CYJL00,SFPSYY,YFID00,PCID00) values (:Y,:MC,'100mg','mg','片','0',100,'N',750001,750001)",
+                    ":Y", ypnm00, ":MC", "止痛" + ypnm00);
+                Exec("insert into YF_YPKCXX (YFBMBH,YPNM00,KCSL00,ZTBZ00) values (750301,:Y,100,'0')", ":Y", ypnm00);
+                Exec("insert into BM_YBSFDY (SFXMID,SFYP00,YXBZ00,YBZXLB,YBBRLB) values (:Y,'Y','1','C750001','1')", ":Y", ypnm00);
+                Exec("insert into LJ_YPFLMX (FLID00,WHLB00,YPNM00) values (750001,'0',:Y)", ":Y", ypnm00);
+            }
+            Exec("insert into LJ_YZMX00 (LJYZMX,ZRZCID,ZYID00,BRZXJD,JHMXID,RCID00,LJID00,YPNM00,ZLXMJC,CYCFBZ,CLBZ00,FLID00,NO0000,KSRQ00,KSSJ00,YZZT00,TS0000)"
+                + " select 98750001,ZRZCID,ZYID00,BRZXJD,0,RCID00,LJID00,0,'解热镇痛药','0','0',750001,98750001,KSRQ00,'08:00:00','0',3 from LJ_YZMX00 where JHMXID=75000101");
+            FrmAdviceSortSelect form = Open(new FrmAdviceSortSelect(98750001));
+            SelectBox drugs = Field<SelectBox>(form, "sltBoxLeechdom");
+            System.Reflection.MethodInfo keyDown = typeof(SelectBox).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            drugs.Text = "止痛7500015";
+            keyDown.Invoke(drugs, new object[] { new KeyEventArgs(Keys.Down) });
+            keyDown.Invoke(drugs, new object[] { new KeyEventArgs(Keys.Enter) });
+            Assert.Equal("tid750001", Field<SelectBox>(form, "sltBoxFrequence").Text);
+            Assert.Equal("口服750001", Field<SelectBox>(form, "sltBoxUsage").Text);
+            Assert.Equal("片", Field<Label>(form, "lblunit").Text);
+            // the pharmacy's row of the second drug is gone between the list and the pick
+            drugs.Text = "止痛7500016";
+            keyDown.Invoke(drugs, new object[] { new KeyEventArgs(Keys.Down) });
+            Exec("delete from YF_YPKCXX where YPNM00=7500016");
+            keyDown.Invoke(drugs, new object[] { new KeyEventArgs(Keys.Enter) });
+            Assert.Equal(7500016, Convert.ToInt32(Field<System.Collections.Hashtable>(form, "returnObject_sltBoxLeechdom")["YPNM00"]));
+            Assert.Empty(Shown);
+        }
+
+        [Fact]
         public void VariantOrderReasons_AreReadAgainWithRefresh_AndTheDialogClosesWithCancel()
         {
             InpatientEntity ie = Patient(730170);
