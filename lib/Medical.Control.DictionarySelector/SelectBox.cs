@@ -337,9 +337,7 @@ namespace Medical.Control.DictionarySelector
             }
             string name = string.IsNullOrEmpty(Setting.NameField) ? "" : Convert.ToString(data[Setting.NameField]);
             ReturnObject["RETURNNAME"] = name;
-            settingText = true;
             Text = name;
-            settingText = false;
             HideList();
             Focus();
             SelectionStart = Text.Length;
